@@ -3,8 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CoreScanner;
-using ToolBox;
 #endregion
 
 namespace Scan_Utility
