@@ -464,10 +464,10 @@ namespace Scan_Utility
 		public int g_iPgbAddValue = 0;
 		//===========================
 		// for progress bar message
-		[DllImport("User32.dll", EntryPoint = "SendMessage")]
-		public static extern bool SendMessage(
+		// Forwarded to the User32 stand-in (stubs/User32.cs): Mono's User32.dll never reaches WndProc.
+		public static bool SendMessage(
 		IntPtr hwnd, int wMsg, int wParam,
-		int lParam);
+		int lParam) => User32.SendMessage(hwnd, wMsg, wParam, lParam) != 0;
 
 		private ProgressBar pgb;
 		#endregion

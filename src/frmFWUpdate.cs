@@ -48,11 +48,11 @@ namespace Scan_Utility
         [DllImport("User32.dll")]
         private static extern IntPtr GetForegroundWindow();
 
-        [DllImport("User32.dll", CharSet = CharSet.Auto)]
-        public static extern int PostMessage(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam);
+        // PostMessage and SendMessage are forwarded to the User32 stand-in (stubs/User32.cs).
+        public static int PostMessage(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam) => User32.PostMessage(hWnd, msg, wParam, lParam);
 
-        [DllImport("User32.dll")]
-        private static extern int SendMessage(IntPtr hwnd, uint wMsg, int wParam, int lParam);
+        // Forwarded to the User32 stand-in (stubs/User32.cs): Mono's User32.dll never reaches WndProc.
+        private static int SendMessage(IntPtr hwnd, uint wMsg, int wParam, int lParam) => User32.SendMessage(hwnd, (int)wMsg, wParam, lParam);
 
         /// <summary>
         /// One process-wide mutex, shared by every instance, serialises the receive handler, SendFW
@@ -714,6 +714,7 @@ namespace Scan_Utility
                         this.serialPort1.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(serialPort1_DataReceived);
                         this.serialPort1.Open();
                         this.isPortOpen = true;
+                        SerialPortWatcher.vWatch(this.serialPort1);
                     }
                     catch (System.Exception exception)
                     {
@@ -789,6 +790,7 @@ namespace Scan_Utility
 						break;
 					}
 					this.serialPort1.Open();
+					SerialPortWatcher.vWatch(this.serialPort1);
 					System.Diagnostics.Debug.Write("SerialPort OPEN timeout = " + timeout + '\n');
 					timeout++;
 					System.Threading.Thread.Sleep(1000);

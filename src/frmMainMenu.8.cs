@@ -373,7 +373,10 @@ namespace Scan_Utility
                         // that. Any other open failure is only written to debug output, and the
                         // tab stays without a port.
                         if (spShowImg.IsOpen != true)
+                        {
                             spShowImg.Open();
+                            SerialPortWatcher.vWatch(spShowImg);
+                        }
                     }
                     catch (Exception ex)
                     {
@@ -545,6 +548,7 @@ namespace Scan_Utility
                     // Open can throw, for example when the port is in use. Such an exception is
                     // not caught here, and it leaves the button label and controls unchanged.
                     EZCommand.spt.Open();
+                    SerialPortWatcher.vWatch(EZCommand.spt);
                     EZCommand.spt.DataReceived += new SerialDataReceivedEventHandler(DataReceived);
                     btnOpenClose.Text = "Close";
                     btnSend.Enabled = true;

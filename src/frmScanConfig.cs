@@ -35,13 +35,13 @@ namespace Scan_Utility
         UpdateFWCallback updateFWCB;
         public IntPtr main2handle; 
 
-        [DllImport("User32.dll", EntryPoint = "SendMessage")]
-        private static extern bool SendMessage(
+        // Forwarded to the User32 stand-in (stubs/User32.cs): Mono's User32.dll never reaches WndProc.
+        private static bool SendMessage(
            IntPtr hWnd, // handle to destination window
            uint Msg, // message
            int wParam, // first message parameter
            int lParam // second message parameter
-           );
+           ) => User32.SendMessage(hWnd, (int)Msg, wParam, lParam) != 0;
 
 
         private ManualResetEvent mre = new ManualResetEvent(false);

@@ -326,13 +326,13 @@ namespace Scan_Utility
 
         #region Function Declare
         //Used to send a message to the window
-        [DllImport("User32.dll", EntryPoint = "SendMessage")]
-        public static extern bool SendMessage(
+        // Forwarded to the User32 stand-in (stubs/User32.cs): Mono's User32.dll never reaches WndProc.
+        public static bool SendMessage(
             IntPtr hwnd,	//Window Handle
             int wMsg,		//Specifies the message to be sent.
             int wParam,		//Specifies additional message-specific information
             int lParam		//Specifies additional message-specific information
-     );
+     ) => User32.SendMessage(hwnd, wMsg, wParam, lParam) != 0;
         #endregion
 
         #region Function
@@ -1797,6 +1797,7 @@ namespace Scan_Utility
                 btnConnect.Visible = false;
                 spt1.PortName = cmbCOM.Text;
                 spt1.Open();
+                SerialPortWatcher.vWatch(spt1);
                 goMainMenu2fun();
             }
             else

@@ -1,0 +1,39 @@
+// Stand-in for the Win32 SendMessage/PostMessage of User32.dll. Mono binds those P/Invokes to a
+// stub that never reaches a window, so the program's User32 declarations forward here. The message
+// is delivered to the WndProc of the window that owns the handle, on that window's UI thread:
+// SendMessage waits for it like Win32, PostMessage queues it and returns at once.
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Scan_Utility
+{
+    public static class User32
+    {
+        private static readonly MethodInfo miWndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        public static int SendMessage(IntPtr hWnd, int wMsg, int wParam, int lParam)
+        {
+            Control ctlTarget = Control.FromHandle(hWnd);
+            if (ctlTarget == null)
+                return 0;
+            return (int)(IntPtr)ctlTarget.Invoke(new Func<IntPtr>(() => CallWndProc(ctlTarget, hWnd, wMsg, (IntPtr)wParam, (IntPtr)lParam)));
+        }
+
+        public static int PostMessage(IntPtr hWnd, int wMsg, IntPtr wParam, IntPtr lParam)
+        {
+            Control ctlTarget = Control.FromHandle(hWnd);
+            if (ctlTarget == null)
+                return 0;
+            ctlTarget.BeginInvoke(new Func<IntPtr>(() => CallWndProc(ctlTarget, hWnd, wMsg, wParam, lParam)));
+            return 1;
+        }
+
+        private static IntPtr CallWndProc(Control ctlTarget, IntPtr hWnd, int wMsg, IntPtr wParam, IntPtr lParam)
+        {
+            object[] aryArgs = { Message.Create(hWnd, wMsg, wParam, lParam) };
+            miWndProc.Invoke(ctlTarget, aryArgs);
+            return ((Message)aryArgs[0]).Result;
+        }
+    }
+}
