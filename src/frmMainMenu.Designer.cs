@@ -1466,7 +1466,7 @@ namespace Scan_Utility
             // rdoHeaderRightCtrl
             // 
             this.rdoHeaderRightCtrl.AutoSize = true;
-            this.rdoHeaderRightCtrl.Location = new System.Drawing.Point(62, 18);
+            this.rdoHeaderRightCtrl.Location = new System.Drawing.Point(70, 18);
             this.rdoHeaderRightCtrl.Name = "rdoHeaderRightCtrl";
             this.rdoHeaderRightCtrl.Size = new System.Drawing.Size(84, 17);
             this.rdoHeaderRightCtrl.TabIndex = 1;
@@ -1500,7 +1500,7 @@ namespace Scan_Utility
             // rdoAimAlwaysOn
             // 
             this.rdoAimAlwaysOn.AutoSize = true;
-            this.rdoAimAlwaysOn.Location = new System.Drawing.Point(62, 18);
+            this.rdoAimAlwaysOn.Location = new System.Drawing.Point(70, 18);
             this.rdoAimAlwaysOn.Name = "rdoAimAlwaysOn";
             this.rdoAimAlwaysOn.Size = new System.Drawing.Size(77, 17);
             this.rdoAimAlwaysOn.TabIndex = 1;
@@ -1511,7 +1511,7 @@ namespace Scan_Utility
             // rdoAimAlwaysOff
             // 
             this.rdoAimAlwaysOff.AutoSize = true;
-            this.rdoAimAlwaysOff.Location = new System.Drawing.Point(147, 18);
+            this.rdoAimAlwaysOff.Location = new System.Drawing.Point(163, 18);
             this.rdoAimAlwaysOff.Name = "rdoAimAlwaysOff";
             this.rdoAimAlwaysOff.Size = new System.Drawing.Size(84, 17);
             this.rdoAimAlwaysOff.TabIndex = 2;
@@ -1545,7 +1545,7 @@ namespace Scan_Utility
             // rdoIllumAlwaysOn
             // 
             this.rdoIllumAlwaysOn.AutoSize = true;
-            this.rdoIllumAlwaysOn.Location = new System.Drawing.Point(62, 18);
+            this.rdoIllumAlwaysOn.Location = new System.Drawing.Point(70, 18);
             this.rdoIllumAlwaysOn.Name = "rdoIllumAlwaysOn";
             this.rdoIllumAlwaysOn.Size = new System.Drawing.Size(77, 17);
             this.rdoIllumAlwaysOn.TabIndex = 1;
@@ -1556,7 +1556,7 @@ namespace Scan_Utility
             // rdoIllumAlwaysOff
             // 
             this.rdoIllumAlwaysOff.AutoSize = true;
-            this.rdoIllumAlwaysOff.Location = new System.Drawing.Point(147, 18);
+            this.rdoIllumAlwaysOff.Location = new System.Drawing.Point(163, 18);
             this.rdoIllumAlwaysOff.Name = "rdoIllumAlwaysOff";
             this.rdoIllumAlwaysOff.Size = new System.Drawing.Size(84, 17);
             this.rdoIllumAlwaysOff.TabIndex = 2;
@@ -1589,7 +1589,7 @@ namespace Scan_Utility
             // rdoPowerLEDAlwaysOff
             // 
             this.rdoPowerLEDAlwaysOff.AutoSize = true;
-            this.rdoPowerLEDAlwaysOff.Location = new System.Drawing.Point(62, 18);
+            this.rdoPowerLEDAlwaysOff.Location = new System.Drawing.Point(70, 18);
             this.rdoPowerLEDAlwaysOff.Name = "rdoPowerLEDAlwaysOff";
             this.rdoPowerLEDAlwaysOff.Size = new System.Drawing.Size(84, 17);
             this.rdoPowerLEDAlwaysOff.TabIndex = 1;
@@ -1691,7 +1691,7 @@ namespace Scan_Utility
             // rdoBeeperOff
             // 
             this.rdoBeeperOff.AutoSize = true;
-            this.rdoBeeperOff.Location = new System.Drawing.Point(50, 18);
+            this.rdoBeeperOff.Location = new System.Drawing.Point(58, 18);
             this.rdoBeeperOff.Name = "rdoBeeperOff";
             this.rdoBeeperOff.Size = new System.Drawing.Size(40, 17);
             this.rdoBeeperOff.TabIndex = 1;
@@ -1724,7 +1724,7 @@ namespace Scan_Utility
             // rdoBeepPowerUpOff
             // 
             this.rdoBeepPowerUpOff.AutoSize = true;
-            this.rdoBeepPowerUpOff.Location = new System.Drawing.Point(50, 18);
+            this.rdoBeepPowerUpOff.Location = new System.Drawing.Point(58, 18);
             this.rdoBeepPowerUpOff.Name = "rdoBeepPowerUpOff";
             this.rdoBeepPowerUpOff.Size = new System.Drawing.Size(40, 17);
             this.rdoBeepPowerUpOff.TabIndex = 1;
@@ -1758,7 +1758,7 @@ namespace Scan_Utility
             // rdoBeepVolumeMedium
             // 
             this.rdoBeepVolumeMedium.AutoSize = true;
-            this.rdoBeepVolumeMedium.Location = new System.Drawing.Point(56, 18);
+            this.rdoBeepVolumeMedium.Location = new System.Drawing.Point(64, 18);
             this.rdoBeepVolumeMedium.Name = "rdoBeepVolumeMedium";
             this.rdoBeepVolumeMedium.Size = new System.Drawing.Size(59, 17);
             this.rdoBeepVolumeMedium.TabIndex = 1;
@@ -1769,7 +1769,7 @@ namespace Scan_Utility
             // rdoBeepVolumeHigh
             // 
             this.rdoBeepVolumeHigh.AutoSize = true;
-            this.rdoBeepVolumeHigh.Location = new System.Drawing.Point(123, 18);
+            this.rdoBeepVolumeHigh.Location = new System.Drawing.Point(139, 18);
             this.rdoBeepVolumeHigh.Name = "rdoBeepVolumeHigh";
             this.rdoBeepVolumeHigh.Size = new System.Drawing.Size(46, 17);
             this.rdoBeepVolumeHigh.TabIndex = 2;
@@ -1872,7 +1872,7 @@ namespace Scan_Utility
             // rdoBeepFreqMedium
             // 
             this.rdoBeepFreqMedium.AutoSize = true;
-            this.rdoBeepFreqMedium.Location = new System.Drawing.Point(56, 18);
+            this.rdoBeepFreqMedium.Location = new System.Drawing.Point(64, 18);
             this.rdoBeepFreqMedium.Name = "rdoBeepFreqMedium";
             this.rdoBeepFreqMedium.Size = new System.Drawing.Size(59, 17);
             this.rdoBeepFreqMedium.TabIndex = 1;
@@ -1883,7 +1883,7 @@ namespace Scan_Utility
             // rdoBeepFreqHigh
             // 
             this.rdoBeepFreqHigh.AutoSize = true;
-            this.rdoBeepFreqHigh.Location = new System.Drawing.Point(123, 18);
+            this.rdoBeepFreqHigh.Location = new System.Drawing.Point(139, 18);
             this.rdoBeepFreqHigh.Name = "rdoBeepFreqHigh";
             this.rdoBeepFreqHigh.Size = new System.Drawing.Size(46, 17);
             this.rdoBeepFreqHigh.TabIndex = 2;
@@ -2060,7 +2060,7 @@ namespace Scan_Utility
             // rdoISO8859_6
             // 
             this.rdoISO8859_6.AutoSize = true;
-            this.rdoISO8859_6.Location = new System.Drawing.Point(69, 18);
+            this.rdoISO8859_6.Location = new System.Drawing.Point(77, 18);
             this.rdoISO8859_6.Name = "rdoISO8859_6";
             this.rdoISO8859_6.Size = new System.Drawing.Size(84, 17);
             this.rdoISO8859_6.TabIndex = 1;
@@ -2071,7 +2071,7 @@ namespace Scan_Utility
             // rdoCP1256
             // 
             this.rdoCP1256.AutoSize = true;
-            this.rdoCP1256.Location = new System.Drawing.Point(161, 18);
+            this.rdoCP1256.Location = new System.Drawing.Point(177, 18);
             this.rdoCP1256.Name = "rdoCP1256";
             this.rdoCP1256.Size = new System.Drawing.Size(59, 17);
             this.rdoCP1256.TabIndex = 2;
@@ -2090,9 +2090,9 @@ namespace Scan_Utility
             // 
             // btnReadableSymEnAll
             // 
-            this.btnReadableSymEnAll.Location = new System.Drawing.Point(10, 440);
+            this.btnReadableSymEnAll.Location = new System.Drawing.Point(10, 386);
             this.btnReadableSymEnAll.Name = "btnReadableSymEnAll";
-            this.btnReadableSymEnAll.Size = new System.Drawing.Size(200, 44);
+            this.btnReadableSymEnAll.Size = new System.Drawing.Size(330, 44);
             this.btnReadableSymEnAll.TabIndex = 1;
             this.btnReadableSymEnAll.Text = "Enable All";
             this.btnReadableSymEnAll.UseVisualStyleBackColor = true;
@@ -2100,9 +2100,9 @@ namespace Scan_Utility
             // 
             // btnReadableSymDefault
             // 
-            this.btnReadableSymDefault.Location = new System.Drawing.Point(330, 440);
+            this.btnReadableSymDefault.Location = new System.Drawing.Point(340, 386);
             this.btnReadableSymDefault.Name = "btnReadableSymDefault";
-            this.btnReadableSymDefault.Size = new System.Drawing.Size(200, 44);
+            this.btnReadableSymDefault.Size = new System.Drawing.Size(330, 44);
             this.btnReadableSymDefault.TabIndex = 2;
             this.btnReadableSymDefault.Text = "Default";
             this.btnReadableSymDefault.UseVisualStyleBackColor = true;
@@ -2118,7 +2118,7 @@ namespace Scan_Utility
             this.dgvReadableSymbology.Location = new System.Drawing.Point(10, 30);
             this.dgvReadableSymbology.Name = "dgvReadableSymbology";
             this.dgvReadableSymbology.RowHeadersVisible = false;
-            this.dgvReadableSymbology.Size = new System.Drawing.Size(660, 470);
+            this.dgvReadableSymbology.Size = new System.Drawing.Size(660, 402);
             this.dgvReadableSymbology.TabIndex = 3;
             // 
             // grpUPCEAN
@@ -2126,7 +2126,7 @@ namespace Scan_Utility
             this.grpUPCEAN.Controls.Add(this.pnlUPCEAN_Q1);
             this.grpUPCEAN.Location = new System.Drawing.Point(6, 6);
             this.grpUPCEAN.Name = "grpUPCEAN";
-            this.grpUPCEAN.Size = new System.Drawing.Size(286, 65);
+            this.grpUPCEAN.Size = new System.Drawing.Size(286, 71);
             this.grpUPCEAN.TabIndex = 0;
             this.grpUPCEAN.TabStop = false;
             this.grpUPCEAN.Text = "UPC / EAN (all)";
@@ -2138,21 +2138,22 @@ namespace Scan_Utility
             this.pnlUPCEAN_Q1.Controls.Add(this.rdoUPCEAN_Q1_2);
             this.pnlUPCEAN_Q1.Location = new System.Drawing.Point(8, 18);
             this.pnlUPCEAN_Q1.Name = "pnlUPCEAN_Q1";
-            this.pnlUPCEAN_Q1.Size = new System.Drawing.Size(270, 38);
+            this.pnlUPCEAN_Q1.Size = new System.Drawing.Size(270, 44);
             this.pnlUPCEAN_Q1.TabIndex = 0;
             // 
             // lblOption4
             // 
-            this.lblOption4.Location = new System.Drawing.Point(0, 0);
+            this.lblOption4.AutoSize = true;
+            this.lblOption4.Location = new System.Drawing.Point(0, 4);
             this.lblOption4.Name = "lblOption4";
-            this.lblOption4.Size = new System.Drawing.Size(126, 28);
+            this.lblOption4.Size = new System.Drawing.Size(171, 13);
             this.lblOption4.TabIndex = 0;
             this.lblOption4.Text = "Add-on (supplemental) code:";
             // 
             // rdoUPCEAN_Q1_1
             // 
             this.rdoUPCEAN_Q1_1.AutoSize = true;
-            this.rdoUPCEAN_Q1_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoUPCEAN_Q1_1.Location = new System.Drawing.Point(16, 22);
             this.rdoUPCEAN_Q1_1.Name = "rdoUPCEAN_Q1_1";
             this.rdoUPCEAN_Q1_1.Size = new System.Drawing.Size(59, 17);
             this.rdoUPCEAN_Q1_1.TabIndex = 1;
@@ -2163,7 +2164,7 @@ namespace Scan_Utility
             // rdoUPCEAN_Q1_2
             // 
             this.rdoUPCEAN_Q1_2.AutoSize = true;
-            this.rdoUPCEAN_Q1_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoUPCEAN_Q1_2.Location = new System.Drawing.Point(87, 22);
             this.rdoUPCEAN_Q1_2.Name = "rdoUPCEAN_Q1_2";
             this.rdoUPCEAN_Q1_2.Size = new System.Drawing.Size(65, 17);
             this.rdoUPCEAN_Q1_2.TabIndex = 2;
@@ -2178,9 +2179,9 @@ namespace Scan_Utility
             this.grpUPCA.Controls.Add(this.pnlUPCA_Q3);
             this.grpUPCA.Controls.Add(this.pnlUPCALeadingCharacter);
             this.grpUPCA.Controls.Add(this.panelDataRedundantUPCA);
-            this.grpUPCA.Location = new System.Drawing.Point(6, 77);
+            this.grpUPCA.Location = new System.Drawing.Point(6, 83);
             this.grpUPCA.Name = "grpUPCA";
-            this.grpUPCA.Size = new System.Drawing.Size(286, 199);
+            this.grpUPCA.Size = new System.Drawing.Size(286, 251);
             this.grpUPCA.TabIndex = 1;
             this.grpUPCA.TabStop = false;
             this.grpUPCA.Text = "UPC-A";
@@ -2192,21 +2193,22 @@ namespace Scan_Utility
             this.pnlUPCA_Q1.Controls.Add(this.rdoUPCA_Q1_2);
             this.pnlUPCA_Q1.Location = new System.Drawing.Point(8, 18);
             this.pnlUPCA_Q1.Name = "pnlUPCA_Q1";
-            this.pnlUPCA_Q1.Size = new System.Drawing.Size(270, 38);
+            this.pnlUPCA_Q1.Size = new System.Drawing.Size(270, 44);
             this.pnlUPCA_Q1.TabIndex = 0;
             // 
             // lblOption5
             // 
-            this.lblOption5.Location = new System.Drawing.Point(0, 0);
+            this.lblOption5.AutoSize = true;
+            this.lblOption5.Location = new System.Drawing.Point(0, 4);
             this.lblOption5.Name = "lblOption5";
-            this.lblOption5.Size = new System.Drawing.Size(126, 28);
+            this.lblOption5.Size = new System.Drawing.Size(146, 13);
             this.lblOption5.TabIndex = 0;
             this.lblOption5.Text = "Transmit system number:";
             // 
             // rdoUPCA_Q1_1
             // 
             this.rdoUPCA_Q1_1.AutoSize = true;
-            this.rdoUPCA_Q1_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoUPCA_Q1_1.Location = new System.Drawing.Point(16, 22);
             this.rdoUPCA_Q1_1.Name = "rdoUPCA_Q1_1";
             this.rdoUPCA_Q1_1.Size = new System.Drawing.Size(59, 17);
             this.rdoUPCA_Q1_1.TabIndex = 1;
@@ -2217,7 +2219,7 @@ namespace Scan_Utility
             // rdoUPCA_Q1_2
             // 
             this.rdoUPCA_Q1_2.AutoSize = true;
-            this.rdoUPCA_Q1_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoUPCA_Q1_2.Location = new System.Drawing.Point(87, 22);
             this.rdoUPCA_Q1_2.Name = "rdoUPCA_Q1_2";
             this.rdoUPCA_Q1_2.Size = new System.Drawing.Size(65, 17);
             this.rdoUPCA_Q1_2.TabIndex = 2;
@@ -2230,23 +2232,24 @@ namespace Scan_Utility
             this.pnlUPCA_Q2.Controls.Add(this.lblOption6);
             this.pnlUPCA_Q2.Controls.Add(this.rdoUPCA_Q2_1);
             this.pnlUPCA_Q2.Controls.Add(this.rdoUPCA_Q2_2);
-            this.pnlUPCA_Q2.Location = new System.Drawing.Point(8, 59);
+            this.pnlUPCA_Q2.Location = new System.Drawing.Point(8, 65);
             this.pnlUPCA_Q2.Name = "pnlUPCA_Q2";
-            this.pnlUPCA_Q2.Size = new System.Drawing.Size(270, 38);
+            this.pnlUPCA_Q2.Size = new System.Drawing.Size(270, 44);
             this.pnlUPCA_Q2.TabIndex = 1;
             // 
             // lblOption6
             // 
-            this.lblOption6.Location = new System.Drawing.Point(0, 0);
+            this.lblOption6.AutoSize = true;
+            this.lblOption6.Location = new System.Drawing.Point(0, 4);
             this.lblOption6.Name = "lblOption6";
-            this.lblOption6.Size = new System.Drawing.Size(126, 28);
+            this.lblOption6.Size = new System.Drawing.Size(134, 13);
             this.lblOption6.TabIndex = 0;
             this.lblOption6.Text = "Transmit check digit:";
             // 
             // rdoUPCA_Q2_1
             // 
             this.rdoUPCA_Q2_1.AutoSize = true;
-            this.rdoUPCA_Q2_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoUPCA_Q2_1.Location = new System.Drawing.Point(16, 22);
             this.rdoUPCA_Q2_1.Name = "rdoUPCA_Q2_1";
             this.rdoUPCA_Q2_1.Size = new System.Drawing.Size(59, 17);
             this.rdoUPCA_Q2_1.TabIndex = 1;
@@ -2257,7 +2260,7 @@ namespace Scan_Utility
             // rdoUPCA_Q2_2
             // 
             this.rdoUPCA_Q2_2.AutoSize = true;
-            this.rdoUPCA_Q2_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoUPCA_Q2_2.Location = new System.Drawing.Point(87, 22);
             this.rdoUPCA_Q2_2.Name = "rdoUPCA_Q2_2";
             this.rdoUPCA_Q2_2.Size = new System.Drawing.Size(65, 17);
             this.rdoUPCA_Q2_2.TabIndex = 2;
@@ -2270,9 +2273,9 @@ namespace Scan_Utility
             this.pnlUPCA_Q3.Controls.Add(this.lblOption7);
             this.pnlUPCA_Q3.Controls.Add(this.rdoUPCA_Q3_1);
             this.pnlUPCA_Q3.Controls.Add(this.rdoUPCA_Q3_2);
-            this.pnlUPCA_Q3.Location = new System.Drawing.Point(8, 100);
+            this.pnlUPCA_Q3.Location = new System.Drawing.Point(8, 112);
             this.pnlUPCA_Q3.Name = "pnlUPCA_Q3";
-            this.pnlUPCA_Q3.Size = new System.Drawing.Size(270, 24);
+            this.pnlUPCA_Q3.Size = new System.Drawing.Size(270, 44);
             this.pnlUPCA_Q3.TabIndex = 2;
             // 
             // lblOption7
@@ -2287,7 +2290,7 @@ namespace Scan_Utility
             // rdoUPCA_Q3_1
             // 
             this.rdoUPCA_Q3_1.AutoSize = true;
-            this.rdoUPCA_Q3_1.Location = new System.Drawing.Point(130, 2);
+            this.rdoUPCA_Q3_1.Location = new System.Drawing.Point(16, 22);
             this.rdoUPCA_Q3_1.Name = "rdoUPCA_Q3_1";
             this.rdoUPCA_Q3_1.Size = new System.Drawing.Size(59, 17);
             this.rdoUPCA_Q3_1.TabIndex = 1;
@@ -2298,7 +2301,7 @@ namespace Scan_Utility
             // rdoUPCA_Q3_2
             // 
             this.rdoUPCA_Q3_2.AutoSize = true;
-            this.rdoUPCA_Q3_2.Location = new System.Drawing.Point(197, 2);
+            this.rdoUPCA_Q3_2.Location = new System.Drawing.Point(87, 22);
             this.rdoUPCA_Q3_2.Name = "rdoUPCA_Q3_2";
             this.rdoUPCA_Q3_2.Size = new System.Drawing.Size(65, 17);
             this.rdoUPCA_Q3_2.TabIndex = 2;
@@ -2309,9 +2312,9 @@ namespace Scan_Utility
             // pnlUPCALeadingCharacter
             // 
             this.pnlUPCALeadingCharacter.Controls.Add(this.pnlUPCA_Q4);
-            this.pnlUPCALeadingCharacter.Location = new System.Drawing.Point(8, 127);
+            this.pnlUPCALeadingCharacter.Location = new System.Drawing.Point(8, 159);
             this.pnlUPCALeadingCharacter.Name = "pnlUPCALeadingCharacter";
-            this.pnlUPCALeadingCharacter.Size = new System.Drawing.Size(270, 27);
+            this.pnlUPCALeadingCharacter.Size = new System.Drawing.Size(270, 47);
             this.pnlUPCALeadingCharacter.TabIndex = 3;
             // 
             // pnlUPCA_Q4
@@ -2321,7 +2324,7 @@ namespace Scan_Utility
             this.pnlUPCA_Q4.Controls.Add(this.rdoUPCA_Q4_2);
             this.pnlUPCA_Q4.Location = new System.Drawing.Point(0, 0);
             this.pnlUPCA_Q4.Name = "pnlUPCA_Q4";
-            this.pnlUPCA_Q4.Size = new System.Drawing.Size(270, 24);
+            this.pnlUPCA_Q4.Size = new System.Drawing.Size(270, 44);
             this.pnlUPCA_Q4.TabIndex = 0;
             // 
             // lblOption8
@@ -2336,7 +2339,7 @@ namespace Scan_Utility
             // rdoUPCA_Q4_1
             // 
             this.rdoUPCA_Q4_1.AutoSize = true;
-            this.rdoUPCA_Q4_1.Location = new System.Drawing.Point(130, 2);
+            this.rdoUPCA_Q4_1.Location = new System.Drawing.Point(16, 22);
             this.rdoUPCA_Q4_1.Name = "rdoUPCA_Q4_1";
             this.rdoUPCA_Q4_1.Size = new System.Drawing.Size(59, 17);
             this.rdoUPCA_Q4_1.TabIndex = 1;
@@ -2347,7 +2350,7 @@ namespace Scan_Utility
             // rdoUPCA_Q4_2
             // 
             this.rdoUPCA_Q4_2.AutoSize = true;
-            this.rdoUPCA_Q4_2.Location = new System.Drawing.Point(197, 2);
+            this.rdoUPCA_Q4_2.Location = new System.Drawing.Point(87, 22);
             this.rdoUPCA_Q4_2.Name = "rdoUPCA_Q4_2";
             this.rdoUPCA_Q4_2.Size = new System.Drawing.Size(65, 17);
             this.rdoUPCA_Q4_2.TabIndex = 2;
@@ -2359,7 +2362,7 @@ namespace Scan_Utility
             // 
             this.panelDataRedundantUPCA.Controls.Add(this.lblOption9);
             this.panelDataRedundantUPCA.Controls.Add(this.cmbDataRedundantUPCA);
-            this.panelDataRedundantUPCA.Location = new System.Drawing.Point(8, 157);
+            this.panelDataRedundantUPCA.Location = new System.Drawing.Point(8, 209);
             this.panelDataRedundantUPCA.Name = "panelDataRedundantUPCA";
             this.panelDataRedundantUPCA.Size = new System.Drawing.Size(270, 33);
             this.panelDataRedundantUPCA.TabIndex = 4;
@@ -2386,9 +2389,9 @@ namespace Scan_Utility
             this.grpUPCE.Controls.Add(this.pnlUPCE_Q1);
             this.grpUPCE.Controls.Add(this.pnlUPCE_Q2);
             this.grpUPCE.Controls.Add(this.pnlUPCE_Q3);
-            this.grpUPCE.Location = new System.Drawing.Point(6, 282);
+            this.grpUPCE.Location = new System.Drawing.Point(6, 340);
             this.grpUPCE.Name = "grpUPCE";
-            this.grpUPCE.Size = new System.Drawing.Size(286, 133);
+            this.grpUPCE.Size = new System.Drawing.Size(286, 165);
             this.grpUPCE.TabIndex = 2;
             this.grpUPCE.TabStop = false;
             this.grpUPCE.Text = "UPC-E";
@@ -2400,21 +2403,22 @@ namespace Scan_Utility
             this.pnlUPCE_Q1.Controls.Add(this.rdoUPCE_Q1_2);
             this.pnlUPCE_Q1.Location = new System.Drawing.Point(8, 18);
             this.pnlUPCE_Q1.Name = "pnlUPCE_Q1";
-            this.pnlUPCE_Q1.Size = new System.Drawing.Size(270, 38);
+            this.pnlUPCE_Q1.Size = new System.Drawing.Size(270, 44);
             this.pnlUPCE_Q1.TabIndex = 0;
             // 
             // lblOption10
             // 
-            this.lblOption10.Location = new System.Drawing.Point(0, 0);
+            this.lblOption10.AutoSize = true;
+            this.lblOption10.Location = new System.Drawing.Point(0, 4);
             this.lblOption10.Name = "lblOption10";
-            this.lblOption10.Size = new System.Drawing.Size(126, 28);
+            this.lblOption10.Size = new System.Drawing.Size(146, 13);
             this.lblOption10.TabIndex = 0;
             this.lblOption10.Text = "Transmit system number:";
             // 
             // rdoUPCE_Q1_1
             // 
             this.rdoUPCE_Q1_1.AutoSize = true;
-            this.rdoUPCE_Q1_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoUPCE_Q1_1.Location = new System.Drawing.Point(16, 22);
             this.rdoUPCE_Q1_1.Name = "rdoUPCE_Q1_1";
             this.rdoUPCE_Q1_1.Size = new System.Drawing.Size(59, 17);
             this.rdoUPCE_Q1_1.TabIndex = 1;
@@ -2425,7 +2429,7 @@ namespace Scan_Utility
             // rdoUPCE_Q1_2
             // 
             this.rdoUPCE_Q1_2.AutoSize = true;
-            this.rdoUPCE_Q1_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoUPCE_Q1_2.Location = new System.Drawing.Point(87, 22);
             this.rdoUPCE_Q1_2.Name = "rdoUPCE_Q1_2";
             this.rdoUPCE_Q1_2.Size = new System.Drawing.Size(65, 17);
             this.rdoUPCE_Q1_2.TabIndex = 2;
@@ -2438,23 +2442,24 @@ namespace Scan_Utility
             this.pnlUPCE_Q2.Controls.Add(this.lblOption11);
             this.pnlUPCE_Q2.Controls.Add(this.rdoUPCE_Q2_1);
             this.pnlUPCE_Q2.Controls.Add(this.rdoUPCE_Q2_2);
-            this.pnlUPCE_Q2.Location = new System.Drawing.Point(8, 59);
+            this.pnlUPCE_Q2.Location = new System.Drawing.Point(8, 65);
             this.pnlUPCE_Q2.Name = "pnlUPCE_Q2";
-            this.pnlUPCE_Q2.Size = new System.Drawing.Size(270, 38);
+            this.pnlUPCE_Q2.Size = new System.Drawing.Size(270, 44);
             this.pnlUPCE_Q2.TabIndex = 1;
             // 
             // lblOption11
             // 
-            this.lblOption11.Location = new System.Drawing.Point(0, 0);
+            this.lblOption11.AutoSize = true;
+            this.lblOption11.Location = new System.Drawing.Point(0, 4);
             this.lblOption11.Name = "lblOption11";
-            this.lblOption11.Size = new System.Drawing.Size(126, 28);
+            this.lblOption11.Size = new System.Drawing.Size(134, 13);
             this.lblOption11.TabIndex = 0;
             this.lblOption11.Text = "Transmit check digit:";
             // 
             // rdoUPCE_Q2_1
             // 
             this.rdoUPCE_Q2_1.AutoSize = true;
-            this.rdoUPCE_Q2_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoUPCE_Q2_1.Location = new System.Drawing.Point(16, 22);
             this.rdoUPCE_Q2_1.Name = "rdoUPCE_Q2_1";
             this.rdoUPCE_Q2_1.Size = new System.Drawing.Size(59, 17);
             this.rdoUPCE_Q2_1.TabIndex = 1;
@@ -2465,7 +2470,7 @@ namespace Scan_Utility
             // rdoUPCE_Q2_2
             // 
             this.rdoUPCE_Q2_2.AutoSize = true;
-            this.rdoUPCE_Q2_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoUPCE_Q2_2.Location = new System.Drawing.Point(87, 22);
             this.rdoUPCE_Q2_2.Name = "rdoUPCE_Q2_2";
             this.rdoUPCE_Q2_2.Size = new System.Drawing.Size(65, 17);
             this.rdoUPCE_Q2_2.TabIndex = 2;
@@ -2478,9 +2483,9 @@ namespace Scan_Utility
             this.pnlUPCE_Q3.Controls.Add(this.lblOption12);
             this.pnlUPCE_Q3.Controls.Add(this.rdoUPCE_Q3_1);
             this.pnlUPCE_Q3.Controls.Add(this.rdoUPCE_Q3_2);
-            this.pnlUPCE_Q3.Location = new System.Drawing.Point(8, 100);
+            this.pnlUPCE_Q3.Location = new System.Drawing.Point(8, 112);
             this.pnlUPCE_Q3.Name = "pnlUPCE_Q3";
-            this.pnlUPCE_Q3.Size = new System.Drawing.Size(270, 24);
+            this.pnlUPCE_Q3.Size = new System.Drawing.Size(270, 44);
             this.pnlUPCE_Q3.TabIndex = 2;
             // 
             // lblOption12
@@ -2495,7 +2500,7 @@ namespace Scan_Utility
             // rdoUPCE_Q3_1
             // 
             this.rdoUPCE_Q3_1.AutoSize = true;
-            this.rdoUPCE_Q3_1.Location = new System.Drawing.Point(130, 2);
+            this.rdoUPCE_Q3_1.Location = new System.Drawing.Point(16, 22);
             this.rdoUPCE_Q3_1.Name = "rdoUPCE_Q3_1";
             this.rdoUPCE_Q3_1.Size = new System.Drawing.Size(59, 17);
             this.rdoUPCE_Q3_1.TabIndex = 1;
@@ -2506,7 +2511,7 @@ namespace Scan_Utility
             // rdoUPCE_Q3_2
             // 
             this.rdoUPCE_Q3_2.AutoSize = true;
-            this.rdoUPCE_Q3_2.Location = new System.Drawing.Point(197, 2);
+            this.rdoUPCE_Q3_2.Location = new System.Drawing.Point(87, 22);
             this.rdoUPCE_Q3_2.Name = "rdoUPCE_Q3_2";
             this.rdoUPCE_Q3_2.Size = new System.Drawing.Size(65, 17);
             this.rdoUPCE_Q3_2.TabIndex = 2;
@@ -2519,9 +2524,9 @@ namespace Scan_Utility
             this.grpEAN8.Controls.Add(this.pnlEAN8_Q1);
             this.grpEAN8.Controls.Add(this.pnlEAN8_Q2);
             this.grpEAN8.Controls.Add(this.panelDataRedundantEAN8);
-            this.grpEAN8.Location = new System.Drawing.Point(6, 421);
+            this.grpEAN8.Location = new System.Drawing.Point(6, 511);
             this.grpEAN8.Name = "grpEAN8";
-            this.grpEAN8.Size = new System.Drawing.Size(286, 128);
+            this.grpEAN8.Size = new System.Drawing.Size(286, 154);
             this.grpEAN8.TabIndex = 3;
             this.grpEAN8.TabStop = false;
             this.grpEAN8.Text = "EAN-8";
@@ -2533,21 +2538,22 @@ namespace Scan_Utility
             this.pnlEAN8_Q1.Controls.Add(this.rdoEAN8_Q1_2);
             this.pnlEAN8_Q1.Location = new System.Drawing.Point(8, 18);
             this.pnlEAN8_Q1.Name = "pnlEAN8_Q1";
-            this.pnlEAN8_Q1.Size = new System.Drawing.Size(270, 38);
+            this.pnlEAN8_Q1.Size = new System.Drawing.Size(270, 44);
             this.pnlEAN8_Q1.TabIndex = 0;
             // 
             // lblOption13
             // 
-            this.lblOption13.Location = new System.Drawing.Point(0, 0);
+            this.lblOption13.AutoSize = true;
+            this.lblOption13.Location = new System.Drawing.Point(0, 4);
             this.lblOption13.Name = "lblOption13";
-            this.lblOption13.Size = new System.Drawing.Size(126, 28);
+            this.lblOption13.Size = new System.Drawing.Size(134, 13);
             this.lblOption13.TabIndex = 0;
             this.lblOption13.Text = "Transmit check digit:";
             // 
             // rdoEAN8_Q1_1
             // 
             this.rdoEAN8_Q1_1.AutoSize = true;
-            this.rdoEAN8_Q1_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoEAN8_Q1_1.Location = new System.Drawing.Point(16, 22);
             this.rdoEAN8_Q1_1.Name = "rdoEAN8_Q1_1";
             this.rdoEAN8_Q1_1.Size = new System.Drawing.Size(59, 17);
             this.rdoEAN8_Q1_1.TabIndex = 1;
@@ -2558,7 +2564,7 @@ namespace Scan_Utility
             // rdoEAN8_Q1_2
             // 
             this.rdoEAN8_Q1_2.AutoSize = true;
-            this.rdoEAN8_Q1_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoEAN8_Q1_2.Location = new System.Drawing.Point(87, 22);
             this.rdoEAN8_Q1_2.Name = "rdoEAN8_Q1_2";
             this.rdoEAN8_Q1_2.Size = new System.Drawing.Size(65, 17);
             this.rdoEAN8_Q1_2.TabIndex = 2;
@@ -2571,9 +2577,9 @@ namespace Scan_Utility
             this.pnlEAN8_Q2.Controls.Add(this.lblOption14);
             this.pnlEAN8_Q2.Controls.Add(this.rdoEAN8_Q2_1);
             this.pnlEAN8_Q2.Controls.Add(this.rdoEAN8_Q2_2);
-            this.pnlEAN8_Q2.Location = new System.Drawing.Point(8, 59);
+            this.pnlEAN8_Q2.Location = new System.Drawing.Point(8, 65);
             this.pnlEAN8_Q2.Name = "pnlEAN8_Q2";
-            this.pnlEAN8_Q2.Size = new System.Drawing.Size(270, 24);
+            this.pnlEAN8_Q2.Size = new System.Drawing.Size(270, 44);
             this.pnlEAN8_Q2.TabIndex = 1;
             // 
             // lblOption14
@@ -2588,7 +2594,7 @@ namespace Scan_Utility
             // rdoEAN8_Q2_1
             // 
             this.rdoEAN8_Q2_1.AutoSize = true;
-            this.rdoEAN8_Q2_1.Location = new System.Drawing.Point(130, 2);
+            this.rdoEAN8_Q2_1.Location = new System.Drawing.Point(16, 22);
             this.rdoEAN8_Q2_1.Name = "rdoEAN8_Q2_1";
             this.rdoEAN8_Q2_1.Size = new System.Drawing.Size(59, 17);
             this.rdoEAN8_Q2_1.TabIndex = 1;
@@ -2599,7 +2605,7 @@ namespace Scan_Utility
             // rdoEAN8_Q2_2
             // 
             this.rdoEAN8_Q2_2.AutoSize = true;
-            this.rdoEAN8_Q2_2.Location = new System.Drawing.Point(197, 2);
+            this.rdoEAN8_Q2_2.Location = new System.Drawing.Point(87, 22);
             this.rdoEAN8_Q2_2.Name = "rdoEAN8_Q2_2";
             this.rdoEAN8_Q2_2.Size = new System.Drawing.Size(65, 17);
             this.rdoEAN8_Q2_2.TabIndex = 2;
@@ -2611,7 +2617,7 @@ namespace Scan_Utility
             // 
             this.panelDataRedundantEAN8.Controls.Add(this.lblOption15);
             this.panelDataRedundantEAN8.Controls.Add(this.cmbDataRedundantEAN8);
-            this.panelDataRedundantEAN8.Location = new System.Drawing.Point(8, 86);
+            this.panelDataRedundantEAN8.Location = new System.Drawing.Point(8, 112);
             this.panelDataRedundantEAN8.Name = "panelDataRedundantEAN8";
             this.panelDataRedundantEAN8.Size = new System.Drawing.Size(270, 33);
             this.panelDataRedundantEAN8.TabIndex = 2;
@@ -2644,9 +2650,9 @@ namespace Scan_Utility
             this.grpEAN13.Controls.Add(this.cmbSeparator);
             this.grpEAN13.Controls.Add(this.lblFreeChar);
             this.grpEAN13.Controls.Add(this.tbFreeChar);
-            this.grpEAN13.Location = new System.Drawing.Point(6, 555);
+            this.grpEAN13.Location = new System.Drawing.Point(6, 671);
             this.grpEAN13.Name = "grpEAN13";
-            this.grpEAN13.Size = new System.Drawing.Size(286, 257);
+            this.grpEAN13.Size = new System.Drawing.Size(286, 275);
             this.grpEAN13.TabIndex = 4;
             this.grpEAN13.TabStop = false;
             this.grpEAN13.Text = "EAN-13 / JAN";
@@ -2658,21 +2664,22 @@ namespace Scan_Utility
             this.pnlEAN13_Q1.Controls.Add(this.rdoEAN13_Q1_2);
             this.pnlEAN13_Q1.Location = new System.Drawing.Point(8, 18);
             this.pnlEAN13_Q1.Name = "pnlEAN13_Q1";
-            this.pnlEAN13_Q1.Size = new System.Drawing.Size(270, 38);
+            this.pnlEAN13_Q1.Size = new System.Drawing.Size(270, 44);
             this.pnlEAN13_Q1.TabIndex = 0;
             // 
             // lblOption16
             // 
-            this.lblOption16.Location = new System.Drawing.Point(0, 0);
+            this.lblOption16.AutoSize = true;
+            this.lblOption16.Location = new System.Drawing.Point(0, 4);
             this.lblOption16.Name = "lblOption16";
-            this.lblOption16.Size = new System.Drawing.Size(126, 28);
+            this.lblOption16.Size = new System.Drawing.Size(146, 13);
             this.lblOption16.TabIndex = 0;
             this.lblOption16.Text = "Transmit system number:";
             // 
             // rdoEAN13_Q1_1
             // 
             this.rdoEAN13_Q1_1.AutoSize = true;
-            this.rdoEAN13_Q1_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoEAN13_Q1_1.Location = new System.Drawing.Point(16, 22);
             this.rdoEAN13_Q1_1.Name = "rdoEAN13_Q1_1";
             this.rdoEAN13_Q1_1.Size = new System.Drawing.Size(59, 17);
             this.rdoEAN13_Q1_1.TabIndex = 1;
@@ -2683,7 +2690,7 @@ namespace Scan_Utility
             // rdoEAN13_Q1_2
             // 
             this.rdoEAN13_Q1_2.AutoSize = true;
-            this.rdoEAN13_Q1_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoEAN13_Q1_2.Location = new System.Drawing.Point(87, 22);
             this.rdoEAN13_Q1_2.Name = "rdoEAN13_Q1_2";
             this.rdoEAN13_Q1_2.Size = new System.Drawing.Size(65, 17);
             this.rdoEAN13_Q1_2.TabIndex = 2;
@@ -2696,23 +2703,24 @@ namespace Scan_Utility
             this.pnlEAN13_Q2.Controls.Add(this.lblOption17);
             this.pnlEAN13_Q2.Controls.Add(this.rdoEAN13_Q2_1);
             this.pnlEAN13_Q2.Controls.Add(this.rdoEAN13_Q2_2);
-            this.pnlEAN13_Q2.Location = new System.Drawing.Point(8, 59);
+            this.pnlEAN13_Q2.Location = new System.Drawing.Point(8, 65);
             this.pnlEAN13_Q2.Name = "pnlEAN13_Q2";
-            this.pnlEAN13_Q2.Size = new System.Drawing.Size(270, 38);
+            this.pnlEAN13_Q2.Size = new System.Drawing.Size(270, 44);
             this.pnlEAN13_Q2.TabIndex = 1;
             // 
             // lblOption17
             // 
-            this.lblOption17.Location = new System.Drawing.Point(0, 0);
+            this.lblOption17.AutoSize = true;
+            this.lblOption17.Location = new System.Drawing.Point(0, 4);
             this.lblOption17.Name = "lblOption17";
-            this.lblOption17.Size = new System.Drawing.Size(126, 28);
+            this.lblOption17.Size = new System.Drawing.Size(134, 13);
             this.lblOption17.TabIndex = 0;
             this.lblOption17.Text = "Transmit check digit:";
             // 
             // rdoEAN13_Q2_1
             // 
             this.rdoEAN13_Q2_1.AutoSize = true;
-            this.rdoEAN13_Q2_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoEAN13_Q2_1.Location = new System.Drawing.Point(16, 22);
             this.rdoEAN13_Q2_1.Name = "rdoEAN13_Q2_1";
             this.rdoEAN13_Q2_1.Size = new System.Drawing.Size(59, 17);
             this.rdoEAN13_Q2_1.TabIndex = 1;
@@ -2723,7 +2731,7 @@ namespace Scan_Utility
             // rdoEAN13_Q2_2
             // 
             this.rdoEAN13_Q2_2.AutoSize = true;
-            this.rdoEAN13_Q2_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoEAN13_Q2_2.Location = new System.Drawing.Point(87, 22);
             this.rdoEAN13_Q2_2.Name = "rdoEAN13_Q2_2";
             this.rdoEAN13_Q2_2.Size = new System.Drawing.Size(65, 17);
             this.rdoEAN13_Q2_2.TabIndex = 2;
@@ -2736,23 +2744,24 @@ namespace Scan_Utility
             this.pnlEAN13_Q3.Controls.Add(this.lblOption18);
             this.pnlEAN13_Q3.Controls.Add(this.rdoEAN13_Q3_1);
             this.pnlEAN13_Q3.Controls.Add(this.rdoEAN13_Q3_2);
-            this.pnlEAN13_Q3.Location = new System.Drawing.Point(8, 100);
+            this.pnlEAN13_Q3.Location = new System.Drawing.Point(8, 112);
             this.pnlEAN13_Q3.Name = "pnlEAN13_Q3";
-            this.pnlEAN13_Q3.Size = new System.Drawing.Size(270, 38);
+            this.pnlEAN13_Q3.Size = new System.Drawing.Size(270, 44);
             this.pnlEAN13_Q3.TabIndex = 2;
             // 
             // lblOption18
             // 
-            this.lblOption18.Location = new System.Drawing.Point(0, 0);
+            this.lblOption18.AutoSize = true;
+            this.lblOption18.Location = new System.Drawing.Point(0, 4);
             this.lblOption18.Name = "lblOption18";
-            this.lblOption18.Size = new System.Drawing.Size(126, 28);
+            this.lblOption18.Size = new System.Drawing.Size(171, 13);
             this.lblOption18.TabIndex = 0;
             this.lblOption18.Text = "Add-on (addendum) required:";
             // 
             // rdoEAN13_Q3_1
             // 
             this.rdoEAN13_Q3_1.AutoSize = true;
-            this.rdoEAN13_Q3_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoEAN13_Q3_1.Location = new System.Drawing.Point(16, 22);
             this.rdoEAN13_Q3_1.Name = "rdoEAN13_Q3_1";
             this.rdoEAN13_Q3_1.Size = new System.Drawing.Size(59, 17);
             this.rdoEAN13_Q3_1.TabIndex = 1;
@@ -2763,7 +2772,7 @@ namespace Scan_Utility
             // rdoEAN13_Q3_2
             // 
             this.rdoEAN13_Q3_2.AutoSize = true;
-            this.rdoEAN13_Q3_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoEAN13_Q3_2.Location = new System.Drawing.Point(87, 22);
             this.rdoEAN13_Q3_2.Name = "rdoEAN13_Q3_2";
             this.rdoEAN13_Q3_2.Size = new System.Drawing.Size(65, 17);
             this.rdoEAN13_Q3_2.TabIndex = 2;
@@ -2775,7 +2784,7 @@ namespace Scan_Utility
             // 
             this.panelDataRedundantEAN13.Controls.Add(this.lblOption19);
             this.panelDataRedundantEAN13.Controls.Add(this.cmbDataRedundantEAN13);
-            this.panelDataRedundantEAN13.Location = new System.Drawing.Point(8, 141);
+            this.panelDataRedundantEAN13.Location = new System.Drawing.Point(8, 159);
             this.panelDataRedundantEAN13.Name = "panelDataRedundantEAN13";
             this.panelDataRedundantEAN13.Size = new System.Drawing.Size(270, 33);
             this.panelDataRedundantEAN13.TabIndex = 3;
@@ -2800,7 +2809,7 @@ namespace Scan_Utility
             // chkJANCodeEnable
             // 
             this.chkJANCodeEnable.AutoSize = true;
-            this.chkJANCodeEnable.Location = new System.Drawing.Point(8, 177);
+            this.chkJANCodeEnable.Location = new System.Drawing.Point(8, 195);
             this.chkJANCodeEnable.Name = "chkJANCodeEnable";
             this.chkJANCodeEnable.Size = new System.Drawing.Size(208, 17);
             this.chkJANCodeEnable.TabIndex = 4;
@@ -2811,7 +2820,7 @@ namespace Scan_Utility
             // lblSeparator
             // 
             this.lblSeparator.AutoSize = true;
-            this.lblSeparator.Location = new System.Drawing.Point(8, 204);
+            this.lblSeparator.Location = new System.Drawing.Point(8, 222);
             this.lblSeparator.Name = "lblSeparator";
             this.lblSeparator.Size = new System.Drawing.Size(66, 13);
             this.lblSeparator.TabIndex = 5;
@@ -2821,7 +2830,7 @@ namespace Scan_Utility
             // 
             this.cmbSeparator.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbSeparator.FormattingEnabled = true;
-            this.cmbSeparator.Location = new System.Drawing.Point(148, 200);
+            this.cmbSeparator.Location = new System.Drawing.Point(148, 218);
             this.cmbSeparator.Name = "cmbSeparator";
             this.cmbSeparator.Size = new System.Drawing.Size(130, 21);
             this.cmbSeparator.TabIndex = 6;
@@ -2830,7 +2839,7 @@ namespace Scan_Utility
             // lblFreeChar
             // 
             this.lblFreeChar.AutoSize = true;
-            this.lblFreeChar.Location = new System.Drawing.Point(8, 229);
+            this.lblFreeChar.Location = new System.Drawing.Point(8, 247);
             this.lblFreeChar.Name = "lblFreeChar";
             this.lblFreeChar.Size = new System.Drawing.Size(152, 13);
             this.lblFreeChar.TabIndex = 7;
@@ -2838,7 +2847,7 @@ namespace Scan_Utility
             // 
             // tbFreeChar
             // 
-            this.tbFreeChar.Location = new System.Drawing.Point(238, 226);
+            this.tbFreeChar.Location = new System.Drawing.Point(238, 244);
             this.tbFreeChar.MaxLength = 1;
             this.tbFreeChar.Name = "tbFreeChar";
             this.tbFreeChar.Size = new System.Drawing.Size(40, 20);
@@ -2991,7 +3000,7 @@ namespace Scan_Utility
             this.grpCode39.Controls.Add(this.labelCode39Warring);
             this.grpCode39.Location = new System.Drawing.Point(298, 140);
             this.grpCode39.Name = "grpCode39";
-            this.grpCode39.Size = new System.Drawing.Size(286, 320);
+            this.grpCode39.Size = new System.Drawing.Size(286, 338);
             this.grpCode39.TabIndex = 6;
             this.grpCode39.TabStop = false;
             this.grpCode39.Text = "Code 39";
@@ -3003,21 +3012,22 @@ namespace Scan_Utility
             this.pnlCode39_Q1.Controls.Add(this.rdoCode39_Q1_2);
             this.pnlCode39_Q1.Location = new System.Drawing.Point(8, 18);
             this.pnlCode39_Q1.Name = "pnlCode39_Q1";
-            this.pnlCode39_Q1.Size = new System.Drawing.Size(270, 38);
+            this.pnlCode39_Q1.Size = new System.Drawing.Size(270, 44);
             this.pnlCode39_Q1.TabIndex = 0;
             // 
             // lblOption22
             // 
-            this.lblOption22.Location = new System.Drawing.Point(0, 0);
+            this.lblOption22.AutoSize = true;
+            this.lblOption22.Location = new System.Drawing.Point(0, 4);
             this.lblOption22.Name = "lblOption22";
-            this.lblOption22.Size = new System.Drawing.Size(126, 28);
+            this.lblOption22.Size = new System.Drawing.Size(171, 13);
             this.lblOption22.TabIndex = 0;
             this.lblOption22.Text = "Code 32 (Italian pharmacy):";
             // 
             // rdoCode39_Q1_1
             // 
             this.rdoCode39_Q1_1.AutoSize = true;
-            this.rdoCode39_Q1_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoCode39_Q1_1.Location = new System.Drawing.Point(16, 22);
             this.rdoCode39_Q1_1.Name = "rdoCode39_Q1_1";
             this.rdoCode39_Q1_1.Size = new System.Drawing.Size(59, 17);
             this.rdoCode39_Q1_1.TabIndex = 1;
@@ -3028,7 +3038,7 @@ namespace Scan_Utility
             // rdoCode39_Q1_2
             // 
             this.rdoCode39_Q1_2.AutoSize = true;
-            this.rdoCode39_Q1_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoCode39_Q1_2.Location = new System.Drawing.Point(87, 22);
             this.rdoCode39_Q1_2.Name = "rdoCode39_Q1_2";
             this.rdoCode39_Q1_2.Size = new System.Drawing.Size(65, 17);
             this.rdoCode39_Q1_2.TabIndex = 2;
@@ -3041,23 +3051,24 @@ namespace Scan_Utility
             this.pnlCode39_Q2.Controls.Add(this.lblOption23);
             this.pnlCode39_Q2.Controls.Add(this.rdoCode39_Q2_1);
             this.pnlCode39_Q2.Controls.Add(this.rdoCode39_Q2_2);
-            this.pnlCode39_Q2.Location = new System.Drawing.Point(8, 59);
+            this.pnlCode39_Q2.Location = new System.Drawing.Point(8, 65);
             this.pnlCode39_Q2.Name = "pnlCode39_Q2";
-            this.pnlCode39_Q2.Size = new System.Drawing.Size(270, 38);
+            this.pnlCode39_Q2.Size = new System.Drawing.Size(270, 44);
             this.pnlCode39_Q2.TabIndex = 1;
             // 
             // lblOption23
             // 
-            this.lblOption23.Location = new System.Drawing.Point(0, 0);
+            this.lblOption23.AutoSize = true;
+            this.lblOption23.Location = new System.Drawing.Point(0, 4);
             this.lblOption23.Name = "lblOption23";
-            this.lblOption23.Size = new System.Drawing.Size(126, 28);
+            this.lblOption23.Size = new System.Drawing.Size(196, 13);
             this.lblOption23.TabIndex = 0;
             this.lblOption23.Text = "Transmit start/stop characters:";
             // 
             // rdoCode39_Q2_1
             // 
             this.rdoCode39_Q2_1.AutoSize = true;
-            this.rdoCode39_Q2_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoCode39_Q2_1.Location = new System.Drawing.Point(16, 22);
             this.rdoCode39_Q2_1.Name = "rdoCode39_Q2_1";
             this.rdoCode39_Q2_1.Size = new System.Drawing.Size(59, 17);
             this.rdoCode39_Q2_1.TabIndex = 1;
@@ -3068,7 +3079,7 @@ namespace Scan_Utility
             // rdoCode39_Q2_2
             // 
             this.rdoCode39_Q2_2.AutoSize = true;
-            this.rdoCode39_Q2_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoCode39_Q2_2.Location = new System.Drawing.Point(87, 22);
             this.rdoCode39_Q2_2.Name = "rdoCode39_Q2_2";
             this.rdoCode39_Q2_2.Size = new System.Drawing.Size(65, 17);
             this.rdoCode39_Q2_2.TabIndex = 2;
@@ -3082,7 +3093,7 @@ namespace Scan_Utility
             this.pnlCode39_Q3.Controls.Add(this.rdoCode39_Q3_1);
             this.pnlCode39_Q3.Controls.Add(this.rdoCode39_Q3_2);
             this.pnlCode39_Q3.Controls.Add(this.rdoCode39_Q3_3);
-            this.pnlCode39_Q3.Location = new System.Drawing.Point(8, 100);
+            this.pnlCode39_Q3.Location = new System.Drawing.Point(8, 112);
             this.pnlCode39_Q3.Name = "pnlCode39_Q3";
             this.pnlCode39_Q3.Size = new System.Drawing.Size(270, 66);
             this.pnlCode39_Q3.TabIndex = 2;
@@ -3110,7 +3121,7 @@ namespace Scan_Utility
             // rdoCode39_Q3_2
             // 
             this.rdoCode39_Q3_2.AutoSize = true;
-            this.rdoCode39_Q3_2.Location = new System.Drawing.Point(145, 22);
+            this.rdoCode39_Q3_2.Location = new System.Drawing.Point(149, 22);
             this.rdoCode39_Q3_2.Name = "rdoCode39_Q3_2";
             this.rdoCode39_Q3_2.Size = new System.Drawing.Size(102, 17);
             this.rdoCode39_Q3_2.TabIndex = 2;
@@ -3134,23 +3145,24 @@ namespace Scan_Utility
             this.pnlC32TransAChar.Controls.Add(this.lblOption25);
             this.pnlC32TransAChar.Controls.Add(this.rdoC32TransACharEnable);
             this.pnlC32TransAChar.Controls.Add(this.rdoC32TransACharDisable);
-            this.pnlC32TransAChar.Location = new System.Drawing.Point(8, 169);
+            this.pnlC32TransAChar.Location = new System.Drawing.Point(8, 181);
             this.pnlC32TransAChar.Name = "pnlC32TransAChar";
-            this.pnlC32TransAChar.Size = new System.Drawing.Size(270, 38);
+            this.pnlC32TransAChar.Size = new System.Drawing.Size(270, 44);
             this.pnlC32TransAChar.TabIndex = 3;
             // 
             // lblOption25
             // 
-            this.lblOption25.Location = new System.Drawing.Point(0, 0);
+            this.lblOption25.AutoSize = true;
+            this.lblOption25.Location = new System.Drawing.Point(0, 4);
             this.lblOption25.Name = "lblOption25";
-            this.lblOption25.Size = new System.Drawing.Size(126, 28);
+            this.lblOption25.Size = new System.Drawing.Size(190, 13);
             this.lblOption25.TabIndex = 0;
             this.lblOption25.Text = "Code 32: transmit leading 'A':";
             // 
             // rdoC32TransACharEnable
             // 
             this.rdoC32TransACharEnable.AutoSize = true;
-            this.rdoC32TransACharEnable.Location = new System.Drawing.Point(130, 10);
+            this.rdoC32TransACharEnable.Location = new System.Drawing.Point(16, 22);
             this.rdoC32TransACharEnable.Name = "rdoC32TransACharEnable";
             this.rdoC32TransACharEnable.Size = new System.Drawing.Size(59, 17);
             this.rdoC32TransACharEnable.TabIndex = 1;
@@ -3161,7 +3173,7 @@ namespace Scan_Utility
             // rdoC32TransACharDisable
             // 
             this.rdoC32TransACharDisable.AutoSize = true;
-            this.rdoC32TransACharDisable.Location = new System.Drawing.Point(197, 10);
+            this.rdoC32TransACharDisable.Location = new System.Drawing.Point(87, 22);
             this.rdoC32TransACharDisable.Name = "rdoC32TransACharDisable";
             this.rdoC32TransACharDisable.Size = new System.Drawing.Size(65, 17);
             this.rdoC32TransACharDisable.TabIndex = 2;
@@ -3173,7 +3185,7 @@ namespace Scan_Utility
             // 
             this.panelDataRedundantC39.Controls.Add(this.lblOption26);
             this.panelDataRedundantC39.Controls.Add(this.cmbDataRedundantC39);
-            this.panelDataRedundantC39.Location = new System.Drawing.Point(8, 210);
+            this.panelDataRedundantC39.Location = new System.Drawing.Point(8, 228);
             this.panelDataRedundantC39.Name = "panelDataRedundantC39";
             this.panelDataRedundantC39.Size = new System.Drawing.Size(270, 33);
             this.panelDataRedundantC39.TabIndex = 4;
@@ -3198,7 +3210,7 @@ namespace Scan_Utility
             // lblOption27
             // 
             this.lblOption27.AutoSize = true;
-            this.lblOption27.Location = new System.Drawing.Point(8, 250);
+            this.lblOption27.Location = new System.Drawing.Point(8, 268);
             this.lblOption27.Name = "lblOption27";
             this.lblOption27.Size = new System.Drawing.Size(78, 13);
             this.lblOption27.TabIndex = 5;
@@ -3213,7 +3225,7 @@ namespace Scan_Utility
             "Two fixed lengths",
             "Length range (min - max)",
             "Any length"});
-            this.cmbLengthRuleCode39.Location = new System.Drawing.Point(118, 246);
+            this.cmbLengthRuleCode39.Location = new System.Drawing.Point(118, 264);
             this.cmbLengthRuleCode39.Name = "cmbLengthRuleCode39";
             this.cmbLengthRuleCode39.Size = new System.Drawing.Size(160, 21);
             this.cmbLengthRuleCode39.TabIndex = 6;
@@ -3222,7 +3234,7 @@ namespace Scan_Utility
             // label52
             // 
             this.label52.AutoSize = true;
-            this.label52.Location = new System.Drawing.Point(8, 276);
+            this.label52.Location = new System.Drawing.Point(8, 294);
             this.label52.Name = "label52";
             this.label52.Size = new System.Drawing.Size(40, 13);
             this.label52.TabIndex = 7;
@@ -3241,7 +3253,7 @@ namespace Scan_Utility
             "29", "28", "27", "26", "25", "24", "23", "22", "21", "20",
             "19", "18", "17", "16", "15", "14", "13", "12", "11", "10",
             "9", "8", "7", "6", "5", "4", "3", "2", "1", "0"});
-            this.dudLengthMinCode39.Location = new System.Drawing.Point(52, 273);
+            this.dudLengthMinCode39.Location = new System.Drawing.Point(52, 291);
             this.dudLengthMinCode39.Name = "dudLengthMinCode39";
             this.dudLengthMinCode39.Size = new System.Drawing.Size(50, 20);
             this.dudLengthMinCode39.TabIndex = 8;
@@ -3250,7 +3262,7 @@ namespace Scan_Utility
             // label51
             // 
             this.label51.AutoSize = true;
-            this.label51.Location = new System.Drawing.Point(118, 276);
+            this.label51.Location = new System.Drawing.Point(118, 294);
             this.label51.Name = "label51";
             this.label51.Size = new System.Drawing.Size(40, 13);
             this.label51.TabIndex = 9;
@@ -3269,7 +3281,7 @@ namespace Scan_Utility
             "29", "28", "27", "26", "25", "24", "23", "22", "21", "20",
             "19", "18", "17", "16", "15", "14", "13", "12", "11", "10",
             "9", "8", "7", "6", "5", "4", "3", "2", "1", "0"});
-            this.dudLengthMaxCode39.Location = new System.Drawing.Point(162, 273);
+            this.dudLengthMaxCode39.Location = new System.Drawing.Point(162, 291);
             this.dudLengthMaxCode39.Name = "dudLengthMaxCode39";
             this.dudLengthMaxCode39.Size = new System.Drawing.Size(50, 20);
             this.dudLengthMaxCode39.TabIndex = 10;
@@ -3278,7 +3290,7 @@ namespace Scan_Utility
             // labelCode39Warring
             // 
             this.labelCode39Warring.ForeColor = System.Drawing.Color.Red;
-            this.labelCode39Warring.Location = new System.Drawing.Point(8, 297);
+            this.labelCode39Warring.Location = new System.Drawing.Point(8, 315);
             this.labelCode39Warring.Name = "labelCode39Warring";
             this.labelCode39Warring.Size = new System.Drawing.Size(270, 13);
             this.labelCode39Warring.TabIndex = 11;
@@ -3293,7 +3305,7 @@ namespace Scan_Utility
             this.grpCode93.Controls.Add(this.label56);
             this.grpCode93.Controls.Add(this.dudLengthMaxCode93);
             this.grpCode93.Controls.Add(this.labelCode93Warring);
-            this.grpCode93.Location = new System.Drawing.Point(298, 466);
+            this.grpCode93.Location = new System.Drawing.Point(298, 484);
             this.grpCode93.Name = "grpCode93";
             this.grpCode93.Size = new System.Drawing.Size(286, 128);
             this.grpCode93.TabIndex = 7;
@@ -3425,9 +3437,9 @@ namespace Scan_Utility
             this.grpCode11.Controls.Add(this.label67);
             this.grpCode11.Controls.Add(this.dudLengthMaxCode11);
             this.grpCode11.Controls.Add(this.labelCode11Warring);
-            this.grpCode11.Location = new System.Drawing.Point(298, 600);
+            this.grpCode11.Location = new System.Drawing.Point(298, 618);
             this.grpCode11.Name = "grpCode11";
-            this.grpCode11.Size = new System.Drawing.Size(286, 160);
+            this.grpCode11.Size = new System.Drawing.Size(286, 166);
             this.grpCode11.TabIndex = 8;
             this.grpCode11.TabStop = false;
             this.grpCode11.Text = "Code 11";
@@ -3439,21 +3451,22 @@ namespace Scan_Utility
             this.pnlCode11_Q1.Controls.Add(this.rdoCode11_Q1_2);
             this.pnlCode11_Q1.Location = new System.Drawing.Point(8, 18);
             this.pnlCode11_Q1.Name = "pnlCode11_Q1";
-            this.pnlCode11_Q1.Size = new System.Drawing.Size(270, 38);
+            this.pnlCode11_Q1.Size = new System.Drawing.Size(270, 44);
             this.pnlCode11_Q1.TabIndex = 0;
             // 
             // lblOption30
             // 
-            this.lblOption30.Location = new System.Drawing.Point(0, 0);
+            this.lblOption30.AutoSize = true;
+            this.lblOption30.Location = new System.Drawing.Point(0, 4);
             this.lblOption30.Name = "lblOption30";
-            this.lblOption30.Size = new System.Drawing.Size(126, 28);
+            this.lblOption30.Size = new System.Drawing.Size(159, 13);
             this.lblOption30.TabIndex = 0;
             this.lblOption30.Text = "Check digit verification:";
             // 
             // rdoCode11_Q1_1
             // 
             this.rdoCode11_Q1_1.AutoSize = true;
-            this.rdoCode11_Q1_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoCode11_Q1_1.Location = new System.Drawing.Point(16, 22);
             this.rdoCode11_Q1_1.Name = "rdoCode11_Q1_1";
             this.rdoCode11_Q1_1.Size = new System.Drawing.Size(59, 17);
             this.rdoCode11_Q1_1.TabIndex = 1;
@@ -3464,7 +3477,7 @@ namespace Scan_Utility
             // rdoCode11_Q1_2
             // 
             this.rdoCode11_Q1_2.AutoSize = true;
-            this.rdoCode11_Q1_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoCode11_Q1_2.Location = new System.Drawing.Point(87, 22);
             this.rdoCode11_Q1_2.Name = "rdoCode11_Q1_2";
             this.rdoCode11_Q1_2.Size = new System.Drawing.Size(65, 17);
             this.rdoCode11_Q1_2.TabIndex = 2;
@@ -3478,7 +3491,7 @@ namespace Scan_Utility
             this.pnlCode11_Q2.Controls.Add(this.rdoCode11_Q2_1);
             this.pnlCode11_Q2.Controls.Add(this.rdoCode11_Q2_2);
             this.pnlCode11_Q2.Controls.Add(this.rdoCode11_Q2_3);
-            this.pnlCode11_Q2.Location = new System.Drawing.Point(8, 59);
+            this.pnlCode11_Q2.Location = new System.Drawing.Point(8, 65);
             this.pnlCode11_Q2.Name = "pnlCode11_Q2";
             this.pnlCode11_Q2.Size = new System.Drawing.Size(270, 24);
             this.pnlCode11_Q2.TabIndex = 1;
@@ -3506,7 +3519,7 @@ namespace Scan_Utility
             // rdoCode11_Q2_2
             // 
             this.rdoCode11_Q2_2.AutoSize = true;
-            this.rdoCode11_Q2_2.Location = new System.Drawing.Point(148, 2);
+            this.rdoCode11_Q2_2.Location = new System.Drawing.Point(152, 2);
             this.rdoCode11_Q2_2.Name = "rdoCode11_Q2_2";
             this.rdoCode11_Q2_2.Size = new System.Drawing.Size(40, 17);
             this.rdoCode11_Q2_2.TabIndex = 2;
@@ -3517,7 +3530,7 @@ namespace Scan_Utility
             // rdoCode11_Q2_3
             // 
             this.rdoCode11_Q2_3.AutoSize = true;
-            this.rdoCode11_Q2_3.Location = new System.Drawing.Point(196, 2);
+            this.rdoCode11_Q2_3.Location = new System.Drawing.Point(204, 2);
             this.rdoCode11_Q2_3.Name = "rdoCode11_Q2_3";
             this.rdoCode11_Q2_3.Size = new System.Drawing.Size(46, 17);
             this.rdoCode11_Q2_3.TabIndex = 3;
@@ -3528,7 +3541,7 @@ namespace Scan_Utility
             // lblOption32
             // 
             this.lblOption32.AutoSize = true;
-            this.lblOption32.Location = new System.Drawing.Point(8, 90);
+            this.lblOption32.Location = new System.Drawing.Point(8, 96);
             this.lblOption32.Name = "lblOption32";
             this.lblOption32.Size = new System.Drawing.Size(78, 13);
             this.lblOption32.TabIndex = 2;
@@ -3543,7 +3556,7 @@ namespace Scan_Utility
             "Two fixed lengths",
             "Length range (min - max)",
             "Any length"});
-            this.cmbLengthRuleCode11.Location = new System.Drawing.Point(118, 86);
+            this.cmbLengthRuleCode11.Location = new System.Drawing.Point(118, 92);
             this.cmbLengthRuleCode11.Name = "cmbLengthRuleCode11";
             this.cmbLengthRuleCode11.Size = new System.Drawing.Size(160, 21);
             this.cmbLengthRuleCode11.TabIndex = 3;
@@ -3552,7 +3565,7 @@ namespace Scan_Utility
             // label68
             // 
             this.label68.AutoSize = true;
-            this.label68.Location = new System.Drawing.Point(8, 116);
+            this.label68.Location = new System.Drawing.Point(8, 122);
             this.label68.Name = "label68";
             this.label68.Size = new System.Drawing.Size(40, 13);
             this.label68.TabIndex = 4;
@@ -3571,7 +3584,7 @@ namespace Scan_Utility
             "29", "28", "27", "26", "25", "24", "23", "22", "21", "20",
             "19", "18", "17", "16", "15", "14", "13", "12", "11", "10",
             "9", "8", "7", "6", "5", "4", "3", "2", "1", "0"});
-            this.dudLengthMinCode11.Location = new System.Drawing.Point(52, 113);
+            this.dudLengthMinCode11.Location = new System.Drawing.Point(52, 119);
             this.dudLengthMinCode11.Name = "dudLengthMinCode11";
             this.dudLengthMinCode11.Size = new System.Drawing.Size(50, 20);
             this.dudLengthMinCode11.TabIndex = 5;
@@ -3580,7 +3593,7 @@ namespace Scan_Utility
             // label67
             // 
             this.label67.AutoSize = true;
-            this.label67.Location = new System.Drawing.Point(118, 116);
+            this.label67.Location = new System.Drawing.Point(118, 122);
             this.label67.Name = "label67";
             this.label67.Size = new System.Drawing.Size(40, 13);
             this.label67.TabIndex = 6;
@@ -3599,7 +3612,7 @@ namespace Scan_Utility
             "29", "28", "27", "26", "25", "24", "23", "22", "21", "20",
             "19", "18", "17", "16", "15", "14", "13", "12", "11", "10",
             "9", "8", "7", "6", "5", "4", "3", "2", "1", "0"});
-            this.dudLengthMaxCode11.Location = new System.Drawing.Point(162, 113);
+            this.dudLengthMaxCode11.Location = new System.Drawing.Point(162, 119);
             this.dudLengthMaxCode11.Name = "dudLengthMaxCode11";
             this.dudLengthMaxCode11.Size = new System.Drawing.Size(50, 20);
             this.dudLengthMaxCode11.TabIndex = 7;
@@ -3608,7 +3621,7 @@ namespace Scan_Utility
             // labelCode11Warring
             // 
             this.labelCode11Warring.ForeColor = System.Drawing.Color.Red;
-            this.labelCode11Warring.Location = new System.Drawing.Point(8, 137);
+            this.labelCode11Warring.Location = new System.Drawing.Point(8, 143);
             this.labelCode11Warring.Name = "labelCode11Warring";
             this.labelCode11Warring.Size = new System.Drawing.Size(270, 13);
             this.labelCode11Warring.TabIndex = 8;
@@ -3627,7 +3640,7 @@ namespace Scan_Utility
             this.grpCodabar.Controls.Add(this.labelCodabarWarring);
             this.grpCodabar.Location = new System.Drawing.Point(590, 6);
             this.grpCodabar.Name = "grpCodabar";
-            this.grpCodabar.Size = new System.Drawing.Size(286, 238);
+            this.grpCodabar.Size = new System.Drawing.Size(286, 244);
             this.grpCodabar.TabIndex = 9;
             this.grpCodabar.TabStop = false;
             this.grpCodabar.Text = "Codabar";
@@ -3666,7 +3679,7 @@ namespace Scan_Utility
             // rdoCodabar_Q1_2
             // 
             this.rdoCodabar_Q1_2.AutoSize = true;
-            this.rdoCodabar_Q1_2.Location = new System.Drawing.Point(145, 22);
+            this.rdoCodabar_Q1_2.Location = new System.Drawing.Point(149, 22);
             this.rdoCodabar_Q1_2.Name = "rdoCodabar_Q1_2";
             this.rdoCodabar_Q1_2.Size = new System.Drawing.Size(102, 17);
             this.rdoCodabar_Q1_2.TabIndex = 2;
@@ -3692,21 +3705,22 @@ namespace Scan_Utility
             this.pnlCodabar_Q2.Controls.Add(this.rdoCodabar_Q2_2);
             this.pnlCodabar_Q2.Location = new System.Drawing.Point(8, 87);
             this.pnlCodabar_Q2.Name = "pnlCodabar_Q2";
-            this.pnlCodabar_Q2.Size = new System.Drawing.Size(270, 38);
+            this.pnlCodabar_Q2.Size = new System.Drawing.Size(270, 44);
             this.pnlCodabar_Q2.TabIndex = 1;
             // 
             // lblOption34
             // 
-            this.lblOption34.Location = new System.Drawing.Point(0, 0);
+            this.lblOption34.AutoSize = true;
+            this.lblOption34.Location = new System.Drawing.Point(0, 4);
             this.lblOption34.Name = "lblOption34";
-            this.lblOption34.Size = new System.Drawing.Size(126, 28);
+            this.lblOption34.Size = new System.Drawing.Size(196, 13);
             this.lblOption34.TabIndex = 0;
             this.lblOption34.Text = "Transmit start/stop characters:";
             // 
             // rdoCodabar_Q2_1
             // 
             this.rdoCodabar_Q2_1.AutoSize = true;
-            this.rdoCodabar_Q2_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoCodabar_Q2_1.Location = new System.Drawing.Point(16, 22);
             this.rdoCodabar_Q2_1.Name = "rdoCodabar_Q2_1";
             this.rdoCodabar_Q2_1.Size = new System.Drawing.Size(59, 17);
             this.rdoCodabar_Q2_1.TabIndex = 1;
@@ -3717,7 +3731,7 @@ namespace Scan_Utility
             // rdoCodabar_Q2_2
             // 
             this.rdoCodabar_Q2_2.AutoSize = true;
-            this.rdoCodabar_Q2_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoCodabar_Q2_2.Location = new System.Drawing.Point(87, 22);
             this.rdoCodabar_Q2_2.Name = "rdoCodabar_Q2_2";
             this.rdoCodabar_Q2_2.Size = new System.Drawing.Size(65, 17);
             this.rdoCodabar_Q2_2.TabIndex = 2;
@@ -3729,7 +3743,7 @@ namespace Scan_Utility
             // 
             this.panelDataRedundantCBAR.Controls.Add(this.lblOption35);
             this.panelDataRedundantCBAR.Controls.Add(this.cmbDataRedundantCBAR);
-            this.panelDataRedundantCBAR.Location = new System.Drawing.Point(8, 128);
+            this.panelDataRedundantCBAR.Location = new System.Drawing.Point(8, 134);
             this.panelDataRedundantCBAR.Name = "panelDataRedundantCBAR";
             this.panelDataRedundantCBAR.Size = new System.Drawing.Size(270, 33);
             this.panelDataRedundantCBAR.TabIndex = 2;
@@ -3754,7 +3768,7 @@ namespace Scan_Utility
             // lblOption36
             // 
             this.lblOption36.AutoSize = true;
-            this.lblOption36.Location = new System.Drawing.Point(8, 168);
+            this.lblOption36.Location = new System.Drawing.Point(8, 174);
             this.lblOption36.Name = "lblOption36";
             this.lblOption36.Size = new System.Drawing.Size(78, 13);
             this.lblOption36.TabIndex = 3;
@@ -3769,7 +3783,7 @@ namespace Scan_Utility
             "Two fixed lengths",
             "Length range (min - max)",
             "Any length"});
-            this.cmbLengthRuleCodabar.Location = new System.Drawing.Point(118, 164);
+            this.cmbLengthRuleCodabar.Location = new System.Drawing.Point(118, 170);
             this.cmbLengthRuleCodabar.Name = "cmbLengthRuleCodabar";
             this.cmbLengthRuleCodabar.Size = new System.Drawing.Size(160, 21);
             this.cmbLengthRuleCodabar.TabIndex = 4;
@@ -3778,7 +3792,7 @@ namespace Scan_Utility
             // label60
             // 
             this.label60.AutoSize = true;
-            this.label60.Location = new System.Drawing.Point(8, 194);
+            this.label60.Location = new System.Drawing.Point(8, 200);
             this.label60.Name = "label60";
             this.label60.Size = new System.Drawing.Size(40, 13);
             this.label60.TabIndex = 5;
@@ -3797,7 +3811,7 @@ namespace Scan_Utility
             "29", "28", "27", "26", "25", "24", "23", "22", "21", "20",
             "19", "18", "17", "16", "15", "14", "13", "12", "11", "10",
             "9", "8", "7", "6", "5", "4", "3", "2", "1", "0"});
-            this.dudLengthMinCodabar.Location = new System.Drawing.Point(52, 191);
+            this.dudLengthMinCodabar.Location = new System.Drawing.Point(52, 197);
             this.dudLengthMinCodabar.Name = "dudLengthMinCodabar";
             this.dudLengthMinCodabar.Size = new System.Drawing.Size(50, 20);
             this.dudLengthMinCodabar.TabIndex = 6;
@@ -3806,7 +3820,7 @@ namespace Scan_Utility
             // label59
             // 
             this.label59.AutoSize = true;
-            this.label59.Location = new System.Drawing.Point(118, 194);
+            this.label59.Location = new System.Drawing.Point(118, 200);
             this.label59.Name = "label59";
             this.label59.Size = new System.Drawing.Size(40, 13);
             this.label59.TabIndex = 7;
@@ -3825,7 +3839,7 @@ namespace Scan_Utility
             "29", "28", "27", "26", "25", "24", "23", "22", "21", "20",
             "19", "18", "17", "16", "15", "14", "13", "12", "11", "10",
             "9", "8", "7", "6", "5", "4", "3", "2", "1", "0"});
-            this.dudLengthMaxCodabar.Location = new System.Drawing.Point(162, 191);
+            this.dudLengthMaxCodabar.Location = new System.Drawing.Point(162, 197);
             this.dudLengthMaxCodabar.Name = "dudLengthMaxCodabar";
             this.dudLengthMaxCodabar.Size = new System.Drawing.Size(50, 20);
             this.dudLengthMaxCodabar.TabIndex = 8;
@@ -3834,7 +3848,7 @@ namespace Scan_Utility
             // labelCodabarWarring
             // 
             this.labelCodabarWarring.ForeColor = System.Drawing.Color.Red;
-            this.labelCodabarWarring.Location = new System.Drawing.Point(8, 215);
+            this.labelCodabarWarring.Location = new System.Drawing.Point(8, 221);
             this.labelCodabarWarring.Name = "labelCodabarWarring";
             this.labelCodabarWarring.Size = new System.Drawing.Size(270, 13);
             this.labelCodabarWarring.TabIndex = 9;
@@ -3850,9 +3864,9 @@ namespace Scan_Utility
             this.grpMSI.Controls.Add(this.label71);
             this.grpMSI.Controls.Add(this.dudLengthMaxMSI);
             this.grpMSI.Controls.Add(this.labelCodeMSIWarring);
-            this.grpMSI.Location = new System.Drawing.Point(590, 250);
+            this.grpMSI.Location = new System.Drawing.Point(590, 256);
             this.grpMSI.Name = "grpMSI";
-            this.grpMSI.Size = new System.Drawing.Size(286, 202);
+            this.grpMSI.Size = new System.Drawing.Size(286, 208);
             this.grpMSI.TabIndex = 10;
             this.grpMSI.TabStop = false;
             this.grpMSI.Text = "MSI";
@@ -3864,21 +3878,22 @@ namespace Scan_Utility
             this.pnlMSI_Q1.Controls.Add(this.rdoMSI_Q1_2);
             this.pnlMSI_Q1.Location = new System.Drawing.Point(8, 18);
             this.pnlMSI_Q1.Name = "pnlMSI_Q1";
-            this.pnlMSI_Q1.Size = new System.Drawing.Size(270, 38);
+            this.pnlMSI_Q1.Size = new System.Drawing.Size(270, 44);
             this.pnlMSI_Q1.TabIndex = 0;
             // 
             // lblOption37
             // 
-            this.lblOption37.Location = new System.Drawing.Point(0, 0);
+            this.lblOption37.AutoSize = true;
+            this.lblOption37.Location = new System.Drawing.Point(0, 4);
             this.lblOption37.Name = "lblOption37";
-            this.lblOption37.Size = new System.Drawing.Size(126, 28);
+            this.lblOption37.Size = new System.Drawing.Size(134, 13);
             this.lblOption37.TabIndex = 0;
             this.lblOption37.Text = "Transmit check digit:";
             // 
             // rdoMSI_Q1_1
             // 
             this.rdoMSI_Q1_1.AutoSize = true;
-            this.rdoMSI_Q1_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoMSI_Q1_1.Location = new System.Drawing.Point(16, 22);
             this.rdoMSI_Q1_1.Name = "rdoMSI_Q1_1";
             this.rdoMSI_Q1_1.Size = new System.Drawing.Size(59, 17);
             this.rdoMSI_Q1_1.TabIndex = 1;
@@ -3889,7 +3904,7 @@ namespace Scan_Utility
             // rdoMSI_Q1_2
             // 
             this.rdoMSI_Q1_2.AutoSize = true;
-            this.rdoMSI_Q1_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoMSI_Q1_2.Location = new System.Drawing.Point(87, 22);
             this.rdoMSI_Q1_2.Name = "rdoMSI_Q1_2";
             this.rdoMSI_Q1_2.Size = new System.Drawing.Size(65, 17);
             this.rdoMSI_Q1_2.TabIndex = 2;
@@ -3904,7 +3919,7 @@ namespace Scan_Utility
             this.pnlMSI_Q2.Controls.Add(this.rdoMSI_Q2_2);
             this.pnlMSI_Q2.Controls.Add(this.rdoMSI_Q2_3);
             this.pnlMSI_Q2.Controls.Add(this.rdoMSI_Q2_4);
-            this.pnlMSI_Q2.Location = new System.Drawing.Point(8, 59);
+            this.pnlMSI_Q2.Location = new System.Drawing.Point(8, 65);
             this.pnlMSI_Q2.Name = "pnlMSI_Q2";
             this.pnlMSI_Q2.Size = new System.Drawing.Size(270, 66);
             this.pnlMSI_Q2.TabIndex = 1;
@@ -3932,7 +3947,7 @@ namespace Scan_Utility
             // rdoMSI_Q2_2
             // 
             this.rdoMSI_Q2_2.AutoSize = true;
-            this.rdoMSI_Q2_2.Location = new System.Drawing.Point(83, 22);
+            this.rdoMSI_Q2_2.Location = new System.Drawing.Point(87, 22);
             this.rdoMSI_Q2_2.Name = "rdoMSI_Q2_2";
             this.rdoMSI_Q2_2.Size = new System.Drawing.Size(77, 17);
             this.rdoMSI_Q2_2.TabIndex = 2;
@@ -3943,7 +3958,7 @@ namespace Scan_Utility
             // rdoMSI_Q2_3
             // 
             this.rdoMSI_Q2_3.AutoSize = true;
-            this.rdoMSI_Q2_3.Location = new System.Drawing.Point(168, 22);
+            this.rdoMSI_Q2_3.Location = new System.Drawing.Point(176, 22);
             this.rdoMSI_Q2_3.Name = "rdoMSI_Q2_3";
             this.rdoMSI_Q2_3.Size = new System.Drawing.Size(77, 17);
             this.rdoMSI_Q2_3.TabIndex = 3;
@@ -3965,7 +3980,7 @@ namespace Scan_Utility
             // lblOption39
             // 
             this.lblOption39.AutoSize = true;
-            this.lblOption39.Location = new System.Drawing.Point(8, 132);
+            this.lblOption39.Location = new System.Drawing.Point(8, 138);
             this.lblOption39.Name = "lblOption39";
             this.lblOption39.Size = new System.Drawing.Size(78, 13);
             this.lblOption39.TabIndex = 2;
@@ -3980,7 +3995,7 @@ namespace Scan_Utility
             "Two fixed lengths",
             "Length range (min - max)",
             "Any length"});
-            this.cmbLengthRuleMSI.Location = new System.Drawing.Point(118, 128);
+            this.cmbLengthRuleMSI.Location = new System.Drawing.Point(118, 134);
             this.cmbLengthRuleMSI.Name = "cmbLengthRuleMSI";
             this.cmbLengthRuleMSI.Size = new System.Drawing.Size(160, 21);
             this.cmbLengthRuleMSI.TabIndex = 3;
@@ -3989,7 +4004,7 @@ namespace Scan_Utility
             // label70
             // 
             this.label70.AutoSize = true;
-            this.label70.Location = new System.Drawing.Point(8, 158);
+            this.label70.Location = new System.Drawing.Point(8, 164);
             this.label70.Name = "label70";
             this.label70.Size = new System.Drawing.Size(40, 13);
             this.label70.TabIndex = 4;
@@ -4008,7 +4023,7 @@ namespace Scan_Utility
             "29", "28", "27", "26", "25", "24", "23", "22", "21", "20",
             "19", "18", "17", "16", "15", "14", "13", "12", "11", "10",
             "9", "8", "7", "6", "5", "4", "3", "2", "1", "0"});
-            this.dudLengthMinMSI.Location = new System.Drawing.Point(52, 155);
+            this.dudLengthMinMSI.Location = new System.Drawing.Point(52, 161);
             this.dudLengthMinMSI.Name = "dudLengthMinMSI";
             this.dudLengthMinMSI.Size = new System.Drawing.Size(50, 20);
             this.dudLengthMinMSI.TabIndex = 5;
@@ -4017,7 +4032,7 @@ namespace Scan_Utility
             // label71
             // 
             this.label71.AutoSize = true;
-            this.label71.Location = new System.Drawing.Point(118, 158);
+            this.label71.Location = new System.Drawing.Point(118, 164);
             this.label71.Name = "label71";
             this.label71.Size = new System.Drawing.Size(40, 13);
             this.label71.TabIndex = 6;
@@ -4036,7 +4051,7 @@ namespace Scan_Utility
             "29", "28", "27", "26", "25", "24", "23", "22", "21", "20",
             "19", "18", "17", "16", "15", "14", "13", "12", "11", "10",
             "9", "8", "7", "6", "5", "4", "3", "2", "1", "0"});
-            this.dudLengthMaxMSI.Location = new System.Drawing.Point(162, 155);
+            this.dudLengthMaxMSI.Location = new System.Drawing.Point(162, 161);
             this.dudLengthMaxMSI.Name = "dudLengthMaxMSI";
             this.dudLengthMaxMSI.Size = new System.Drawing.Size(50, 20);
             this.dudLengthMaxMSI.TabIndex = 7;
@@ -4045,7 +4060,7 @@ namespace Scan_Utility
             // labelCodeMSIWarring
             // 
             this.labelCodeMSIWarring.ForeColor = System.Drawing.Color.Red;
-            this.labelCodeMSIWarring.Location = new System.Drawing.Point(8, 179);
+            this.labelCodeMSIWarring.Location = new System.Drawing.Point(8, 185);
             this.labelCodeMSIWarring.Name = "labelCodeMSIWarring";
             this.labelCodeMSIWarring.Size = new System.Drawing.Size(270, 13);
             this.labelCodeMSIWarring.TabIndex = 8;
@@ -4062,7 +4077,7 @@ namespace Scan_Utility
             this.grpInterleaved2of5.Controls.Add(this.label62);
             this.grpInterleaved2of5.Controls.Add(this.dudLengthMaxInterleaved2of5);
             this.grpInterleaved2of5.Controls.Add(this.labelInterleaved2of5Warring);
-            this.grpInterleaved2of5.Location = new System.Drawing.Point(590, 458);
+            this.grpInterleaved2of5.Location = new System.Drawing.Point(590, 470);
             this.grpInterleaved2of5.Name = "grpInterleaved2of5";
             this.grpInterleaved2of5.Size = new System.Drawing.Size(286, 224);
             this.grpInterleaved2of5.TabIndex = 11;
@@ -4103,7 +4118,7 @@ namespace Scan_Utility
             // rdoInterleaved2of5_Q1_2
             // 
             this.rdoInterleaved2of5_Q1_2.AutoSize = true;
-            this.rdoInterleaved2of5_Q1_2.Location = new System.Drawing.Point(145, 22);
+            this.rdoInterleaved2of5_Q1_2.Location = new System.Drawing.Point(149, 22);
             this.rdoInterleaved2of5_Q1_2.Name = "rdoInterleaved2of5_Q1_2";
             this.rdoInterleaved2of5_Q1_2.Size = new System.Drawing.Size(102, 17);
             this.rdoInterleaved2of5_Q1_2.TabIndex = 2;
@@ -4155,7 +4170,7 @@ namespace Scan_Utility
             // rdoInterleaved2of5_Q2_2
             // 
             this.rdoInterleaved2of5_Q2_2.AutoSize = true;
-            this.rdoInterleaved2of5_Q2_2.Location = new System.Drawing.Point(167, 2);
+            this.rdoInterleaved2of5_Q2_2.Location = new System.Drawing.Point(171, 2);
             this.rdoInterleaved2of5_Q2_2.Name = "rdoInterleaved2of5_Q2_2";
             this.rdoInterleaved2of5_Q2_2.Size = new System.Drawing.Size(65, 17);
             this.rdoInterleaved2of5_Q2_2.TabIndex = 2;
@@ -4287,7 +4302,7 @@ namespace Scan_Utility
             this.grpMatrix2of5.Controls.Add(this.label73);
             this.grpMatrix2of5.Controls.Add(this.dudLengthMaxMatrix2of5);
             this.grpMatrix2of5.Controls.Add(this.labelMatrix2of5Warring);
-            this.grpMatrix2of5.Location = new System.Drawing.Point(590, 688);
+            this.grpMatrix2of5.Location = new System.Drawing.Point(590, 700);
             this.grpMatrix2of5.Name = "grpMatrix2of5";
             this.grpMatrix2of5.Size = new System.Drawing.Size(286, 164);
             this.grpMatrix2of5.TabIndex = 12;
@@ -4336,7 +4351,7 @@ namespace Scan_Utility
             // rdoMatrix2of5_Q1_2
             // 
             this.rdoMatrix2of5_Q1_2.AutoSize = true;
-            this.rdoMatrix2of5_Q1_2.Location = new System.Drawing.Point(145, 22);
+            this.rdoMatrix2of5_Q1_2.Location = new System.Drawing.Point(149, 22);
             this.rdoMatrix2of5_Q1_2.Name = "rdoMatrix2of5_Q1_2";
             this.rdoMatrix2of5_Q1_2.Size = new System.Drawing.Size(102, 17);
             this.rdoMatrix2of5_Q1_2.TabIndex = 2;
@@ -4446,7 +4461,7 @@ namespace Scan_Utility
             // grpStraight2of5
             // 
             this.grpStraight2of5.Controls.Add(this.panelStraight2of5OptionalChecksum);
-            this.grpStraight2of5.Location = new System.Drawing.Point(298, 766);
+            this.grpStraight2of5.Location = new System.Drawing.Point(298, 790);
             this.grpStraight2of5.Name = "grpStraight2of5";
             this.grpStraight2of5.Size = new System.Drawing.Size(286, 96);
             this.grpStraight2of5.TabIndex = 13;
@@ -4495,7 +4510,7 @@ namespace Scan_Utility
             // rdoStraight2of5_Q1_2
             // 
             this.rdoStraight2of5_Q1_2.AutoSize = true;
-            this.rdoStraight2of5_Q1_2.Location = new System.Drawing.Point(145, 22);
+            this.rdoStraight2of5_Q1_2.Location = new System.Drawing.Point(149, 22);
             this.rdoStraight2of5_Q1_2.Name = "rdoStraight2of5_Q1_2";
             this.rdoStraight2of5_Q1_2.Size = new System.Drawing.Size(102, 17);
             this.rdoStraight2of5_Q1_2.TabIndex = 2;
@@ -4518,9 +4533,9 @@ namespace Scan_Utility
             // 
             this.grpRSS.Controls.Add(this.pnlRSS14_Q1);
             this.grpRSS.Controls.Add(this.pnlRSSExpanded_Q1);
-            this.grpRSS.Location = new System.Drawing.Point(6, 818);
+            this.grpRSS.Location = new System.Drawing.Point(590, 870);
             this.grpRSS.Name = "grpRSS";
-            this.grpRSS.Size = new System.Drawing.Size(286, 106);
+            this.grpRSS.Size = new System.Drawing.Size(286, 118);
             this.grpRSS.TabIndex = 14;
             this.grpRSS.TabStop = false;
             this.grpRSS.Text = "GS1 DataBar (RSS)";
@@ -4532,21 +4547,22 @@ namespace Scan_Utility
             this.pnlRSS14_Q1.Controls.Add(this.rdoRSS14_Q1_2);
             this.pnlRSS14_Q1.Location = new System.Drawing.Point(8, 18);
             this.pnlRSS14_Q1.Name = "pnlRSS14_Q1";
-            this.pnlRSS14_Q1.Size = new System.Drawing.Size(270, 38);
+            this.pnlRSS14_Q1.Size = new System.Drawing.Size(270, 44);
             this.pnlRSS14_Q1.TabIndex = 0;
             // 
             // lblOption47
             // 
-            this.lblOption47.Location = new System.Drawing.Point(0, 0);
+            this.lblOption47.AutoSize = true;
+            this.lblOption47.Location = new System.Drawing.Point(0, 4);
             this.lblOption47.Name = "lblOption47";
-            this.lblOption47.Size = new System.Drawing.Size(126, 28);
+            this.lblOption47.Size = new System.Drawing.Size(177, 13);
             this.lblOption47.TabIndex = 0;
             this.lblOption47.Text = "RSS-14 stacked / quiet zone:";
             // 
             // rdoRSS14_Q1_1
             // 
             this.rdoRSS14_Q1_1.AutoSize = true;
-            this.rdoRSS14_Q1_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoRSS14_Q1_1.Location = new System.Drawing.Point(16, 22);
             this.rdoRSS14_Q1_1.Name = "rdoRSS14_Q1_1";
             this.rdoRSS14_Q1_1.Size = new System.Drawing.Size(59, 17);
             this.rdoRSS14_Q1_1.TabIndex = 1;
@@ -4557,7 +4573,7 @@ namespace Scan_Utility
             // rdoRSS14_Q1_2
             // 
             this.rdoRSS14_Q1_2.AutoSize = true;
-            this.rdoRSS14_Q1_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoRSS14_Q1_2.Location = new System.Drawing.Point(87, 22);
             this.rdoRSS14_Q1_2.Name = "rdoRSS14_Q1_2";
             this.rdoRSS14_Q1_2.Size = new System.Drawing.Size(65, 17);
             this.rdoRSS14_Q1_2.TabIndex = 2;
@@ -4570,23 +4586,24 @@ namespace Scan_Utility
             this.pnlRSSExpanded_Q1.Controls.Add(this.lblOption48);
             this.pnlRSSExpanded_Q1.Controls.Add(this.rdoRSSExpanded_Q1_1);
             this.pnlRSSExpanded_Q1.Controls.Add(this.rdoRSSExpanded_Q1_2);
-            this.pnlRSSExpanded_Q1.Location = new System.Drawing.Point(8, 59);
+            this.pnlRSSExpanded_Q1.Location = new System.Drawing.Point(8, 65);
             this.pnlRSSExpanded_Q1.Name = "pnlRSSExpanded_Q1";
-            this.pnlRSSExpanded_Q1.Size = new System.Drawing.Size(270, 38);
+            this.pnlRSSExpanded_Q1.Size = new System.Drawing.Size(270, 44);
             this.pnlRSSExpanded_Q1.TabIndex = 1;
             // 
             // lblOption48
             // 
-            this.lblOption48.Location = new System.Drawing.Point(0, 0);
+            this.lblOption48.AutoSize = true;
+            this.lblOption48.Location = new System.Drawing.Point(0, 4);
             this.lblOption48.Name = "lblOption48";
-            this.lblOption48.Size = new System.Drawing.Size(126, 28);
+            this.lblOption48.Size = new System.Drawing.Size(214, 13);
             this.lblOption48.TabIndex = 0;
             this.lblOption48.Text = "RSS Expanded stacked / quiet zone:";
             // 
             // rdoRSSExpanded_Q1_1
             // 
             this.rdoRSSExpanded_Q1_1.AutoSize = true;
-            this.rdoRSSExpanded_Q1_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoRSSExpanded_Q1_1.Location = new System.Drawing.Point(16, 22);
             this.rdoRSSExpanded_Q1_1.Name = "rdoRSSExpanded_Q1_1";
             this.rdoRSSExpanded_Q1_1.Size = new System.Drawing.Size(59, 17);
             this.rdoRSSExpanded_Q1_1.TabIndex = 1;
@@ -4597,7 +4614,7 @@ namespace Scan_Utility
             // rdoRSSExpanded_Q1_2
             // 
             this.rdoRSSExpanded_Q1_2.AutoSize = true;
-            this.rdoRSSExpanded_Q1_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoRSSExpanded_Q1_2.Location = new System.Drawing.Point(87, 22);
             this.rdoRSSExpanded_Q1_2.Name = "rdoRSSExpanded_Q1_2";
             this.rdoRSSExpanded_Q1_2.Size = new System.Drawing.Size(65, 17);
             this.rdoRSSExpanded_Q1_2.TabIndex = 2;
@@ -4608,7 +4625,7 @@ namespace Scan_Utility
             // grpPDF417
             // 
             this.grpPDF417.Controls.Add(this.panelDataRedundantPDF417);
-            this.grpPDF417.Location = new System.Drawing.Point(590, 858);
+            this.grpPDF417.Location = new System.Drawing.Point(298, 892);
             this.grpPDF417.Name = "grpPDF417";
             this.grpPDF417.Size = new System.Drawing.Size(286, 60);
             this.grpPDF417.TabIndex = 15;
@@ -4645,9 +4662,9 @@ namespace Scan_Utility
             // 
             this.grpDataMatrix.Controls.Add(this.pnlDataMatrix_Q1);
             this.grpDataMatrix.Controls.Add(this.pnlDataMatrix_Q2);
-            this.grpDataMatrix.Location = new System.Drawing.Point(298, 868);
+            this.grpDataMatrix.Location = new System.Drawing.Point(6, 952);
             this.grpDataMatrix.Name = "grpDataMatrix";
-            this.grpDataMatrix.Size = new System.Drawing.Size(286, 106);
+            this.grpDataMatrix.Size = new System.Drawing.Size(286, 118);
             this.grpDataMatrix.TabIndex = 16;
             this.grpDataMatrix.TabStop = false;
             this.grpDataMatrix.Text = "Data Matrix";
@@ -4659,21 +4676,22 @@ namespace Scan_Utility
             this.pnlDataMatrix_Q1.Controls.Add(this.rdoDataMatrix_Q1_2);
             this.pnlDataMatrix_Q1.Location = new System.Drawing.Point(8, 18);
             this.pnlDataMatrix_Q1.Name = "pnlDataMatrix_Q1";
-            this.pnlDataMatrix_Q1.Size = new System.Drawing.Size(270, 38);
+            this.pnlDataMatrix_Q1.Size = new System.Drawing.Size(270, 44);
             this.pnlDataMatrix_Q1.TabIndex = 0;
             // 
             // lblOption50
             // 
-            this.lblOption50.Location = new System.Drawing.Point(0, 0);
+            this.lblOption50.AutoSize = true;
+            this.lblOption50.Location = new System.Drawing.Point(0, 4);
             this.lblOption50.Name = "lblOption50";
-            this.lblOption50.Size = new System.Drawing.Size(126, 28);
+            this.lblOption50.Size = new System.Drawing.Size(146, 13);
             this.lblOption50.TabIndex = 0;
             this.lblOption50.Text = "Convert GS1 to GS1-128:";
             // 
             // rdoDataMatrix_Q1_1
             // 
             this.rdoDataMatrix_Q1_1.AutoSize = true;
-            this.rdoDataMatrix_Q1_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoDataMatrix_Q1_1.Location = new System.Drawing.Point(16, 22);
             this.rdoDataMatrix_Q1_1.Name = "rdoDataMatrix_Q1_1";
             this.rdoDataMatrix_Q1_1.Size = new System.Drawing.Size(59, 17);
             this.rdoDataMatrix_Q1_1.TabIndex = 1;
@@ -4684,7 +4702,7 @@ namespace Scan_Utility
             // rdoDataMatrix_Q1_2
             // 
             this.rdoDataMatrix_Q1_2.AutoSize = true;
-            this.rdoDataMatrix_Q1_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoDataMatrix_Q1_2.Location = new System.Drawing.Point(87, 22);
             this.rdoDataMatrix_Q1_2.Name = "rdoDataMatrix_Q1_2";
             this.rdoDataMatrix_Q1_2.Size = new System.Drawing.Size(65, 17);
             this.rdoDataMatrix_Q1_2.TabIndex = 2;
@@ -4697,23 +4715,24 @@ namespace Scan_Utility
             this.pnlDataMatrix_Q2.Controls.Add(this.lblOption51);
             this.pnlDataMatrix_Q2.Controls.Add(this.rdoDataMatrix_Q2_1);
             this.pnlDataMatrix_Q2.Controls.Add(this.rdoDataMatrix_Q2_2);
-            this.pnlDataMatrix_Q2.Location = new System.Drawing.Point(8, 59);
+            this.pnlDataMatrix_Q2.Location = new System.Drawing.Point(8, 65);
             this.pnlDataMatrix_Q2.Name = "pnlDataMatrix_Q2";
-            this.pnlDataMatrix_Q2.Size = new System.Drawing.Size(270, 38);
+            this.pnlDataMatrix_Q2.Size = new System.Drawing.Size(270, 44);
             this.pnlDataMatrix_Q2.TabIndex = 1;
             // 
             // lblOption51
             // 
-            this.lblOption51.Location = new System.Drawing.Point(0, 0);
+            this.lblOption51.AutoSize = true;
+            this.lblOption51.Location = new System.Drawing.Point(0, 4);
             this.lblOption51.Name = "lblOption51";
-            this.lblOption51.Size = new System.Drawing.Size(126, 28);
+            this.lblOption51.Size = new System.Drawing.Size(159, 13);
             this.lblOption51.TabIndex = 0;
             this.lblOption51.Text = "GS1-128 with AI brackets:";
             // 
             // rdoDataMatrix_Q2_1
             // 
             this.rdoDataMatrix_Q2_1.AutoSize = true;
-            this.rdoDataMatrix_Q2_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoDataMatrix_Q2_1.Location = new System.Drawing.Point(16, 22);
             this.rdoDataMatrix_Q2_1.Name = "rdoDataMatrix_Q2_1";
             this.rdoDataMatrix_Q2_1.Size = new System.Drawing.Size(59, 17);
             this.rdoDataMatrix_Q2_1.TabIndex = 1;
@@ -4724,7 +4743,7 @@ namespace Scan_Utility
             // rdoDataMatrix_Q2_2
             // 
             this.rdoDataMatrix_Q2_2.AutoSize = true;
-            this.rdoDataMatrix_Q2_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoDataMatrix_Q2_2.Location = new System.Drawing.Point(87, 22);
             this.rdoDataMatrix_Q2_2.Name = "rdoDataMatrix_Q2_2";
             this.rdoDataMatrix_Q2_2.Size = new System.Drawing.Size(65, 17);
             this.rdoDataMatrix_Q2_2.TabIndex = 2;
@@ -4736,9 +4755,9 @@ namespace Scan_Utility
             // 
             this.grpQRCode.Controls.Add(this.pnlQRCode_Q1);
             this.grpQRCode.Controls.Add(this.pnlQRCode_Q2);
-            this.grpQRCode.Location = new System.Drawing.Point(590, 924);
+            this.grpQRCode.Location = new System.Drawing.Point(298, 958);
             this.grpQRCode.Name = "grpQRCode";
-            this.grpQRCode.Size = new System.Drawing.Size(286, 92);
+            this.grpQRCode.Size = new System.Drawing.Size(286, 118);
             this.grpQRCode.TabIndex = 17;
             this.grpQRCode.TabStop = false;
             this.grpQRCode.Text = "QR Code";
@@ -4750,21 +4769,22 @@ namespace Scan_Utility
             this.pnlQRCode_Q1.Controls.Add(this.rdoQRCode_Q1_2);
             this.pnlQRCode_Q1.Location = new System.Drawing.Point(8, 18);
             this.pnlQRCode_Q1.Name = "pnlQRCode_Q1";
-            this.pnlQRCode_Q1.Size = new System.Drawing.Size(270, 38);
+            this.pnlQRCode_Q1.Size = new System.Drawing.Size(270, 44);
             this.pnlQRCode_Q1.TabIndex = 0;
             // 
             // lblOption52
             // 
-            this.lblOption52.Location = new System.Drawing.Point(0, 0);
+            this.lblOption52.AutoSize = true;
+            this.lblOption52.Location = new System.Drawing.Point(0, 4);
             this.lblOption52.Name = "lblOption52";
-            this.lblOption52.Size = new System.Drawing.Size(126, 28);
+            this.lblOption52.Size = new System.Drawing.Size(146, 13);
             this.lblOption52.TabIndex = 0;
             this.lblOption52.Text = "Convert GS1 to GS1-128:";
             // 
             // rdoQRCode_Q1_1
             // 
             this.rdoQRCode_Q1_1.AutoSize = true;
-            this.rdoQRCode_Q1_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoQRCode_Q1_1.Location = new System.Drawing.Point(16, 22);
             this.rdoQRCode_Q1_1.Name = "rdoQRCode_Q1_1";
             this.rdoQRCode_Q1_1.Size = new System.Drawing.Size(59, 17);
             this.rdoQRCode_Q1_1.TabIndex = 1;
@@ -4775,7 +4795,7 @@ namespace Scan_Utility
             // rdoQRCode_Q1_2
             // 
             this.rdoQRCode_Q1_2.AutoSize = true;
-            this.rdoQRCode_Q1_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoQRCode_Q1_2.Location = new System.Drawing.Point(87, 22);
             this.rdoQRCode_Q1_2.Name = "rdoQRCode_Q1_2";
             this.rdoQRCode_Q1_2.Size = new System.Drawing.Size(65, 17);
             this.rdoQRCode_Q1_2.TabIndex = 2;
@@ -4788,9 +4808,9 @@ namespace Scan_Utility
             this.pnlQRCode_Q2.Controls.Add(this.lblOption53);
             this.pnlQRCode_Q2.Controls.Add(this.rdoQRCode_Q2_1);
             this.pnlQRCode_Q2.Controls.Add(this.rdoQRCode_Q2_2);
-            this.pnlQRCode_Q2.Location = new System.Drawing.Point(8, 59);
+            this.pnlQRCode_Q2.Location = new System.Drawing.Point(8, 65);
             this.pnlQRCode_Q2.Name = "pnlQRCode_Q2";
-            this.pnlQRCode_Q2.Size = new System.Drawing.Size(270, 24);
+            this.pnlQRCode_Q2.Size = new System.Drawing.Size(270, 44);
             this.pnlQRCode_Q2.TabIndex = 1;
             // 
             // lblOption53
@@ -4805,7 +4825,7 @@ namespace Scan_Utility
             // rdoQRCode_Q2_1
             // 
             this.rdoQRCode_Q2_1.AutoSize = true;
-            this.rdoQRCode_Q2_1.Location = new System.Drawing.Point(130, 2);
+            this.rdoQRCode_Q2_1.Location = new System.Drawing.Point(16, 22);
             this.rdoQRCode_Q2_1.Name = "rdoQRCode_Q2_1";
             this.rdoQRCode_Q2_1.Size = new System.Drawing.Size(65, 17);
             this.rdoQRCode_Q2_1.TabIndex = 1;
@@ -4816,7 +4836,7 @@ namespace Scan_Utility
             // rdoQRCode_Q2_2
             // 
             this.rdoQRCode_Q2_2.AutoSize = true;
-            this.rdoQRCode_Q2_2.Location = new System.Drawing.Point(203, 2);
+            this.rdoQRCode_Q2_2.Location = new System.Drawing.Point(93, 22);
             this.rdoQRCode_Q2_2.Name = "rdoQRCode_Q2_2";
             this.rdoQRCode_Q2_2.Size = new System.Drawing.Size(59, 17);
             this.rdoQRCode_Q2_2.TabIndex = 2;
@@ -4827,9 +4847,9 @@ namespace Scan_Utility
             // grpAztec
             // 
             this.grpAztec.Controls.Add(this.pnlAztec_Q1);
-            this.grpAztec.Location = new System.Drawing.Point(6, 930);
+            this.grpAztec.Location = new System.Drawing.Point(590, 994);
             this.grpAztec.Name = "grpAztec";
-            this.grpAztec.Size = new System.Drawing.Size(286, 65);
+            this.grpAztec.Size = new System.Drawing.Size(286, 71);
             this.grpAztec.TabIndex = 18;
             this.grpAztec.TabStop = false;
             this.grpAztec.Text = "Aztec";
@@ -4841,21 +4861,22 @@ namespace Scan_Utility
             this.pnlAztec_Q1.Controls.Add(this.rdoAztec_Q1_2);
             this.pnlAztec_Q1.Location = new System.Drawing.Point(8, 18);
             this.pnlAztec_Q1.Name = "pnlAztec_Q1";
-            this.pnlAztec_Q1.Size = new System.Drawing.Size(270, 38);
+            this.pnlAztec_Q1.Size = new System.Drawing.Size(270, 44);
             this.pnlAztec_Q1.TabIndex = 0;
             // 
             // lblOption54
             // 
-            this.lblOption54.Location = new System.Drawing.Point(0, 0);
+            this.lblOption54.AutoSize = true;
+            this.lblOption54.Location = new System.Drawing.Point(0, 4);
             this.lblOption54.Name = "lblOption54";
-            this.lblOption54.Size = new System.Drawing.Size(126, 28);
+            this.lblOption54.Size = new System.Drawing.Size(146, 13);
             this.lblOption54.TabIndex = 0;
             this.lblOption54.Text = "Convert GS1 to GS1-128:";
             // 
             // rdoAztec_Q1_1
             // 
             this.rdoAztec_Q1_1.AutoSize = true;
-            this.rdoAztec_Q1_1.Location = new System.Drawing.Point(130, 10);
+            this.rdoAztec_Q1_1.Location = new System.Drawing.Point(16, 22);
             this.rdoAztec_Q1_1.Name = "rdoAztec_Q1_1";
             this.rdoAztec_Q1_1.Size = new System.Drawing.Size(59, 17);
             this.rdoAztec_Q1_1.TabIndex = 1;
@@ -4866,7 +4887,7 @@ namespace Scan_Utility
             // rdoAztec_Q1_2
             // 
             this.rdoAztec_Q1_2.AutoSize = true;
-            this.rdoAztec_Q1_2.Location = new System.Drawing.Point(197, 10);
+            this.rdoAztec_Q1_2.Location = new System.Drawing.Point(87, 22);
             this.rdoAztec_Q1_2.Name = "rdoAztec_Q1_2";
             this.rdoAztec_Q1_2.Size = new System.Drawing.Size(65, 17);
             this.rdoAztec_Q1_2.TabIndex = 2;
@@ -5241,7 +5262,7 @@ namespace Scan_Utility
             // rdoFunctionKeyMappingDisable
             // 
             this.rdoFunctionKeyMappingDisable.AutoSize = true;
-            this.rdoFunctionKeyMappingDisable.Location = new System.Drawing.Point(75, 18);
+            this.rdoFunctionKeyMappingDisable.Location = new System.Drawing.Point(83, 18);
             this.rdoFunctionKeyMappingDisable.Name = "rdoFunctionKeyMappingDisable";
             this.rdoFunctionKeyMappingDisable.Size = new System.Drawing.Size(65, 17);
             this.rdoFunctionKeyMappingDisable.TabIndex = 1;
@@ -5274,7 +5295,7 @@ namespace Scan_Utility
             // rdoFunctionKeyExtendedDisable
             // 
             this.rdoFunctionKeyExtendedDisable.AutoSize = true;
-            this.rdoFunctionKeyExtendedDisable.Location = new System.Drawing.Point(75, 18);
+            this.rdoFunctionKeyExtendedDisable.Location = new System.Drawing.Point(83, 18);
             this.rdoFunctionKeyExtendedDisable.Name = "rdoFunctionKeyExtendedDisable";
             this.rdoFunctionKeyExtendedDisable.Size = new System.Drawing.Size(65, 17);
             this.rdoFunctionKeyExtendedDisable.TabIndex = 1;

@@ -159,8 +159,11 @@ namespace Scan_Utility.Tests
         {
             Assert.False(string.IsNullOrEmpty(Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH")), "MONO_REGISTRY_PATH must name a folder of the test run");
             const string strInstance = @"USB\VID_24EA&PID_0187\MONOSTANDIN1";
+            BindingFlags bf = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic;
             using (MonoPtyPair pair = new MonoPtyPair())
             {
+                // One USB virtual-COM scanner and no HID one (spec/protocol.md §2.4).
+                Registry.LocalMachine.DeleteSubKeyTree(@"SYSTEM\CurrentControlSet\Services\HidUsb", false);
                 using (RegistryKey keyEnum = Registry.LocalMachine.CreateSubKey(@"SYSTEM\CurrentControlSet\Services\usbser\Enum"))
                 {
                     keyEnum.SetValue("Count", 1, RegistryValueKind.DWord);
@@ -170,28 +173,38 @@ namespace Scan_Utility.Tests
                     keyDevice.SetValue("PortName", pair.strHostPath);
 
                 frmStartMenu frm = new frmStartMenu();
-                BindingFlags bf = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic;
-                int MSG_CONNECT = (int)typeof(frmStartMenu).GetField("MSG_CONNECT", bf).GetValue(null);
-                int WP_CONNECT_USB = (int)typeof(frmStartMenu).GetField("WP_CONNECT_USB", bf).GetValue(null);
-                SerialPort spt1 = (SerialPort)typeof(frmStartMenu).GetField("spt1", bf).GetValue(frm);
+                try
+                {
+                    int MSG_CONNECT = (int)typeof(frmStartMenu).GetField("MSG_CONNECT", bf).GetValue(null);
+                    int WP_CONNECT_USB = (int)typeof(frmStartMenu).GetField("WP_CONNECT_USB", bf).GetValue(null);
+                    SerialPort spt1 = (SerialPort)typeof(frmStartMenu).GetField("spt1", bf).GetValue(frm);
 
-                // The start window's own route into the connect (frmStartMenu_Load).
-                frmStartMenu.SendMessage(frm.Handle, MSG_CONNECT, WP_CONNECT_USB, 0);
+                    // The start window's own route into the connect (frmStartMenu_Load).
+                    frmStartMenu.SendMessage(frm.Handle, MSG_CONNECT, WP_CONNECT_USB, 0);
 
-                Assert.True(spt1.IsOpen);
-                Assert.Equal(pair.strHostPath, spt1.PortName);
-                Assert.Equal(pair.strHostPath, frm.g_strPortName);
-
-                // Stops the SendFW reader (it leaves its loop once isSendFW is false) before the
-                // form and its port are disposed.
-                Thread thrReceive = (Thread)typeof(frmStartMenu).GetField("ThreadReceive", bf).GetValue(frm);
-                Assert.True(thrReceive.IsAlive);
-                typeof(frmStartMenu).GetField("isSendFW", bf).SetValue(frm, false);
-                Assert.True(thrReceive.Join(TIMEOUT_MS));
-                frm.Dispose();
-
-                Registry.LocalMachine.DeleteSubKeyTree(@"SYSTEM\CurrentControlSet\Services\usbser");
-                Registry.LocalMachine.DeleteSubKeyTree(@"SYSTEM\CurrentControlSet\Enum\USB\VID_24EA&PID_0187\MONOSTANDIN1");
+                    Assert.True(spt1.IsOpen);
+                    Assert.Equal(pair.strHostPath, spt1.PortName);
+                    Assert.Equal(pair.strHostPath, frm.g_strPortName);
+                    Assert.True(((Thread)typeof(frmStartMenu).GetField("ThreadReceive", bf).GetValue(frm)).IsAlive);
+                }
+                finally
+                {
+                    // Stops the SendFW reader before the form and its port are disposed: it leaves
+                    // its loop once isSendFW is false, and a byte from the device wakes its
+                    // ReadExisting (which waits for data under Mono).
+                    Thread thrReceive = (Thread)typeof(frmStartMenu).GetField("ThreadReceive", bf).GetValue(frm);
+                    typeof(frmStartMenu).GetField("isSendFW", bf).SetValue(frm, false);
+                    if (thrReceive != null)
+                        using (SerialPort sptDevice = new SerialPort(pair.strDevicePath))
+                        {
+                            sptDevice.Open();
+                            sptDevice.Write("x");
+                            Assert.True(thrReceive.Join(TIMEOUT_MS));
+                        }
+                    frm.Dispose();
+                    Registry.LocalMachine.DeleteSubKeyTree(@"SYSTEM\CurrentControlSet\Services\usbser");
+                    Registry.LocalMachine.DeleteSubKeyTree(@"SYSTEM\CurrentControlSet\Enum\" + strInstance);
+                }
             }
         }
 

@@ -19,6 +19,9 @@ using System.Runtime.InteropServices;
 // COM, set the ComVisible attribute to true on that type.
 [assembly: ComVisible(false)]
 
+// The tests (tests/) reach the program's internal classes, such as clsModelFactory.
+[assembly: InternalsVisibleTo("Scan_Utility.Tests")]
+
 // Version information for an assembly consists of the following four values:
 //
 //      Major Version

@@ -322,17 +322,17 @@ namespace ScannerStandIn
                 aryFd[0].events = POLLIN;
                 aryFd[0].revents = 0;
                 poll(aryFd, 1, 10);
+                bool bHangUp = (aryFd[0].revents & POLLHUP) != 0;
 
-                if ((aryFd[0].revents & POLLHUP) != 0)
+                if (!bOpen && bHangUp)
                 {
-                    if (bOpen)
-                        vSessionEnd();
                     Thread.Sleep(20);
                     continue;
                 }
                 if (!bOpen)
                     vSessionStart();
 
+                // What the program wrote just before closing its port still comes first.
                 if ((aryFd[0].revents & POLLIN) != 0)
                 {
                     long n = (long)read(iMaster, aryBuf, (IntPtr)aryBuf.Length);
@@ -345,6 +345,8 @@ namespace ScannerStandIn
                     }
                 }
                 vStep();
+                if (bHangUp)
+                    vSessionEnd();
             }
         }
 
