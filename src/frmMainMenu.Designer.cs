@@ -48,14 +48,14 @@ namespace Scan_Utility
         private const uint MDC_FW_MAGIC_NUMBER = 0x0ABC6688;
         private const uint ENCRYPT_MAGIC_NUMBER = 0x22183779;
 
-        //Used to send a message to the window
-        [System.Runtime.InteropServices.DllImport("User32.dll", EntryPoint = "SendMessage")]
-        private static extern bool SendMessage(
+        //Used to send a message to the window; forwarded to the User32 stand-in (stubs/User32.cs),
+        //because Mono's User32.dll never reaches WndProc.
+        private static bool SendMessage(
             System.IntPtr hWnd,    // handle to destination window
             uint Msg,       // message
             int wParam,     // first message parameter
             int lParam      // second message parameter
-            );
+            ) => User32.SendMessage(hWnd, (int)Msg, wParam, lParam) != 0;
         #endregion
 
         /// <summary>

@@ -8,4 +8,4 @@ export MONO_REGISTRY_PATH="$(mktemp -d)"
 export MONO_IOMAP=all
 export LD_PRELOAD="$PWD/bin/Debug/net48/libptyioctl.so"
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/Scan_Utility.Tests.dll -parallel none
+timeout 1200 xvfb-run -a mono "$runner" tests/bin/Debug/net48/Scan_Utility.Tests.dll -parallel none
