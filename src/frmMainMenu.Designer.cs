@@ -1112,6 +1112,7 @@ namespace Scan_Utility
             // rdoClientMode
             // 
             this.rdoClientMode.AutoSize = true;
+            this.rdoClientMode.Checked = true;
             this.rdoClientMode.Location = new System.Drawing.Point(8, 194);
             this.rdoClientMode.Name = "rdoClientMode";
             this.rdoClientMode.Size = new System.Drawing.Size(90, 17);
