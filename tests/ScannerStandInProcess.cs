@@ -72,7 +72,7 @@ namespace Scan_Utility.Tests
         }
 
         /// <summary>
-        /// Connects as a user does after choosing strModel in the start window (USB): frmStartMenu
+        /// Connects as a user does who chooses strModel in the start window (USB): frmStartMenu
         /// finds the stand-in through the registry, reads its configuration and opens the main
         /// window. actOnMain runs once the main window shows; the window is then closed. The
         /// mismatch flag is read when goMainMenu2fun is about to show the window, and cleared
@@ -116,6 +116,11 @@ namespace Scan_Utility.Tests
 
             int MSG_CONNECT = (int)typeof(frmStartMenu).GetField("MSG_CONNECT", bf).GetValue(null);
             int WP_CONNECT_USB = (int)typeof(frmStartMenu).GetField("WP_CONNECT_USB", bf).GetValue(null);
+            // As frmStartMenu_Load: the connect-mode box starts a connect before the model box
+            // shows, and the model's OK starts it again (the port is closed and reopened).
+            frmStartMenu.SendMessage(frm.Handle, MSG_CONNECT, WP_CONNECT_USB, 0);
+            Stopwatch swModelBox = Stopwatch.StartNew();
+            vPumpUntil(() => swModelBox.ElapsedMilliseconds > 500, "");
             frmStartMenu.SendMessage(frm.Handle, MSG_CONNECT, WP_CONNECT_USB, 0);
             vPumpUntil(() => bActed && main.IsDisposed, "the main window did not open and close");
 

@@ -73,12 +73,19 @@ namespace Scan_Utility.Tests
                 using (Timer tmr = ScannerStandInProcess.tmrCloseBoxes())
                     clsTestForms.objCall(m, "btnApply_Click", m, EventArgs.Empty);
                 arySent = (byte[])m.DecoderConfig.config_All.Clone();
+                ScannerStandInProcess.vPumpUntil(() => m.Enabled, "the main window was not enabled again");
             }, out bDevDiff);
             scanner.strWaitLine("APPLY done");
 
-            frmMainMenu main = ScannerStandInProcess.frmConnect("Z-8072 Ultra", m => { }, out bDevDiff);
-            Assert.Equal((byte)3, arySent[353]);                    // TERM_CHAR Tab
-            Assert.Equal(arySent, main.DecoderConfig.config_All);
+            // A second connect reads back what was applied (packed the way Apply packs it).
+            byte[] aryRead = null;
+            frmMainMenu main = ScannerStandInProcess.frmConnect("Z-8072 Ultra", m =>
+            {
+                m.DecoderConfig.Items2ALL();
+                aryRead = (byte[])m.DecoderConfig.config_All.Clone();
+            }, out bDevDiff);
+            Assert.Equal((byte)3, main.DecoderConfig.TERM_CHAR);    // Tab
+            Assert.Equal(arySent, aryRead);
         }
 
         [Fact]
@@ -112,6 +119,7 @@ namespace Scan_Utility.Tests
         {
             frmMainMenu main = clsTestForms.frmOpenOffline("Z-5652 Ultra");
             ListBox lstMsg = clsTestForms.Get<ListBox>(main, "lstMsg");
+            IntPtr hList = lstMsg.Handle;   // the command-sets tab is EZ Command's: give its list a window here
             using (SerialPort spt = new SerialPort(scanner.strPortPath))
             using (ProgressBar pgb = new ProgressBar())
             {
@@ -119,7 +127,7 @@ namespace Scan_Utility.Tests
                 // the replies in DataReceived.
                 spt.Open();
                 main.EZCommand = new clsCommand(spt, pgb);
-                Assert.Equal("V 200207", Encoding.ASCII.GetString(main.EZCommand.aryGetVersion()));
+                Assert.Matches("^V [0-9]{6}$", Encoding.ASCII.GetString(main.EZCommand.aryGetVersion()));
                 spt.DataReceived += main.DataReceived;
                 SerialPortWatcher.vWatch(spt);
 

@@ -30,6 +30,7 @@ namespace ScannerStandIn
         private const short POLLOUT = 0x4;
         private const short POLLHUP = 0x10;
         private const int TCSANOW = 0;
+        private const uint B50 = 0x1;               // speed_t code of 50 baud: the stand-in's mark, no program port uses it
         private const uint B921600 = 0x1007;        // speed_t code of 921600 baud (Linux)
 
         private const string strUsbSerEnum = @"SYSTEM\CurrentControlSet\Services\usbser\Enum";
@@ -66,6 +67,7 @@ namespace ScannerStandIn
         [DllImport("libc", SetLastError = true)] private static extern int tcsetattr(int fd, int act, byte[] termios);
         [DllImport("libc")] private static extern void cfmakeraw(byte[] termios);
         [DllImport("libc")] private static extern uint cfgetospeed(byte[] termios);
+        [DllImport("libc")] private static extern int cfsetspeed(byte[] termios, uint speed);
         [DllImport("libc", SetLastError = true)] private static extern int symlink(string target, string linkpath);
         [DllImport("libc", SetLastError = true)] private static extern int unlink(string path);
         #endregion
@@ -99,6 +101,9 @@ namespace ScannerStandIn
         private Stopwatch swOpen = new Stopwatch();
         private Stopwatch swIdle = new Stopwatch();
         private Stopwatch swHostSync = new Stopwatch();
+        private Stopwatch swClosed = new Stopwatch();
+        private bool bReopened = false;
+        private uint iSpeed;                            // the speed the program opened the port with
         private List<byte> lstRx = new List<byte>();
         private enum Phase { Idle, WaitHostSync, HostSyncSeen, ConfigSent, UpdHeader, UpdBlocks }
         private Phase enPhase = Phase.Idle;
@@ -171,11 +176,14 @@ namespace ScannerStandIn
             {
                 vLoop();
             }
+            catch (IOException)
+            {
+                // The output pipe of the process that started it is gone: stop as on SIGTERM.
+            }
             finally
             {
                 vRemove();
             }
-            Console.WriteLine("STOPPED");
             return 0;
         }
 
@@ -268,6 +276,7 @@ namespace ScannerStandIn
             byte[] aryTermios = new byte[128];
             tcgetattr(iSlave, aryTermios);
             cfmakeraw(aryTermios);
+            cfsetspeed(aryTermios, B50);
             tcsetattr(iSlave, TCSANOW, aryTermios);
             close(iSlave);
         }
@@ -324,13 +333,19 @@ namespace ScannerStandIn
                 poll(aryFd, 1, 10);
                 bool bHangUp = (aryFd[0].revents & POLLHUP) != 0;
 
-                if (!bOpen && bHangUp)
+                // Every SerialPort.Open sets the line speed, so a speed other than the stand-in's
+                // mark tells that the program has opened the port (also when it closed and
+                // reopened it between two polls); the mark is then set again.
+                if (!bHangUp && iGetSpeed() != B50)
+                {
+                    vSessionStart();
+                    vSetSpeed(B50);
+                }
+                if (!bOpen)
                 {
                     Thread.Sleep(20);
                     continue;
                 }
-                if (!bOpen)
-                    vSessionStart();
 
                 // What the program wrote just before closing its port still comes first.
                 if ((aryFd[0].revents & POLLIN) != 0)
@@ -352,7 +367,9 @@ namespace ScannerStandIn
 
         private void vSessionStart()
         {
+            bReopened = bOpen || (swClosed.IsRunning && swClosed.ElapsedMilliseconds < 1000);
             bOpen = true;
+            iSpeed = iGetSpeed();
             swOpen.Restart();
             lstRx.Clear();
             enPhase = Phase.Idle;
@@ -366,6 +383,7 @@ namespace ScannerStandIn
             bOpen = false;
             lstRx.Clear();
             enPhase = Phase.Idle;
+            swClosed.Restart();
             Console.WriteLine("CLOSE");
         }
 
@@ -375,11 +393,15 @@ namespace ScannerStandIn
         private void vStep()
         {
             // The program never speaks first for a connect or an update, so DevSync is sent once,
-            // shortly after it opens the port (EZ Command speaks first with command frames).
+            // shortly after it opens the port: at once for an update (921600 baud) and for an
+            // RS232 connect. A USB scanner starts only when the user scans the setting barcode of
+            // the start window, after choosing the model; the start window then closes and at once
+            // reopens the port, which the stand-in takes as that moment. EZ Command speaks first
+            // with command frames.
             if (bDevSyncDue && swOpen.ElapsedMilliseconds >= 300)
             {
                 bDevSyncDue = false;
-                if (!bEzCommand || iGetSpeed() == B921600)
+                if (iSpeed == B921600 || (!bEzCommand && (strMode == "rs232" || bReopened)))
                     vDevSync();
             }
 
@@ -454,8 +476,16 @@ namespace ScannerStandIn
         private uint iGetSpeed()
         {
             byte[] aryTermios = new byte[128];
-            tcgetattr(iMaster, aryTermios);     // a pty master reports the slave's settings
+            tcgetattr(iMaster, aryTermios);     // a pty master reports and sets the slave's settings
             return cfgetospeed(aryTermios);
+        }
+
+        private void vSetSpeed(uint iCode)
+        {
+            byte[] aryTermios = new byte[128];
+            tcgetattr(iMaster, aryTermios);
+            cfsetspeed(aryTermios, iCode);
+            tcsetattr(iMaster, TCSANOW, aryTermios);
         }
 
         /// <summary>
@@ -499,14 +529,14 @@ namespace ScannerStandIn
         {
             vSendText("DevSync");
             enPhase = Phase.WaitHostSync;
-            Console.WriteLine("DevSync sent at " + iGetSpeed().ToString("x") + " (speed code)");
+            Console.WriteLine("DevSync sent");
         }
 
         private void vHostSync()
         {
             if (enPhase == Phase.WaitHostSync)
             {
-                if (bForceUpdate || iGetSpeed() == B921600)
+                if (bForceUpdate || iSpeed == B921600)
                     vStartUpdate();
                 else
                 {
