@@ -3,6 +3,7 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build "EZ Utility.csproj" -nologo -v q
+dotnet build stubs/scanner/ScannerStandIn.csproj -nologo -v q
 dotnet build tests/Scan_Utility.Tests.csproj -nologo -v q
 export MONO_REGISTRY_PATH="$(mktemp -d)"
 export MONO_IOMAP=all

@@ -367,7 +367,7 @@ namespace ScannerStandIn
 
         private void vSessionStart()
         {
-            bReopened = bOpen || (swClosed.IsRunning && swClosed.ElapsedMilliseconds < 1000);
+            bReopened = bOpen || (swClosed.IsRunning && swClosed.ElapsedMilliseconds < 300);
             bOpen = true;
             iSpeed = iGetSpeed();
             swOpen.Restart();
