@@ -370,11 +370,19 @@ namespace Scan_Utility
                                         m1.Dispose();
                                         // Returning before base.WndProc swallows SC_CLOSE, so
                                         // answering No keeps the window open.
+                                        bCloseRefused = Type.GetType("Mono.Runtime") != null;
                                         return;
                                     }
                                 }
                         }
 
+                    }
+                    break;
+                case WM_CLOSE:
+                    if (bCloseRefused)
+                    {
+                        bCloseRefused = false;
+                        return;
                     }
                     break;
                 case WM_ACTIVATE:

@@ -23,6 +23,9 @@ namespace Scan_Utility
         private System.Threading.Thread thrUpdateDelay = null;
         // Key dialog of the prefix/suffix buttons; created in frmMainMenu_Load.
         private frmPrefixSuffixKeyboard frmPSKeyboard = null;
+        // Set when No refuses an SC_CLOSE under Mono, whose X11 driver follows the SC_CLOSE of
+        // the title-bar X (WM_DELETE_WINDOW) with a WM_CLOSE of its own; WndProc drops that one.
+        private bool bCloseRefused = false;
         // The grid cells the overlay editors currently stand on.
         private System.Windows.Forms.DataGridViewTextBoxCell dgvTbFormula = null;
         private System.Windows.Forms.DataGridViewTextBoxCell dgvTbNumber1 = null;
@@ -36,6 +39,7 @@ namespace Scan_Utility
         private const int WA_ACTIVE = 1;
         private const int WM_SYSCOMMAND = 0x0112;
         private const int SC_CLOSE = 0xF060;
+        private const int WM_CLOSE = 0x0010;
         private const int WM_DEVICECHANGE = 0x0219;
         // Private messages to this window (WndProc handles them as 1234 and 1229).
         private const int MSG_UPDATE_DELAY = WM_USER + 210;
@@ -6110,7 +6114,7 @@ namespace Scan_Utility
             this.lblMsg.Name = "lblMsg";
             this.lblMsg.Size = new System.Drawing.Size(202, 13);
             this.lblMsg.TabIndex = 2;
-            this.lblMsg.Text = "Sent frames and decoded replies:";
+            this.lblMsg.Text = "Replies from the scanner:";
             // 
             // lstMsg
             // 

@@ -760,6 +760,8 @@ namespace Scan_Utility
                 main.ShowDialog(this);
                 main.Dispose();
                 this.DestroyHandle();
+                // Mono: Application.Exit/Restart in the main window ends only its loop, and disposes this one.
+                if (this.IsDisposed) Environment.Exit(0);
             }
         }
 
@@ -843,6 +845,8 @@ namespace Scan_Utility
             main.ShowDialog(this);
             main.Dispose();
             this.DestroyHandle();
+            // Mono: Application.Exit/Restart in the main window ends only its loop, and disposes this one.
+            if (this.IsDisposed) Environment.Exit(0);
         }
         #endregion
 

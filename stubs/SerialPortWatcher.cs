@@ -2,10 +2,10 @@
 // SerialPort.DataReceived, so each place that opens a port with a DataReceived handler calls
 // SerialPortWatcher.vWatch after Open(). A background thread then raises the port's own
 // DataReceived (through Mono's SerialPort.OnDataReceived, so every handler added or removed with
-// += / -= is the one called) whenever the count of waiting bytes changes, and again every 100 ms
-// while unread bytes wait, until the port is closed.
+// += / -= is the one called) whenever bytes wait, checking every 10 ms, until the port is closed.
+// The program's handlers read all that waits, so bytes waiting after a raise are new ones, even
+// when a full buffer has refilled to the same count.
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
 using System.Reflection;
@@ -29,8 +29,6 @@ namespace Scan_Utility
         private static void vWatchLoop(SerialPort spt, Stream stmPort)
         {
             object[] aryArgs = { ciEventArgs.Invoke(new object[] { SerialData.Chars }) };
-            int iLastCount = 0;
-            Stopwatch swLastRaise = Stopwatch.StartNew();
 
             // The loop ends when the port is closed, or closed and opened again (a new stream,
             // watched by its own thread).
@@ -52,12 +50,8 @@ namespace Scan_Utility
                     return;
                 }
 
-                if (iCount > 0 && (iCount != iLastCount || swLastRaise.ElapsedMilliseconds >= 100))
-                {
+                if (iCount > 0)
                     miOnDataReceived.Invoke(spt, aryArgs);
-                    swLastRaise.Restart();
-                }
-                iLastCount = iCount;
                 Thread.Sleep(10);
             }
         }

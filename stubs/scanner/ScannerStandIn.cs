@@ -313,8 +313,12 @@ namespace ScannerStandIn
                 unlink(strRs232Link);
             else
             {
-                Registry.LocalMachine.DeleteSubKeyTree(strUsbSerEnum, false);
-                Registry.LocalMachine.DeleteSubKeyTree(@"SYSTEM\CurrentControlSet\Enum\" + strInstance, false);
+                // As when a device is unplugged, the usbser Enum key stays with Count 0, so a
+                // process that holds the key open keeps its folder.
+                RegistryKey keyEnum = Registry.LocalMachine.CreateSubKey(strUsbSerEnum);
+                keyEnum.SetValue("Count", 0);
+                keyEnum.DeleteValue("0", false);
+                keyEnum.Close();
             }
             close(iMaster);
         }
