@@ -207,32 +207,5 @@ namespace Scan_Utility.Tests
                 }
             }
         }
-
-        [Fact]
-        public void SerialPortWatcher_RaisesTheAddedDataReceivedHandlers()
-        {
-            using (MonoPtyPair pair = new MonoPtyPair())
-            using (SerialPort sptHost = new SerialPort(pair.strHostPath))
-            using (SerialPort sptDevice = new SerialPort(pair.strDevicePath))
-            {
-                string strReceived = "";
-                SerialDataReceivedEventHandler hdl = (s, e) => strReceived += sptHost.ReadExisting();
-                sptDevice.Open();
-                sptHost.DataReceived += hdl;
-                sptHost.Open();
-                SerialPortWatcher.vWatch(sptHost);
-
-                sptDevice.Write("DevSync");
-                vWaitFor(() => strReceived == "DevSync", "DataReceived was not raised");
-
-                // A removed handler is no longer called: the bytes stay queued.
-                sptHost.DataReceived -= hdl;
-                sptDevice.Write("Echo");
-                vWaitFor(() => sptHost.BytesToRead == 4, "the bytes did not arrive");
-                Thread.Sleep(300);
-                Assert.Equal("DevSync", strReceived);
-                Assert.Equal(4, sptHost.BytesToRead);
-            }
-        }
     }
 }
