@@ -48,6 +48,7 @@ namespace Scan_Utility
             clsDeviceData.strClientMode = "Client Mode";
             clsDeviceData.bContinueModeBehaviorEn = true; 
             clsDeviceData.bBehaviorSettingEn = false;
+            clsDeviceData.bAutoScanModeStandbyTimeEn = false;
             clsDeviceData.bPresentationModeSensibilityMainEn = true;
             clsDeviceData.bPresentationModeGainEn = false;
             clsDeviceData.bContinueModeSensibilityMainEn = true;
@@ -74,6 +75,26 @@ namespace Scan_Utility
             clsDeviceData.bAutoScanModeIllumAlwaysOffEn = false;
             clsDeviceData.bAutoScanModeIllumAlwaysOnEn = false;
             clsDeviceData.bAutoScanModeIllumAutoEn = false;
+            clsDeviceData.bTriggerModeSensibilityMainEn = false;
+            clsDeviceData.bTriggerModeGainEn = false;
+            clsDeviceData.bTriggerModeIllumAlwaysOffEn = false;
+            clsDeviceData.bTriggerModeIllumAlwaysOnEn = false;
+            clsDeviceData.bTriggerModeIllumAutoEn = false;
+            clsDeviceData.bHighResolutionModeSensibilityMainEn = false;
+            clsDeviceData.bHighResolutionModeGainEn = false;
+            clsDeviceData.bHighResolutionModeIllumAlwaysOffEn = false;
+            clsDeviceData.bHighResolutionModeIllumAlwaysOnEn = false;
+            clsDeviceData.bHighResolutionModeIllumAutoEn = false;
+            clsDeviceData.bMotionModeSensibilityMainEn = false;
+            clsDeviceData.bMotionModeGainEn = false;
+            clsDeviceData.bMotionModeIllumAlwaysOffEn = false;
+            clsDeviceData.bMotionModeIllumAlwaysOnEn = false;
+            clsDeviceData.bMotionModeIllumAutoEn = false;
+            clsDeviceData.bPhoneModeSensibilityMainEn = false;
+            clsDeviceData.bPhoneModeGainEn = false;
+            clsDeviceData.bPhoneModeIllumAlwaysOffEn = false;
+            clsDeviceData.bPhoneModeIllumAlwaysOnEn = false;
+            clsDeviceData.bPhoneModeIllumAutoEn = false;
             clsDeviceData.bUSBOutputSpeedEn = false;
             clsDeviceData.bPersianArabicEncodingEn = false;
             clsDeviceData.bAuxEn = false;
@@ -150,6 +171,9 @@ namespace Scan_Utility
             // The index comes from clsUI.DelayTimeText, which must stay parallel to
             // aryDelayTimeVal, assigned a few lines up.
             clsDeviceData.configDelayTime = clsDeviceData.aryDelayTimeVal[System.Array.IndexOf(clsUI.DelayTimeText, "1 sec")];
+            // No standby times are offered (the tables above are empty), and no image size.
+            clsDeviceData.configStandbyTime = (byte)0;
+            clsDeviceData.configImageSize = (byte)0;
             clsDeviceData.configDataRedundantEAN13 = (byte)1;
             clsDeviceData.configSpecialFunc = (byte)12;
             clsDeviceData.configRsv3 = (byte)10;
@@ -190,8 +214,6 @@ namespace Scan_Utility
             clsDeviceData.strModelNameDevice = clsUI.ModelNameDevice[System.Array.IndexOf(clsUI.ModelNameDevice, "Z-8072 Ultra")];
 
             clsDeviceData.bAutoScanModeEn = true;     
-            // This flag is first set here in the chain. A plain clsZ8072P leaves it at whatever
-            // value clsDeviceData already holds.
             clsDeviceData.bAutoScanModeStandbyTimeEn = false; 
             clsDeviceData.bAimAlwaysOffEn = true;            
             clsDeviceData.bAimAlwaysOnEn = true;               

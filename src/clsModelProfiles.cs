@@ -15,34 +15,11 @@ namespace Scan_Utility
             clsDeviceData.strModelNameUpdate = clsUI.ModelNameUpdate[System.Array.IndexOf(clsUI.ModelNameUpdate, "Z3272")];
             clsDeviceData.strModelNameDevice = clsUI.ModelNameDevice[System.Array.IndexOf(clsUI.ModelNameDevice, "Z3272")];
 
-            clsDeviceData.bAutoScanModeStandbyTimeEn = false;
-
-            // No existing profile sets the flags of these four modes; they follow the other modes
-            // of the Z-8072 Plus: main sensitivity only.
+            // These four modes follow the other modes of the Z-8072 Plus: main sensitivity only.
             clsDeviceData.bTriggerModeSensibilityMainEn = true;
-            clsDeviceData.bTriggerModeGainEn = false;
-            clsDeviceData.bTriggerModeIllumAlwaysOffEn = false;
-            clsDeviceData.bTriggerModeIllumAlwaysOnEn = false;
-            clsDeviceData.bTriggerModeIllumAutoEn = false;
             clsDeviceData.bHighResolutionModeSensibilityMainEn = true;
-            clsDeviceData.bHighResolutionModeGainEn = false;
-            clsDeviceData.bHighResolutionModeIllumAlwaysOffEn = false;
-            clsDeviceData.bHighResolutionModeIllumAlwaysOnEn = false;
-            clsDeviceData.bHighResolutionModeIllumAutoEn = false;
             clsDeviceData.bMotionModeSensibilityMainEn = true;
-            clsDeviceData.bMotionModeGainEn = false;
-            clsDeviceData.bMotionModeIllumAlwaysOffEn = false;
-            clsDeviceData.bMotionModeIllumAlwaysOnEn = false;
-            clsDeviceData.bMotionModeIllumAutoEn = false;
             clsDeviceData.bPhoneModeSensibilityMainEn = true;
-            clsDeviceData.bPhoneModeGainEn = false;
-            clsDeviceData.bPhoneModeIllumAlwaysOffEn = false;
-            clsDeviceData.bPhoneModeIllumAlwaysOnEn = false;
-            clsDeviceData.bPhoneModeIllumAutoEn = false;
-
-            // The standby tables are empty here, so there is no entry to take the value from.
-            clsDeviceData.configStandbyTime = (byte)0;
-            clsDeviceData.configImageSize = (byte)0;
         }
     }
     /// <summary>

@@ -48,8 +48,8 @@ namespace Scan_Utility
         [DllImport("User32.dll")]
         private static extern IntPtr GetForegroundWindow();
 
-        // PostMessage and SendMessage are forwarded to the User32 stand-in (stubs/User32.cs).
-        public static int PostMessage(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam) => User32.PostMessage(hWnd, msg, wParam, lParam);
+        [DllImport("User32.dll", CharSet = CharSet.Auto)]
+        public static extern int PostMessage(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam);
 
         // Forwarded to the User32 stand-in (stubs/User32.cs): Mono's User32.dll never reaches WndProc.
         private static int SendMessage(IntPtr hwnd, uint wMsg, int wParam, int lParam) => User32.SendMessage(hwnd, (int)wMsg, wParam, lParam);

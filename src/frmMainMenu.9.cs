@@ -16,12 +16,12 @@ namespace Scan_Utility
             // equal to the name count, so the second loop never hits and the lists, the selection
             // and g_iID stay as they were.
             int iIDTextIndex = 0;
-            foreach (ID_TEXT n in Enum.GetValues(ID_TEXT._0x0C.GetType()))
+            foreach (string n in Enum.GetNames(typeof(ID_TEXT)))
             {
                 // The combo shows enum names with '_' turned into ' ', so the text is turned back
                 // before comparing. Two names that differ only in '_' versus ' ' could not be told
                 // apart, but enum names cannot hold spaces.
-                if (cmbID.Text.Replace(' ', '_') == n.ToString())
+                if (cmbID.Text.Replace(' ', '_') == n)
                 {
                     break;
                 }

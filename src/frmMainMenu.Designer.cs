@@ -825,7 +825,7 @@ namespace Scan_Utility
             // mnItmFactoryRst
             // 
             this.mnItmFactoryRst.Name = "mnItmFactoryRst";
-            this.mnItmFactoryRst.Text = "Load &Factory Defaults";
+            this.mnItmFactoryRst.Text = "&Load Factory Defaults";
             this.mnItmFactoryRst.Click += new System.EventHandler(this.mnItmFactoryRst_Click);
             // 
             // mnItmApply

@@ -475,7 +475,8 @@ namespace Scan_Utility
             form.AcceptButton = buttonOk;
             form.CancelButton = buttonCancel;
             DialogResult dialogResult = form.ShowDialog();
-            value = comboBox.Text;
+            if (dialogResult == DialogResult.OK)
+                value = comboBox.Text;
             return dialogResult;
         }
 

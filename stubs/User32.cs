@@ -1,7 +1,7 @@
-// Stand-in for the Win32 SendMessage/PostMessage of User32.dll. Mono binds those P/Invokes to a
-// stub that never reaches a window, so the program's User32 declarations forward here. The message
-// is delivered to the WndProc of the window that owns the handle, on that window's UI thread:
-// SendMessage waits for it like Win32, PostMessage queues it and returns at once.
+// Stand-in for the Win32 SendMessage of User32.dll. Mono binds that P/Invoke to a stub that never
+// reaches a window, so the program's SendMessage declarations forward here. The message is
+// delivered to the WndProc of the window that owns the handle, on that window's UI thread, and
+// SendMessage waits for it like Win32.
 using System;
 using System.Reflection;
 using System.Windows.Forms;
@@ -18,15 +18,6 @@ namespace Scan_Utility
             if (ctlTarget == null)
                 return 0;
             return (int)(IntPtr)ctlTarget.Invoke(new Func<IntPtr>(() => CallWndProc(ctlTarget, hWnd, wMsg, (IntPtr)wParam, (IntPtr)lParam)));
-        }
-
-        public static int PostMessage(IntPtr hWnd, int wMsg, IntPtr wParam, IntPtr lParam)
-        {
-            Control ctlTarget = Control.FromHandle(hWnd);
-            if (ctlTarget == null)
-                return 0;
-            ctlTarget.BeginInvoke(new Func<IntPtr>(() => CallWndProc(ctlTarget, hWnd, wMsg, wParam, lParam)));
-            return 1;
         }
 
         private static IntPtr CallWndProc(Control ctlTarget, IntPtr hWnd, int wMsg, IntPtr wParam, IntPtr lParam)
