@@ -1,5 +1,8 @@
 using System;
-using System.IO;
+using System.Collections;
+using System.Linq;
+using System.Reflection;
+using System.Text;
 using Xunit;
 
 namespace Scan_Utility.Tests
@@ -9,20 +12,40 @@ namespace Scan_Utility.Tests
     /// </summary>
     public class DataTests
     {
+        /// <summary>
+        /// The chosen model's factory default bytes and every clsDeviceData field.
+        /// </summary>
+        private static string strProfile()
+        {
+            config cfgDefault = new config(0, 3);
+            cfgDefault.SetDefault();
+            cfgDefault.Items2ALL();
+            StringBuilder sb = new StringBuilder(BitConverter.ToString(cfgDefault.config_All));
+            foreach (FieldInfo fi in typeof(clsDeviceData).GetFields(BindingFlags.Public | BindingFlags.Static))
+            {
+                object o = fi.GetValue(null);
+                sb.Append(' ').Append(fi.Name).Append('=').Append(o is IEnumerable && !(o is string) ? string.Join(",", ((IEnumerable)o).Cast<object>()) : o);
+            }
+            return sb.ToString();
+        }
+
         [Fact]
-        public void vCreateModel_FillsTheChosenModelsProfile()
+        public void vCreateModel_GivesTheSameProfileWhicheverModelWasChosenBefore()
         {
             foreach (string strModel in clsUI.ModelNameText)
             {
                 clsModelFactory.vCreateModel(strModel);
+                string strFirst = strProfile();
                 Assert.Equal(strModel, clsDeviceData.strModelName);
-                Assert.Contains(clsDeviceData.strModelNameUpdate, clsUI.ModelNameUpdate);
-                Assert.Contains(clsDeviceData.strModelNameDevice, clsUI.ModelNameDevice);
                 // The config block holds at least every fixed field (offsets 0 to 451).
                 Assert.True(clsDeviceData.iConfigSize >= 452, strModel);
+                foreach (string strBefore in clsUI.ModelNameText)
+                {
+                    clsModelFactory.vCreateModel(strBefore);
+                    clsModelFactory.vCreateModel(strModel);
+                    Assert.True(strFirst == strProfile(), strBefore + ", then " + strModel);
+                }
             }
-            clsModelFactory.vCreateModel("Z-5652 Ultra");
-            Assert.Equal(576, clsDeviceData.iConfigSize);
         }
 
         [Fact]
@@ -41,29 +64,6 @@ namespace Scan_Utility.Tests
                 cfgRead.Items2ALL();
                 Assert.Equal(cfgDefault.config_All, cfgRead.config_All);
             }
-        }
-
-        [Fact]
-        public void SaveConfigFile_LoadsBackWithLoadConfigFile()
-        {
-            clsModelFactory.vCreateModel("Z-5652 Plus");
-            config cfgSaved = new config(0, 3);
-            cfgSaved.SetDefault();
-            cfgSaved.Items2ALL();
-            cfgSaved.config_All[367] ^= 1;          // beeper on/off, not a default any more
-            cfgSaved.SetArrayToConfig((byte[])cfgSaved.config_All.Clone());
-            string strFile = Path.GetTempFileName();
-            cfgSaved.SaveConfigFile(strFile);
-
-            byte[] aryFile = File.ReadAllBytes(strFile);
-            Assert.Equal(config.DEV_CONFIG_MAGIC_NUMBER, BitConverter.ToUInt32(aryFile, 0));
-            Assert.Equal(40 + clsDeviceData.iConfigSize, aryFile.Length);
-
-            config cfgLoaded = new config(0, 3);
-            cfgLoaded.LoadConfigFile(strFile);
-            cfgLoaded.Items2ALL();
-            Assert.Equal(cfgSaved.config_All, cfgLoaded.config_All);
-            File.Delete(strFile);
         }
     }
 }

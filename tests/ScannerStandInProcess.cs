@@ -16,6 +16,8 @@ namespace Scan_Utility.Tests
     public class ScannerStandInProcess : IDisposable
     {
         public const int TIMEOUT_MS = 15000;
+        public const BindingFlags BF = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
+        public static readonly int MSG_CONNECT = (int)typeof(frmStartMenu).GetField("MSG_CONNECT", BF).GetValue(null);
         public string strPortPath;
         private Process prcStandIn;
         private List<string> lstLines = new List<string>();
@@ -74,29 +76,57 @@ namespace Scan_Utility.Tests
         /// <summary>
         /// Connects as a user does who chooses strModel in the start window (USB): frmStartMenu
         /// finds the stand-in through the registry, reads its configuration and opens the main
-        /// window. actOnMain runs once the main window shows; the window is then closed. The
-        /// mismatch flag is read when goMainMenu2fun is about to show the window, and cleared
-        /// there, so its warning does not restart the test run.
+        /// window. actOnMain runs once the main window shows; the window is then closed.
         /// </summary>
         public static frmMainMenu frmConnect(string strModel, Action<frmMainMenu> actOnMain, out bool bDevDiff)
         {
-            BindingFlags bf = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
+            frmStartMenu frm = frmStartWith(strModel);
+            int WP_CONNECT_USB = (int)typeof(frmStartMenu).GetField("WP_CONNECT_USB", BF).GetValue(null);
+            return frmRunMain(frm, () =>
+            {
+                // As frmStartMenu_Load: the connect-mode box starts a connect before the model box
+                // shows, and the model's OK starts it again (the port is closed and reopened).
+                frmStartMenu.SendMessage(frm.Handle, MSG_CONNECT, WP_CONNECT_USB, 0);
+                Stopwatch swModelBox = Stopwatch.StartNew();
+                vPumpUntil(() => swModelBox.ElapsedMilliseconds > 500, "");
+                frmStartMenu.SendMessage(frm.Handle, MSG_CONNECT, WP_CONNECT_USB, 0);
+            }, actOnMain, out bDevDiff);
+        }
+
+        /// <summary>
+        /// The start window once strModel was chosen in its model box.
+        /// </summary>
+        public static frmStartMenu frmStartWith(string strModel)
+        {
             clsModelFactory.vCreateModel(strModel);
             frmStartMenu frm = new frmStartMenu();
-            typeof(frmStartMenu).GetField("strModelName", bf).SetValue(frm, strModel);
+            typeof(frmStartMenu).GetField("strModelName", BF).SetValue(frm, strModel);
+            return frm;
+        }
+
+        /// <summary>
+        /// Runs actStart, which makes the start window open the main window; actOnMain runs once
+        /// the main window shows, and the window is then closed. The mismatch flag is read when
+        /// the start window is about to show the main window, and cleared there, so its warning
+        /// does not restart the test run.
+        /// </summary>
+        public static frmMainMenu frmRunMain(frmStartMenu frm, Action actStart, Action<frmMainMenu> actOnMain, out bool bDevDiff)
+        {
             frmMainMenu main = null;
             bool bDiff = false;
             bool bActed = false;
 
-            // ShowDialog disables the other open forms before the main window loads.
+            // ShowDialog disables the other open forms before the main window loads (and before
+            // the start window's own dialogs show).
             Form frmWatch = new Form();
             frmWatch.ShowInTaskbar = false;
             frmWatch.Show();
             frmWatch.EnabledChanged += (s, e) =>
             {
-                if (!frmWatch.Enabled && main == null)
+                frmMainMenu mainShown = (frmMainMenu)typeof(frmStartMenu).GetField("main", BF).GetValue(frm);
+                if (!frmWatch.Enabled && main == null && mainShown != null)
                 {
-                    main = (frmMainMenu)typeof(frmStartMenu).GetField("main", bf).GetValue(frm);
+                    main = mainShown;
                     bDiff = main.bDevDiff;
                     main.bDevDiff = false;
                 }
@@ -114,14 +144,7 @@ namespace Scan_Utility.Tests
             };
             tmrMain.Start();
 
-            int MSG_CONNECT = (int)typeof(frmStartMenu).GetField("MSG_CONNECT", bf).GetValue(null);
-            int WP_CONNECT_USB = (int)typeof(frmStartMenu).GetField("WP_CONNECT_USB", bf).GetValue(null);
-            // As frmStartMenu_Load: the connect-mode box starts a connect before the model box
-            // shows, and the model's OK starts it again (the port is closed and reopened).
-            frmStartMenu.SendMessage(frm.Handle, MSG_CONNECT, WP_CONNECT_USB, 0);
-            Stopwatch swModelBox = Stopwatch.StartNew();
-            vPumpUntil(() => swModelBox.ElapsedMilliseconds > 500, "");
-            frmStartMenu.SendMessage(frm.Handle, MSG_CONNECT, WP_CONNECT_USB, 0);
+            actStart();
             vPumpUntil(() => bActed && main.IsDisposed, "the main window did not open and close");
 
             tmrMain.Dispose();
@@ -136,19 +159,13 @@ namespace Scan_Utility.Tests
         /// </summary>
         public static System.Windows.Forms.Timer tmrCloseBoxes()
         {
-            System.Windows.Forms.Timer tmr = new System.Windows.Forms.Timer();
-            tmr.Interval = 200;
-            tmr.Tick += (s, e) =>
+            return clsTestForms.tmrAnswer(frm =>
             {
-                foreach (Form frm in Application.OpenForms)
-                    if (frm.GetType().Name == "MessageBoxForm" || frm is frmCustomMessageBox)
-                    {
-                        frm.Close();
-                        break;
-                    }
-            };
-            tmr.Start();
-            return tmr;
+                if (frm.GetType().Name != "MessageBoxForm" && !(frm is frmCustomMessageBox))
+                    return false;
+                frm.Close();
+                return true;
+            });
         }
     }
 }

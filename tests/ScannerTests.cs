@@ -1,6 +1,7 @@
 using System;
 using System.IO;
-using System.IO.Ports;
+using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -8,13 +9,13 @@ using Xunit;
 namespace Scan_Utility.Tests
 {
     /// <summary>
-    /// One scanner stand-in (a Z-8072 Ultra, firmware 200207, aiming set to "always on", 320x240
+    /// One scanner stand-in (a Z-5652 Ultra, firmware 200207, aiming set to "always on", 320x240
     /// image) for the whole class: Mono's registry keeps keys the program left open, so the port
     /// name it announces must stay the same.
     /// </summary>
     public class ScannerFixture : IDisposable
     {
-        public ScannerStandInProcess scanner = new ScannerStandInProcess("--model \"Z-8072 Ultra\" --fw 200207 --set 365=1 --image 320x240");
+        public ScannerStandInProcess scanner = new ScannerStandInProcess("--model \"Z-5652 Ultra\" --fw 200207 --set 365=1 --image 320x240");
 
         public void Dispose()
         {
@@ -23,9 +24,9 @@ namespace Scan_Utility.Tests
     }
 
     /// <summary>
-    /// Connect, Apply, firmware update, command sets and image against the scanner stand-in,
-    /// through the program's own classes. The run needs LD_PRELOAD (libptyioctl.so) and
-    /// MONO_REGISTRY_PATH as in tests/run.sh.
+    /// Connect (USB, RS232, EZ Command), Apply, firmware update, command sets and image against
+    /// the scanner stand-in, through the program's own classes. The run needs LD_PRELOAD
+    /// (libptyioctl.so) and MONO_REGISTRY_PATH as in tests/run.sh.
     /// </summary>
     public class ScannerTests : IClassFixture<ScannerFixture>
     {
@@ -45,12 +46,42 @@ namespace Scan_Utility.Tests
         public void UsbConnect_ReadsTheScannersConfiguration()
         {
             bool bDevDiff;
-            frmMainMenu main = ScannerStandInProcess.frmConnect("Z-8072 Ultra", m => { }, out bDevDiff);
+            frmMainMenu main = ScannerStandInProcess.frmConnect("Z-5652 Ultra", m => { }, out bDevDiff);
 
             Assert.False(bDevDiff);
-            Assert.Equal("Z-8072 Ultra", strText(main.DecoderConfig.config_ModelName));
+            Assert.Equal("Z-5652 Ultra", strText(main.DecoderConfig.config_ModelName));
             Assert.Equal((byte)1, main.DecoderConfig.AIMING);       // the stand-in's --set 365=1
             Assert.Equal(576, main.DecoderConfig.config_All.Length);
+        }
+
+        [Fact]
+        public void Rs232Connect_ReadsTheScannersConfiguration()
+        {
+            using (ScannerStandInProcess scannerRs232 = new ScannerStandInProcess("--mode rs232 --model Z8082 --fw 200207 --set 367=0"))
+            {
+                frmStartMenu frm = ScannerStandInProcess.frmStartWith("Z-8082");
+                int WP_CONNECT_RS232 = (int)typeof(frmStartMenu).GetField("WP_CONNECT_RS232", ScannerStandInProcess.BF).GetValue(null);
+                bool bDevDiff;
+                frmMainMenu main;
+                // The firmware-version prompt takes the scanner's 6 digits, the RS232 box its port.
+                using (Timer tmr = clsTestForms.tmrAnswer(f =>
+                {
+                    if (f.Text == "Z-8082 Firmware Version")
+                        f.Controls.OfType<TextBox>().First().Text = "200207";
+                    else if (f.Text == "RS232 Setting")
+                        f.Controls.OfType<ComboBox>().First().SelectedItem = scannerRs232.strPortPath;
+                    else
+                        return false;
+                    f.DialogResult = DialogResult.OK;
+                    return true;
+                }))
+                    main = ScannerStandInProcess.frmRunMain(frm, () => frmStartMenu.SendMessage(frm.Handle, ScannerStandInProcess.MSG_CONNECT, WP_CONNECT_RS232, 0), m => { }, out bDevDiff);
+
+                Assert.False(bDevDiff);
+                Assert.Equal((int)clsDefine.CONNECT_MODE.RS232, main.iConnectMode);
+                Assert.Equal("Z8082", strText(main.DecoderConfig.config_ModelName));
+                Assert.Equal((byte)0, main.DecoderConfig.BEEPER_ON);    // the stand-in's --set 367=0
+            }
         }
 
         [Fact]
@@ -67,7 +98,7 @@ namespace Scan_Utility.Tests
         {
             byte[] arySent = null;
             bool bDevDiff;
-            ScannerStandInProcess.frmConnect("Z-8072 Ultra", m =>
+            ScannerStandInProcess.frmConnect("Z-5652 Ultra", m =>
             {
                 clsTestForms.Get<RadioButton>(m, "rdoTermiCharTab").Checked = true;
                 using (Timer tmr = ScannerStandInProcess.tmrCloseBoxes())
@@ -79,7 +110,7 @@ namespace Scan_Utility.Tests
 
             // A second connect reads back what was applied (packed the way Apply packs it).
             byte[] aryRead = null;
-            frmMainMenu main = ScannerStandInProcess.frmConnect("Z-8072 Ultra", m =>
+            frmMainMenu main = ScannerStandInProcess.frmConnect("Z-5652 Ultra", m =>
             {
                 m.DecoderConfig.Items2ALL();
                 aryRead = (byte[])m.DecoderConfig.config_All.Clone();
@@ -96,12 +127,12 @@ namespace Scan_Utility.Tests
             {
                 bw.Write(frmFWUpdate.KERNEL_IMG_MAGIC_NUMBER);
                 bw.Write(0x12345678u);
-                bw.Write(Encoding.ASCII.GetBytes("Z-8072 Ultra".PadRight(16, '\0')));
+                bw.Write(Encoding.ASCII.GetBytes("Z-5652 Ultra".PadRight(16, '\0')));
                 bw.Write(Encoding.ASCII.GetBytes("V 200301".PadRight(16, '\0')));
                 bw.Write(new byte[2500]);
             }
             bool bDevDiff;
-            ScannerStandInProcess.frmConnect("Z-8072 Ultra", m =>
+            ScannerStandInProcess.frmConnect("Z-5652 Ultra", m =>
             {
                 clsTestForms.Get<TextBox>(m, "tbFwUpdatePath").Text = strFile;
                 using (Timer tmr = ScannerStandInProcess.tmrCloseBoxes())
@@ -110,44 +141,85 @@ namespace Scan_Utility.Tests
             File.Delete(strFile);
 
             Assert.Contains("in 3 blocks", scanner.strWaitLine("FIRMWARE done"));
-            frmMainMenu main = ScannerStandInProcess.frmConnect("Z-8072 Ultra", m => { }, out bDevDiff);
+            frmMainMenu main = ScannerStandInProcess.frmConnect("Z-5652 Ultra", m => { }, out bDevDiff);
             Assert.Equal("V 200301", strText(main.DecoderConfig.config_FWVersion));
         }
 
-        [Fact]
-        public void CommandSets_ReadAndWriteRoundTrip()
+        /// <summary>
+        /// EZ Command's connect: the start window lists the stand-in's port, the user picks it and
+        /// clicks Connect.
+        /// </summary>
+        private frmMainMenu frmEZCommandConnect(Action<frmMainMenu> actOnMain)
         {
-            frmMainMenu main = clsTestForms.frmOpenOffline("Z-5652 Ultra");
-            ListBox lstMsg = clsTestForms.Get<ListBox>(main, "lstMsg");
-            IntPtr hList = lstMsg.Handle;   // the command-sets tab is EZ Command's: give its list a window here
-            using (SerialPort spt = new SerialPort(scanner.strPortPath))
-            using (ProgressBar pgb = new ProgressBar())
+            frmMainMenu main = null;
+            clsTestForms.vAsEZCommand(() =>
             {
-                // As EZ Command's connect: open, read the version by a command frame, then take
-                // the replies in DataReceived.
-                spt.Open();
-                main.EZCommand = new clsCommand(spt, pgb);
-                Assert.Matches("^V [0-9]{6}$", Encoding.ASCII.GetString(main.EZCommand.aryGetVersion()));
-                spt.DataReceived += main.DataReceived;
-                SerialPortWatcher.vWatch(spt);
-
-                Func<byte, byte, byte[], string> strSend = (bID, bCMD, aryData) =>
+                frmStartMenu frm = ScannerStandInProcess.frmStartWith("Z-5652 Ultra");
+                int WP_CONNECT_USB = (int)typeof(frmStartMenu).GetField("WP_CONNECT_USB", ScannerStandInProcess.BF).GetValue(null);
+                bool bDevDiff;
+                main = ScannerStandInProcess.frmRunMain(frm, () =>
                 {
-                    typeof(frmMainMenu).GetField("g_iID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(main, bID);
-                    typeof(frmMainMenu).GetField("g_iCMD", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(main, bCMD);
-                    typeof(frmMainMenu).GetField("g_iData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(main, aryData);
+                    frmStartMenu.SendMessage(frm.Handle, ScannerStandInProcess.MSG_CONNECT, WP_CONNECT_USB, 0);
+                    clsTestForms.Get<ComboBox>(frm, "cmbCOM").SelectedItem = scanner.strPortPath;
+                    clsTestForms.objCall(frm, "btnConnect_Click", frm, EventArgs.Empty);
+                }, m =>
+                {
+                    actOnMain(m);
+                    // The port stays open in EZ Command until the program ends: here it ends with the window.
+                    m.EZCommand.spt.Close();
+                }, out bDevDiff);
+                Assert.False(bDevDiff);
+            });
+            return main;
+        }
+
+        [Fact]
+        public void EZCommandConnect_ReadsVersionAndModelByCommandFrames_CloseAndOpenThePort()
+        {
+            List<bool> lstOpenAndSend = new List<bool>();
+            frmMainMenu main = frmEZCommandConnect(m =>
+            {
+                Button btnSend = clsTestForms.Get<Button>(m, "btnSend");
+                for (int i = 0; i < 2; i++)
+                {
+                    clsTestForms.objCall(m, "btnOpenClose_Click", m, EventArgs.Empty);
+                    lstOpenAndSend.Add(m.EZCommand.spt.IsOpen);
+                    lstOpenAndSend.Add(btnSend.Enabled);
+                    System.Threading.Thread.Sleep(500);
+                }
+            });
+
+            Assert.Equal("Z-5652 Ultra", strText(main.DecoderConfig.config_ModelName));
+            Assert.Matches("^V [0-9]{6}$", strText(main.DecoderConfig.config_FWVersion));
+            // Close closes the port and disables Send; Open opens it again.
+            Assert.Equal(new[] { false, false, true, true }, lstOpenAndSend);
+        }
+
+        [Fact]
+        public void EZCommandSets_SendTheChosenFrame_ShowTheDecodedReply_AndClear()
+        {
+            List<string> lstShown = new List<string>();
+            frmEZCommandConnect(m =>
+            {
+                ListBox lstMsg = clsTestForms.Get<ListBox>(m, "lstMsg");
+                Action<string, string, string> vSend = (strID, strCMD, strData) =>
+                {
+                    clsTestForms.Get<ComboBox>(m, "cmbID").SelectedItem = strID;
+                    clsTestForms.Get<ComboBox>(m, "cmbCMD").SelectedItem = strCMD;
+                    clsTestForms.Get<ComboBox>(m, "cmbData").SelectedItem = strData;
                     int iItems = lstMsg.Items.Count;
-                    clsTestForms.objCall(main, "btnSend_Click", main, EventArgs.Empty);
+                    clsTestForms.objCall(m, "btnSend_Click", m, EventArgs.Empty);
                     ScannerStandInProcess.vPumpUntil(() => lstMsg.Items.Count > iItems, "no reply shown in lstMsg");
-                    return (string)lstMsg.Items[lstMsg.Items.Count - 1];
+                    lstShown.Add(clsTestForms.Get<TextBox>(m, "tbSendStream").Text.Substring(0, 10) + " " + lstMsg.Items[lstMsg.Items.Count - 1]);
                 };
-                Assert.Equal("Auto Scan Mode", strSend(0x0E, 0x0D, new byte[] { 0x03 }));
-                Assert.Equal("ACK", strSend(0xA1, 0x02, new byte[] { 0x01 }));
-                Assert.Equal("Trigger Mode", strSend(0x0E, 0x0D, new byte[] { 0x03 }));
-                spt.DataReceived -= main.DataReceived;
-            }
-            main.Close();
-            main.Dispose();
+                // "Setting" is the 0xA1 group under its descriptive name.
+                vSend("Setting", "Scan Mode", "Trigger Mode");
+                vSend(" 0x0E", " 0x0D", "Read Scan Mode");
+                clsTestForms.objCall(m, "btnClear_Click", m, EventArgs.Empty);
+                lstShown.Add(lstMsg.Items.Count.ToString());
+            });
+
+            Assert.Equal(new[] { "0x0557A102 ACK", "0x05570E0D Trigger Mode", "0" }, lstShown);
         }
 
         [Fact]
@@ -155,7 +227,7 @@ namespace Scan_Utility.Tests
         {
             bool bDevDiff;
             int iWidth = 0, iHeight = 0;
-            ScannerStandInProcess.frmConnect("Z-8072 Ultra", m =>
+            ScannerStandInProcess.frmConnect("Z-5652 Ultra", m =>
             {
                 TabControl tabOutline = clsTestForms.Get<TabControl>(m, "tabOutline");
                 TabPage tabShowImage = clsTestForms.Get<TabPage>(m, "tabShowImage");

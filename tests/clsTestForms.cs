@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -26,10 +27,43 @@ namespace Scan_Utility.Tests
             return main;
         }
 
+        /// <summary>
+        /// Runs actTest as the EZ Command program (clsUI.UIType 1).
+        /// </summary>
+        public static void vAsEZCommand(Action actTest)
+        {
+            clsUI.UIType = 1;
+            try
+            {
+                actTest();
+            }
+            finally
+            {
+                clsUI.UIType = 0;
+            }
+        }
+
         public static object objCall(object obj, string strMethod, params object[] aryArgs)
         {
             Type type = obj as Type ?? obj.GetType();
             return type.GetMethod(strMethod, ALL).Invoke(obj is Type ? null : obj, aryArgs);
+        }
+
+        /// <summary>
+        /// Answers the program's dialogs the way the user does, from within their modal loops:
+        /// each tick hands every visible form to fnAnswer until it takes one.
+        /// </summary>
+        public static Timer tmrAnswer(Func<Form, bool> fnAnswer)
+        {
+            Timer tmr = new Timer { Interval = 50 };
+            tmr.Tick += (s, e) =>
+            {
+                foreach (Form frm in Application.OpenForms.Cast<Form>().ToArray())
+                    if (frm.Visible && fnAnswer(frm))
+                        break;
+            };
+            tmr.Start();
+            return tmr;
         }
 
         public static T Get<T>(object obj, string strField)
