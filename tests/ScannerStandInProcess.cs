@@ -18,6 +18,7 @@ namespace Scan_Utility.Tests
         public const int TIMEOUT_MS = 15000;
         public const BindingFlags BF = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
         public static readonly int MSG_CONNECT = (int)typeof(frmStartMenu).GetField("MSG_CONNECT", BF).GetValue(null);
+        public static readonly int WP_CONNECT_USB = (int)typeof(frmStartMenu).GetField("WP_CONNECT_USB", BF).GetValue(null);
         public string strPortPath;
         private Process prcStandIn;
         private List<string> lstLines = new List<string>();
@@ -81,7 +82,6 @@ namespace Scan_Utility.Tests
         public static frmMainMenu frmConnect(string strModel, Action<frmMainMenu> actOnMain, out bool bDevDiff)
         {
             frmStartMenu frm = frmStartWith(strModel);
-            int WP_CONNECT_USB = (int)typeof(frmStartMenu).GetField("WP_CONNECT_USB", BF).GetValue(null);
             return frmRunMain(frm, () =>
             {
                 // As frmStartMenu_Load: the connect-mode box starts a connect before the model box

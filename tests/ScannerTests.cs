@@ -155,11 +155,10 @@ namespace Scan_Utility.Tests
             clsTestForms.vAsEZCommand(() =>
             {
                 frmStartMenu frm = ScannerStandInProcess.frmStartWith("Z-5652 Ultra");
-                int WP_CONNECT_USB = (int)typeof(frmStartMenu).GetField("WP_CONNECT_USB", ScannerStandInProcess.BF).GetValue(null);
                 bool bDevDiff;
                 main = ScannerStandInProcess.frmRunMain(frm, () =>
                 {
-                    frmStartMenu.SendMessage(frm.Handle, ScannerStandInProcess.MSG_CONNECT, WP_CONNECT_USB, 0);
+                    frmStartMenu.SendMessage(frm.Handle, ScannerStandInProcess.MSG_CONNECT, ScannerStandInProcess.WP_CONNECT_USB, 0);
                     clsTestForms.Get<ComboBox>(frm, "cmbCOM").SelectedItem = scanner.strPortPath;
                     clsTestForms.objCall(frm, "btnConnect_Click", frm, EventArgs.Empty);
                 }, m =>
