@@ -74,8 +74,7 @@ namespace Scan_Utility
                 cmbGain.SelectedIndex = DecoderConfig.RSV6;
 
             // A factory reset keeps whichever interface the user is connected through, so the
-            // output mode is not taken from the defaults. pnlShowImage is only ever disabled here,
-            // for RS232 and USB keyboard, and is never re-enabled for VCOM.
+            // output mode is not taken from the defaults. pnlShowImage is usable only for VCOM.
             if (btnFactory == false)
             {
                 switch (DecoderConfig.OUTPUT_MODE)
@@ -90,6 +89,7 @@ namespace Scan_Utility
                         break;
                     case (byte)Hostmode.USBVCOM:
                         rdoUSBVCOM.Checked = true;
+                        pnlShowImage.Enabled = true;
                         break;
                 }
             }

@@ -83,10 +83,10 @@ namespace Scan_Utility
                     this.nud2Dgv1.Value = 0;
                     this.nud2Dgv2.Value = 0;
                 }
-                // A change is copied to rows 1 to 30 only on the "All Symbologies" row and only
-                // while g_bStopMoveParamObject is set, which happens when the user opens the
-                // dropdown. This assumes the thirty symbology rows follow the All row directly.
-                if (dgvTbFormula.RowIndex == Array.IndexOf(clsUI.BarcodeTypeText, "All Symbologies") && g_bStopMoveParamObject)
+                // A change on the "All Symbologies" row is copied to rows 1 to 30, whether it was
+                // picked from the dropdown or with the keyboard. This assumes the thirty symbology
+                // rows follow the All row directly.
+                if (dgvTbFormula.RowIndex == Array.IndexOf(clsUI.BarcodeTypeText, "All Symbologies"))
                 {
                     for (int i = 0; i < 30; i++)
                     {
@@ -100,7 +100,7 @@ namespace Scan_Utility
                 }
                 else
                 {
-                    // In every other case, the All row's Formula cell is cleared.
+                    // A change on any other row clears the All row's Formula cell.
                     dgvTruncateRetrun[Array.IndexOf(clsUI.TruncateRetrunColTableHeaderText, "Formula"), Array.IndexOf(clsUI.BarcodeTypeText, "All Symbologies")].Value = null;
                 }
                 // Clearing the flag lets the timer move the overlay editors again on its next

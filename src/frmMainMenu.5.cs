@@ -321,7 +321,7 @@ namespace Scan_Utility
             if (rdoMSI_Q1_1.Checked) DecoderConfig.MSI |= 0x2;
             if (rdoMSI_Q2_1.Checked) DecoderConfig.MSI |= 0x5;
             else if (rdoMSI_Q2_2.Checked) DecoderConfig.MSI |= 0x9;
-            else DecoderConfig.MSI |= 0x11;
+            else if (rdoMSI_Q2_3.Checked) DecoderConfig.MSI |= 0x11;
             /* End of MSI */
 
             /* Start of Int.2-of-5 - chk*/
@@ -675,19 +675,19 @@ namespace Scan_Utility
             }
             else if (rdoUpperCase.Checked)
             {
-                // The mask 0b00001110 also clears bits 0, 6 and 7. This zeroes the header bit from
-                // the header radios and the Z-8182 QR bit written earlier.
-                DecoderConfig.USB_Unicode_Header_CAPS2_FunKeyExt_FullSpeed_FuncKeyMap_CAPS_1121111 &= 0b00001110;
+                // The mask 0b11001110 clears caps lock (bit 0) and the case bits, and keeps the
+                // header bit from the header radios and the Z-8182 QR bit written earlier.
+                DecoderConfig.USB_Unicode_Header_CAPS2_FunKeyExt_FullSpeed_FuncKeyMap_CAPS_1121111 &= 0b11001110;
                 DecoderConfig.USB_Unicode_Header_CAPS2_FunKeyExt_FullSpeed_FuncKeyMap_CAPS_1121111 |= 0b00010000;
             }
             else if (rdoLowerCase.Checked)
             {
-                DecoderConfig.USB_Unicode_Header_CAPS2_FunKeyExt_FullSpeed_FuncKeyMap_CAPS_1121111 &= 0b00001110;
+                DecoderConfig.USB_Unicode_Header_CAPS2_FunKeyExt_FullSpeed_FuncKeyMap_CAPS_1121111 &= 0b11001110;
                 DecoderConfig.USB_Unicode_Header_CAPS2_FunKeyExt_FullSpeed_FuncKeyMap_CAPS_1121111 |= 0b00100000;
             }
             else if (rdoOverride.Checked)
             {
-                DecoderConfig.USB_Unicode_Header_CAPS2_FunKeyExt_FullSpeed_FuncKeyMap_CAPS_1121111 &= 0b00001110;
+                DecoderConfig.USB_Unicode_Header_CAPS2_FunKeyExt_FullSpeed_FuncKeyMap_CAPS_1121111 &= 0b11001110;
                 DecoderConfig.USB_Unicode_Header_CAPS2_FunKeyExt_FullSpeed_FuncKeyMap_CAPS_1121111 |= 0b00110000;
             }
 
