@@ -376,8 +376,9 @@ namespace Scan_Utility
             clsDeviceData.configUsbUnicode = (byte)9;
             clsDeviceData.configWorkMode = (byte)1;
             clsDeviceData.configBeepOn = (byte)11;
-            // This is recomputed because aryBeepFreqVal now points to the Z8182 table. The 8082
-            // step had picked "Low" from its own table.
+            // Both are recomputed because aryBeepTimeVal and aryBeepFreqVal now point to the Z8182
+            // tables. The 8082 step had picked "Low" from its own table.
+            clsDeviceData.configBeepDuration = clsDeviceData.aryBeepTimeVal[System.Array.IndexOf(clsUI.BeepTimeType, "50 msec")];
             clsDeviceData.configBeepFreq = clsDeviceData.aryBeepFreqVal[System.Array.IndexOf(clsUI.BeepFreqType, "Medium")];
             clsDeviceData.configStandbyTime = clsDeviceData.aryStandbyTimeVal[System.Array.IndexOf(clsDeviceData.aryStandbyTimeText, "5 minutes")];
             clsDeviceData.configRsv17 = (byte)1;
