@@ -275,10 +275,9 @@ namespace Scan_Utility
             else
                 cmbCountryCode.SelectedIndex = DecoderConfig.USB_KEYMAP;
 
-            // RSV14 is compared as a whole byte here. The same byte is tested below as a bit flag
-            // for Japanese encoding, so a set flag bit can stop any character-set radio from
-            // matching.
-            switch (DecoderConfig.RSV14)
+            // RSV14 is compared without bit 0, the Japanese encoding flag that is tested below and
+            // shares the byte with the character set.
+            switch (DecoderConfig.RSV14 & 0xFE)
             {
                 case (byte)CharacterSet.UTF8:
                     rdoUTF8.Checked = true;
