@@ -932,6 +932,10 @@ namespace Scan_Utility
                 FileStream fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read);
                 BinaryReader fileReader = new BinaryReader(fileStream);
 
+                // A file that ends before its last field shows the warning, the streams are still
+                // closed, and fields already read keep their new values.
+                try
+                {
 			    // Skips the header: 4-byte magic number, 4-byte checksum and 32 zero bytes. These
 			    // values are not read back here.
 			    for(int i = 0; i < 40; i++)
@@ -1001,12 +1005,6 @@ namespace Scan_Utility
                 config_Rsv18 = fileReader.ReadByte();
                 config_Rsv19 = fileReader.ReadByte();
 
-                // Only the tail fields are guarded by this try. A file that ends before this point
-                // throws from the reads above to the caller, and the streams are not closed. A
-                // file that ends inside this block shows the warning, and fields already read keep
-                // their new values.
-                try
-                {
                     // The checks use the size of the current model's layout, not the file length.
                     // A file saved for a smaller model then runs out of data and ends up in the
                     // catch.
@@ -1031,7 +1029,7 @@ namespace Scan_Utility
 
 					//<0x227> jira: RD-1154
 					//12 Bytes+12 Bytes+6 Bytes
-					if (551 < config_All.Length)
+					if (575 < config_All.Length)
 					{
 						config_MultBarcodeSetENB = fileReader.ReadByte();   
 						config_MultBarcodeSetSPT = fileReader.ReadByte();   
@@ -1185,11 +1183,10 @@ namespace Scan_Utility
             config_Debug = aryByte[449];
             config_Rsv18 = aryByte[450];
             config_Rsv19 = aryByte[451];
-            // Each check needs the last byte of the value: length > 452 reaches byte 452 only,
-            // while ToUInt16 at 452 also reads 453.
-            if (aryByte.Length > 452)
+            // Each check needs the last byte of the value: ToUInt16 at 452 also reads 453.
+            if (aryByte.Length > 453)
                 config_FNC1_3 = BitConverter.ToUInt16(aryByte, 452);
-            if (aryByte.Length > 454)
+            if (aryByte.Length > 455)
                 config_GS_3 = BitConverter.ToUInt16(aryByte, 454);
             if (aryByte.Length > 456)
                 config_DataRedundant_C39 = aryByte[456];
