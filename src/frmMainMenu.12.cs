@@ -59,8 +59,11 @@ namespace Scan_Utility
 									switch (T2)
 									{
 										case 0x01:
-											if (null != tbFileName.Text && "" != tbFileName.Text)
+											if (null != tbFileName.Text && "" != tbFileName.Text && File.Exists(tbFileName.Text))
 											{
+												// A file left open by an update that never completed is closed first.
+												if (null != bfile)
+													bfile.Close();
 												bfile						= new BinaryReader(File.Open(tbFileName.Text, FileMode.Open));
 												if (bfile.BaseStream.CanRead == true )
 												{
@@ -225,10 +228,9 @@ namespace Scan_Utility
 							if (fw_length - iSendDataBytes <= WM_USER)
 								iUpdateStep			= 2;
 							
-							// A full WM_USER bytes are always written, even when ReadBytes
-							// returned fewer at end of file, so fw_data must be at least that
-							// long.
-							EZCommand.spt.Write(fw_data, 0, WM_USER);
+							// Only what ReadBytes returned is written: the last block of a file
+							// may be shorter than WM_USER.
+							EZCommand.spt.Write(fw_data, 0, fw_data.Length);
 							iSendDataBytes			+= fw_data.Length;
 							lstMsg.BeginInvoke(new delegateShowUpdateDataCnt(InvokeStartUpdateDataCnt), iSendDataBytes);
 						}

@@ -198,14 +198,28 @@ namespace Scan_Utility.Tests
         public void EZCommandSets_SendTheChosenFrame_ShowTheDecodedReply_AndClear()
         {
             List<string> lstShown = new List<string>();
+            // A firmware file whose 3000 data bytes end in a short block.
+            string strFile = Path.Combine(Path.GetTempPath(), "scanner_" + Guid.NewGuid().ToString("N") + ".fw");
+            using (BinaryWriter bw = new BinaryWriter(File.Create(strFile)))
+            {
+                bw.Write(frmFWUpdate.KERNEL_IMG_MAGIC_NUMBER);
+                bw.Write(0x12345678u);
+                bw.Write(Encoding.ASCII.GetBytes("Z-5652 Ultra".PadRight(16, '\0')));
+                bw.Write(Encoding.ASCII.GetBytes("V 200301".PadRight(16, '\0')));
+                bw.Write(new byte[3000]);
+            }
             frmEZCommandConnect(m =>
             {
                 ListBox lstMsg = clsTestForms.Get<ListBox>(m, "lstMsg");
-                Action<string, string, string> vSend = (strID, strCMD, strData) =>
+                Action<string, string, string> vChoose = (strID, strCMD, strData) =>
                 {
                     clsTestForms.Get<ComboBox>(m, "cmbID").SelectedItem = strID;
                     clsTestForms.Get<ComboBox>(m, "cmbCMD").SelectedItem = strCMD;
                     clsTestForms.Get<ComboBox>(m, "cmbData").SelectedItem = strData;
+                };
+                Action<string, string, string> vSend = (strID, strCMD, strData) =>
+                {
+                    vChoose(strID, strCMD, strData);
                     int iItems = lstMsg.Items.Count;
                     clsTestForms.objCall(m, "btnSend_Click", m, EventArgs.Empty);
                     ScannerStandInProcess.vPumpUntil(() => lstMsg.Items.Count > iItems, "no reply shown in lstMsg");
@@ -216,9 +230,30 @@ namespace Scan_Utility.Tests
                 vSend(" 0x0E", " 0x0D", "Read Scan Mode");
                 clsTestForms.objCall(m, "btnClear_Click", m, EventArgs.Empty);
                 lstShown.Add(lstMsg.Items.Count.ToString());
-            });
 
-            Assert.Equal(new[] { "0x0557A102 ACK", "0x05570E0D Trigger Mode", "0" }, lstShown);
+                // Update: a file name that does not exist is refused; the file is sent whole.
+                TextBox tbFileName = clsTestForms.Get<TextBox>(m, "tbFileName");
+                vChoose(" 0x0C", "Update", "Disable Factory Default");
+                tbFileName.Text = strFile + ".gone";
+                using (Timer tmr = clsTestForms.tmrAnswer(frm =>
+                {
+                    if (frm.GetType().Name != "MessageBoxForm")
+                        return false;
+                    lstShown.Add((string)frm.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(frm));
+                    frm.Close();
+                    return true;
+                }))
+                    clsTestForms.objCall(m, "btnSend_Click", m, EventArgs.Empty);
+                tbFileName.Text = strFile;
+                vSend(" 0x0C", "Update", "Disable Factory Default");
+                lstShown.Add(scanner.strWaitLine("FIRMWARE done: 3000 "));
+                // "Complete" closes the file and clears the list.
+                ScannerStandInProcess.vPumpUntil(() => lstMsg.Items.Count == 0, "the update did not complete");
+            });
+            File.Delete(strFile);
+
+            Assert.Equal(new[] { "0x0557A102 ACK", "0x05570E0D Trigger Mode", "0", "The update file is not exist !",
+                                 "0x05570C01 Start Update", "FIRMWARE done: 3000 bytes in 3 blocks, version now \"V 200301\"" }, lstShown);
         }
 
         [Fact]
