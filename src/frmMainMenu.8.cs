@@ -362,6 +362,7 @@ namespace Scan_Utility
 
                     // The subkey name is what we will use to set our portname
                     spShowImg.PortName = Convert.ToString(deviceRegistryKey.GetValue("PortName"));
+                    deviceRegistryKey.Close();
 
                     // A handler is added each time the image tab is selected. The removal when
                     // leaving the tab takes one off, so adds and removals have to stay paired or
@@ -384,6 +385,7 @@ namespace Scan_Utility
                     }
                 }
 
+                MyRegistry.Close();
             }
         }
 
@@ -545,9 +547,17 @@ namespace Scan_Utility
                 else
                 {
                     EZCommand.spt.PortName = cmbComPort.Text;
-                    // Open can throw, for example when the port is in use. Such an exception is
-                    // not caught here, and it leaves the button label and controls unchanged.
-                    EZCommand.spt.Open();
+                    // Open can throw, for example when the port is in use or gone. The reason is
+                    // shown, and the button label and controls stay unchanged.
+                    try
+                    {
+                        EZCommand.spt.Open();
+                    }
+                    catch (Exception ex)
+                    {
+                        System.Windows.Forms.MessageBox.Show(ex.Message);
+                        return;
+                    }
                     SerialPortWatcher.vWatch(EZCommand.spt);
                     EZCommand.spt.DataReceived += new SerialDataReceivedEventHandler(DataReceived);
                     btnOpenClose.Text = "Close";

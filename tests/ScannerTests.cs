@@ -186,12 +186,19 @@ namespace Scan_Utility.Tests
                     lstOpenAndSend.Add(btnSend.Enabled);
                     System.Threading.Thread.Sleep(500);
                 }
+                // Open on a port that is not there shows a message and leaves the port closed.
+                clsTestForms.objCall(m, "btnOpenClose_Click", m, EventArgs.Empty);
+                clsTestForms.Get<ComboBox>(m, "cmbComPort").Text = scanner.strPortPath + "_gone";
+                using (Timer tmr = ScannerStandInProcess.tmrCloseBoxes())
+                    clsTestForms.objCall(m, "btnOpenClose_Click", m, EventArgs.Empty);
+                lstOpenAndSend.Add(m.EZCommand.spt.IsOpen);
+                lstOpenAndSend.Add(btnSend.Enabled);
             });
 
             Assert.Equal("Z-5652 Ultra", strText(main.DecoderConfig.config_ModelName));
             Assert.Matches("^V [0-9]{6}$", strText(main.DecoderConfig.config_FWVersion));
             // Close closes the port and disables Send; Open opens it again.
-            Assert.Equal(new[] { false, false, true, true }, lstOpenAndSend);
+            Assert.Equal(new[] { false, false, true, true, false, false }, lstOpenAndSend);
         }
 
         [Fact]
