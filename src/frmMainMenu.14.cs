@@ -218,7 +218,8 @@ namespace Scan_Utility
                 BinaryReader tempFile = new BinaryReader(File.Open(dg.FileName, FileMode.Open));
                 if (tempFile.BaseStream.CanRead)
                 {
-                    uint iRead = tempFile.ReadUInt32();
+                    // A file shorter than its four-byte magic number has none: it is a format error.
+                    uint iRead = (tempFile.BaseStream.Length >= 4) ? tempFile.ReadUInt32() : 0;
                     if (dg.FileName.IndexOf(".fw") > 0)
                     {
                         // check firmware file
@@ -320,6 +321,8 @@ namespace Scan_Utility
                 
         private void InvokeShowImage()
         {
+            if (g_bmp != null)
+                g_bmp.Dispose();
             g_bmp = null;
 
             if (iWidth > 1000)
@@ -355,6 +358,7 @@ namespace Scan_Utility
                 paintEvent = null;
                 paintEvent = new PaintEventArgs(picShowImage.CreateGraphics(), ClientRectangle);
                 paintEvent.Graphics.DrawImage(g_bmp, 0, 0);
+                paintEvent.Graphics.Dispose();
             }
 
             #region ....Clear Buffer....
@@ -472,6 +476,8 @@ namespace Scan_Utility
         {
             picSaveImage.Size = new System.Drawing.Size(iWidth, iHeight);
 
+            if (g_bmpSave != null)
+                g_bmpSave.Dispose();
             g_bmpSave = null;
             g_bmpSave = new System.Drawing.Bitmap(picSaveImage.Size.Width, picSaveImage.Size.Height);
             lockbmpSave = null;
@@ -493,6 +499,7 @@ namespace Scan_Utility
                 paintEventSave = null;
                 paintEventSave = new PaintEventArgs(picSaveImage.CreateGraphics(), ClientRectangle);
                 paintEventSave.Graphics.DrawImage(g_bmpSave, 0, 0);
+                paintEventSave.Graphics.Dispose();
             }
                         
             SaveFileDialog bmpDialog = new SaveFileDialog();

@@ -268,6 +268,7 @@ namespace Scan_Utility.Tests
         {
             bool bDevDiff;
             int iWidth = 0, iHeight = 0;
+            System.Drawing.Graphics gDrawn = null;
             ScannerStandInProcess.frmConnect("Z-5652 Ultra", m =>
             {
                 TabControl tabOutline = clsTestForms.Get<TabControl>(m, "tabOutline");
@@ -279,11 +280,14 @@ namespace Scan_Utility.Tests
                 ScannerStandInProcess.vPumpUntil(() => clsTestForms.Get<Button>(m, "btnSaveImage").Enabled, "no picture shown");
                 iWidth = clsTestForms.Get<int>(m, "iWidth");
                 iHeight = clsTestForms.Get<int>(m, "iHeight");
+                gDrawn = clsTestForms.Get<PaintEventArgs>(m, "paintEvent").Graphics;
                 tabOutline.SelectedIndex = 0;
             }, out bDevDiff);
 
             Assert.Equal(320, iWidth);
             Assert.Equal(240, iHeight);
+            // The picture was drawn through a Graphics that is released (a released one throws).
+            Assert.Throws<ArgumentException>(() => gDrawn.DpiX);
         }
     }
 }
