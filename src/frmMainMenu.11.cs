@@ -369,12 +369,12 @@ namespace Scan_Utility
 				{
 					if(Count == Index)
 					{
-						g_iData = new Byte[1];
-						g_iData[0] = Value;
 						// The command name is converted from underscores to spaces so it equals
 						// the label shown in cmbCMD.
 						if(cmbCMD.Text == Enum.GetNames(typeof(CMD_A1_TEXT))[Array.IndexOf(Enum.GetNames(typeof(CMD_A1_TEXT)), CMD_A1_TEXT.RS232_Parity_Check.ToString())].Replace('_', ' '))
 						{
+							g_iData = new Byte[1];
+							g_iData[0] = Value;
 							vShowCommandStream();
 							return;
 						}
@@ -534,10 +534,10 @@ namespace Scan_Utility
 				{
 					if(Count == Index)
 					{
-						g_iData = new Byte[1];
-						g_iData[0] = Value;
 						if(cmbCMD.Text == Enum.GetNames(typeof(CMD_A2_TEXT))[Array.IndexOf(Enum.GetNames(typeof(CMD_A2_TEXT)), CMD_A2_TEXT.Terminal_Char.ToString())].Replace('_', ' '))
 						{
+							g_iData = new Byte[1];
+							g_iData[0] = Value;
 							vShowCommandStream();
 							return;
 						}
@@ -822,10 +822,10 @@ namespace Scan_Utility
 				{
 					if(Count == Index)
 					{
-						g_iData = new Byte[1];
-						g_iData[0] = Value;
 						if(cmbCMD.Text == Enum.GetNames(typeof(CMD_A2_TEXT))[Array.IndexOf(Enum.GetNames(typeof(CMD_A2_TEXT)), CMD_A2_TEXT.Transmit_Code_ID.ToString())].Replace('_', ' '))
 						{
+							g_iData = new Byte[1];
+							g_iData[0] = Value;
 							vShowCommandStream();
 							return;
 						}
@@ -922,10 +922,10 @@ namespace Scan_Utility
 				{
 					if(Count == Index)
 					{
-						g_iData = new Byte[1];
-						g_iData[0] = Value;
 						if(cmbCMD.Text == Enum.GetNames(typeof(CMD_A2_TEXT))[Array.IndexOf(Enum.GetNames(typeof(CMD_A2_TEXT)), CMD_A2_TEXT.FN1_NoneCtrlAlt.ToString())].Replace('_', ' '))
 						{
+							g_iData = new Byte[1];
+							g_iData[0] = Value;
 							vShowCommandStream();
 							return;
 						}
@@ -953,10 +953,10 @@ namespace Scan_Utility
 				{
 					if(Count == Index)
 					{
-						g_iData = new Byte[1];
-						g_iData[0] = Value;
 						if(cmbCMD.Text == Enum.GetNames(typeof(CMD_A2_TEXT))[Array.IndexOf(Enum.GetNames(typeof(CMD_A2_TEXT)), CMD_A2_TEXT.GS_NoneCtrlAlt.ToString())].Replace('_', ' '))
 						{
+							g_iData = new Byte[1];
+							g_iData[0] = Value;
 							vShowCommandStream();
 							return;
 						}

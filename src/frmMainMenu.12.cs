@@ -296,7 +296,6 @@ namespace Scan_Utility
 		private void InvokeDecodeData()
 		{
 			bool	get_enter_char	= false;
-			strShowMsg				= "";
 			
 			for (int i = 0; i < aryReceive.Length; i++)
 			{
@@ -330,6 +329,7 @@ namespace Scan_Utility
 			{
 				lstMsg.Items.Add(strShowMsg);
 				lstMsg.SelectedIndex	= lstMsg.Items.Count - 1;
+				strShowMsg				= "";
 			}
 		}
 		
