@@ -186,26 +186,47 @@ namespace Scan_Utility.Tests
                     lstOpenAndSend.Add(btnSend.Enabled);
                     System.Threading.Thread.Sleep(500);
                 }
+                // Open on a port that is not there shows a message and leaves the port closed.
+                clsTestForms.objCall(m, "btnOpenClose_Click", m, EventArgs.Empty);
+                clsTestForms.Get<ComboBox>(m, "cmbComPort").Text = scanner.strPortPath + "_gone";
+                using (Timer tmr = ScannerStandInProcess.tmrCloseBoxes())
+                    clsTestForms.objCall(m, "btnOpenClose_Click", m, EventArgs.Empty);
+                lstOpenAndSend.Add(m.EZCommand.spt.IsOpen);
+                lstOpenAndSend.Add(btnSend.Enabled);
             });
 
             Assert.Equal("Z-5652 Ultra", strText(main.DecoderConfig.config_ModelName));
             Assert.Matches("^V [0-9]{6}$", strText(main.DecoderConfig.config_FWVersion));
             // Close closes the port and disables Send; Open opens it again.
-            Assert.Equal(new[] { false, false, true, true }, lstOpenAndSend);
+            Assert.Equal(new[] { false, false, true, true, false, false }, lstOpenAndSend);
         }
 
         [Fact]
         public void EZCommandSets_SendTheChosenFrame_ShowTheDecodedReply_AndClear()
         {
             List<string> lstShown = new List<string>();
+            // A firmware file whose 3000 data bytes end in a short block.
+            string strFile = Path.Combine(Path.GetTempPath(), "scanner_" + Guid.NewGuid().ToString("N") + ".fw");
+            using (BinaryWriter bw = new BinaryWriter(File.Create(strFile)))
+            {
+                bw.Write(frmFWUpdate.KERNEL_IMG_MAGIC_NUMBER);
+                bw.Write(0x12345678u);
+                bw.Write(Encoding.ASCII.GetBytes("Z-5652 Ultra".PadRight(16, '\0')));
+                bw.Write(Encoding.ASCII.GetBytes("V 200301".PadRight(16, '\0')));
+                bw.Write(new byte[3000]);
+            }
             frmEZCommandConnect(m =>
             {
                 ListBox lstMsg = clsTestForms.Get<ListBox>(m, "lstMsg");
-                Action<string, string, string> vSend = (strID, strCMD, strData) =>
+                Action<string, string, string> vChoose = (strID, strCMD, strData) =>
                 {
                     clsTestForms.Get<ComboBox>(m, "cmbID").SelectedItem = strID;
                     clsTestForms.Get<ComboBox>(m, "cmbCMD").SelectedItem = strCMD;
                     clsTestForms.Get<ComboBox>(m, "cmbData").SelectedItem = strData;
+                };
+                Action<string, string, string> vSend = (strID, strCMD, strData) =>
+                {
+                    vChoose(strID, strCMD, strData);
                     int iItems = lstMsg.Items.Count;
                     clsTestForms.objCall(m, "btnSend_Click", m, EventArgs.Empty);
                     ScannerStandInProcess.vPumpUntil(() => lstMsg.Items.Count > iItems, "no reply shown in lstMsg");
@@ -216,9 +237,30 @@ namespace Scan_Utility.Tests
                 vSend(" 0x0E", " 0x0D", "Read Scan Mode");
                 clsTestForms.objCall(m, "btnClear_Click", m, EventArgs.Empty);
                 lstShown.Add(lstMsg.Items.Count.ToString());
-            });
 
-            Assert.Equal(new[] { "0x0557A102 ACK", "0x05570E0D Trigger Mode", "0" }, lstShown);
+                // Update: a file name that does not exist is refused; the file is sent whole.
+                TextBox tbFileName = clsTestForms.Get<TextBox>(m, "tbFileName");
+                vChoose(" 0x0C", "Update", "Disable Factory Default");
+                tbFileName.Text = strFile + ".gone";
+                using (Timer tmr = clsTestForms.tmrAnswer(frm =>
+                {
+                    if (frm.GetType().Name != "MessageBoxForm")
+                        return false;
+                    lstShown.Add((string)frm.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(frm));
+                    frm.Close();
+                    return true;
+                }))
+                    clsTestForms.objCall(m, "btnSend_Click", m, EventArgs.Empty);
+                tbFileName.Text = strFile;
+                vSend(" 0x0C", "Update", "Disable Factory Default");
+                lstShown.Add(scanner.strWaitLine("FIRMWARE done: 3000 "));
+                // "Complete" closes the file and clears the list.
+                ScannerStandInProcess.vPumpUntil(() => lstMsg.Items.Count == 0, "the update did not complete");
+            });
+            File.Delete(strFile);
+
+            Assert.Equal(new[] { "0x0557A102 ACK", "0x05570E0D Trigger Mode", "0", "The update file is not exist !",
+                                 "0x05570C01 Start Update", "FIRMWARE done: 3000 bytes in 3 blocks, version now \"V 200301\"" }, lstShown);
         }
 
         [Fact]
@@ -226,6 +268,7 @@ namespace Scan_Utility.Tests
         {
             bool bDevDiff;
             int iWidth = 0, iHeight = 0;
+            System.Drawing.Graphics gDrawn = null;
             ScannerStandInProcess.frmConnect("Z-5652 Ultra", m =>
             {
                 TabControl tabOutline = clsTestForms.Get<TabControl>(m, "tabOutline");
@@ -237,11 +280,14 @@ namespace Scan_Utility.Tests
                 ScannerStandInProcess.vPumpUntil(() => clsTestForms.Get<Button>(m, "btnSaveImage").Enabled, "no picture shown");
                 iWidth = clsTestForms.Get<int>(m, "iWidth");
                 iHeight = clsTestForms.Get<int>(m, "iHeight");
+                gDrawn = clsTestForms.Get<PaintEventArgs>(m, "paintEvent").Graphics;
                 tabOutline.SelectedIndex = 0;
             }, out bDevDiff);
 
             Assert.Equal(320, iWidth);
             Assert.Equal(240, iHeight);
+            // The picture was drawn through a Graphics that is released (a released one throws).
+            Assert.Throws<ArgumentException>(() => gDrawn.DpiX);
         }
     }
 }
