@@ -716,8 +716,9 @@ namespace Scan_Utility
 			//=====================
 			
 			spt.DiscardOutBuffer();
-			// Any reply still left from an earlier command is not discarded before this write. It
-			// can be read back as the reply to this command.
+			// A reply still left from an earlier command (one that came after its 30 ms wait) is
+			// discarded before this write, so it is not read back as the reply to this command.
+			spt.DiscardInBuffer();
 			spt.Write(raCmd, 0, raCmd.Length);
 			// There is a fixed 30 ms wait and no read timeout loop. If the reply has not arrived
 			// by then, BytesToRead is 0, aryReceiveData stays null, and the caller sees 0xFF or
@@ -744,10 +745,11 @@ namespace Scan_Utility
 				if (byRead != (byte)SOURCE_TEXT.Device)
 				{
 					// The first byte is taken as the frame length. The buffer holds Length + 2
-					// bytes: Length, Source, ID, CMD, data, and two checksum bytes. Read may
-					// return fewer bytes than asked; the missing bytes stay zero and the checksum
-					// test then fails.
-					byte[] aryReceive = new byte[byRead + 2];
+					// bytes: Length, Source, ID, CMD, data, and two checksum bytes; at least 6, so
+					// that a shorter frame (or noise) still has the header bytes read below. Read
+					// may return fewer bytes than asked; the missing bytes stay zero and the
+					// checksum test then fails.
+					byte[] aryReceive = new byte[Math.Max(byRead, (byte)4) + 2];
 					aryReceive[0] = byRead;
 
 					// Read the ReceiveData from device
@@ -789,9 +791,9 @@ namespace Scan_Utility
 									Array.Copy(aryReceive, 4, aryReceiveData, 0, aryReceiveData.Length);
 									// for Factory Used
 									g_iSendDataCnt++;
-									// Each reply adds pgb.Maximum, so the bar is full after the
-									// first success. Later replies are clamped to Maximum.
-									g_iPgbAddValue = g_iPgbAddValue + pgb.Maximum;
+									// Each reply adds one pgb.Step; the total sent is clamped to
+									// Maximum.
+									g_iPgbAddValue = g_iPgbAddValue + pgb.Step;
 									// progress bar
 									if (g_iPgbAddValue < pgb.Maximum)
 										SendMessage(this.Handle, MSG_PROGESS, g_iPgbAddValue, 0);
@@ -836,10 +838,9 @@ namespace Scan_Utility
 			switch (m.Msg)
 			{
 				case MSG_PROGESS:
-					// PerformStep adds Step, so the WParam value is an increment and not an
-					// absolute position.
-					pgb.Step = (int)m.WParam;
-					pgb.PerformStep();
+					// The WParam value is the bar's new position: SSI_Write sends its running
+					// total, clamped to Maximum.
+					pgb.Value = (int)m.WParam;
 					// This 500 ms sleep blocks the UI thread for every progress message.
 					Thread.Sleep(500);
 					break;

@@ -4,14 +4,17 @@ using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
 using System.Reflection;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
 namespace Scan_Utility.Tests
 {
     /// <summary>
-    /// clsCommand's error path: a reply whose checksum is wrong, played over a pty pair made by
-    /// socat. The run needs LD_PRELOAD set to bin/Debug/net48/libptyioctl.so.
+    /// clsCommand's replies: a late reply of an earlier command, a reply whose checksum is wrong
+    /// and a short frame, played over a pty pair made by socat. The run needs LD_PRELOAD set to
+    /// bin/Debug/net48/libptyioctl.so.
     /// </summary>
     public class CommandTests
     {
@@ -19,11 +22,11 @@ namespace Scan_Utility.Tests
         /// A pty pair made by socat: the program opens strHostPath, the test plays the device on
         /// strDevicePath.
         /// </summary>
-        private class MonoPtyPair : IDisposable
+        internal class MonoPtyPair : IDisposable
         {
             public string strHostPath;
             public string strDevicePath;
-            private string strDir;
+            public string strDir;
             private Process prcSocat;
 
             public MonoPtyPair()
@@ -47,13 +50,17 @@ namespace Scan_Utility.Tests
         }
 
         [Fact]
-        public void clsCommand_aryGetVersion_WrongChecksumGivesNullAndFailMessage()
+        public void clsCommand_aryGetVersion_ReadsItsOwnReply_WrongChecksumOrShortFrameGivesNullAndFailMessage()
         {
-            // The version reply (data "V 200207" and 8 NULs) with its last checksum byte wrong.
+            // The version reply (data "V 200207" and 8 NULs), the same with its last checksum byte
+            // wrong, and a frame of 3 bytes.
             byte[] aryReply = { 0x14, 0x52, 0x0E, 0x0D, 0x56, 0x20, 0x32, 0x30, 0x30, 0x32, 0x30, 0x37,
-                                0, 0, 0, 0, 0, 0, 0, 0, 0xFD, 0xDE ^ 0x01 };
+                                0, 0, 0, 0, 0, 0, 0, 0, 0xFD, 0xDE };
+            byte[] aryWrongChecksum = (byte[])aryReply.Clone();
+            aryWrongChecksum[21] ^= 0x01;
+            byte[] aryShort = { 0x01, 0x52, 0x0E };
             List<string> lstBoxes = new List<string>();
-            byte[] aryData;
+            List<byte[]> lstData = new List<byte[]>();
             using (MonoPtyPair pair = new MonoPtyPair())
             using (SerialPort sptHost = new SerialPort(pair.strHostPath))
             using (SerialPort sptDevice = new SerialPort(pair.strDevicePath))
@@ -72,18 +79,35 @@ namespace Scan_Utility.Tests
                 sptHost.Open();
                 sptDevice.Open();
                 clsCommand cmd = new clsCommand(sptHost, pgb);
-                // clsCommand reads the reply 30 ms after its write and does not empty the input
-                // buffer first, so a reply queued beforehand takes no timing luck.
-                sptDevice.Write(aryReply, 0, aryReply.Length);
-                ScannerStandInProcess.vPumpUntil(() => sptHost.BytesToRead == aryReply.Length, "the reply did not reach the host end");
-
-                aryData = cmd.aryGetVersion();
+                // The device answers the 7-byte command frame as soon as it has read it.
+                Action<byte[]> vAsk = aryAnswer =>
+                {
+                    Thread thrDevice = new Thread(() =>
+                    {
+                        byte[] aryCmd = new byte[7];
+                        for (int n = 0; n < aryCmd.Length; )
+                            n += sptDevice.Read(aryCmd, n, aryCmd.Length - n);
+                        sptDevice.Write(aryAnswer, 0, aryAnswer.Length);
+                    });
+                    thrDevice.Start();
+                    lstData.Add(cmd.aryGetVersion());
+                    thrDevice.Join();
+                };
+                // A reply of an earlier command that came after that command's wait.
+                sptDevice.Write(aryWrongChecksum, 0, aryWrongChecksum.Length);
+                ScannerStandInProcess.vPumpUntil(() => sptHost.BytesToRead == aryWrongChecksum.Length, "the late reply did not reach the host end");
+                vAsk(aryReply);
+                vAsk(aryWrongChecksum);
+                vAsk(aryShort);
                 cmd.Dispose();
             }
 
-            Assert.Null(aryData);
-            // The MSG_CHECKSUM_FAIL message reached clsCommand.WndProc, which showed this box.
-            Assert.Equal(new[] { "Send Comamnd ==> ID:0x0E, CMD:0x0D, Data:0x02 return checksum fail !" }, lstBoxes);
+            Assert.Equal("V 200207\0\0\0\0\0\0\0\0", Encoding.ASCII.GetString(lstData[0]));
+            Assert.Null(lstData[1]);
+            Assert.Null(lstData[2]);
+            // The MSG_CHECKSUM_FAIL messages reached clsCommand.WndProc, which showed these boxes.
+            string strFail = "Send Comamnd ==> ID:0x0E, CMD:0x0D, Data:0x02 return checksum fail !";
+            Assert.Equal(new[] { strFail, strFail }, lstBoxes);
         }
     }
 }
