@@ -402,6 +402,7 @@ namespace Scan_Utility
 
             DialogResult dialogResult = form.ShowDialog();
             value = textBox.Text;
+            form.Dispose();
             return dialogResult;
         }
         
@@ -477,6 +478,7 @@ namespace Scan_Utility
             DialogResult dialogResult = form.ShowDialog();
             if (dialogResult == DialogResult.OK)
                 value = comboBox.Text;
+            form.Dispose();
             return dialogResult;
         }
 
@@ -591,6 +593,7 @@ namespace Scan_Utility
             dataBit = cbDataBit.Text;
             parityCheck = cbParityCheck.Text;
             stopBit = cbStopBit.Text;
+            form.Dispose();
             return dialogResult;
         }
         #endregion
@@ -695,10 +698,11 @@ namespace Scan_Utility
                     }
                     else
                     {
-                        // Application.Exit does not stop this method; execution goes on past this
-                        // point with iFwVer still 0.
+                        // Application.Exit does not stop this method, so it returns here and the
+                        // main menu is not built without a version.
                         MessageBox.Show("Get version fail");
                         Application.Exit();
+                        return;
                     }
 
                     byte[] bytModelName = null;
@@ -712,6 +716,7 @@ namespace Scan_Utility
                     {
                         MessageBox.Show("Get version fail");
                         Application.Exit();
+                        return;
                     }                    
 
                     main.EZCommand.spt.DataReceived += new SerialDataReceivedEventHandler(main.DataReceived);
@@ -909,13 +914,16 @@ namespace Scan_Utility
                 {
 
                     // Repeats HostSync every 500 ms until the device answers with any byte; this
-                    // loop has no timeout and no check of isSendFW.
-                    while (spt1.BytesToRead == 0)
+                    // loop has no timeout, and it ends (as does this reader) once isSendFW is
+                    // cleared, e.g. when the window closes the port.
+                    while (isSendFW && spt1.BytesToRead == 0)
                     {
                         spt1.Write(this.szHostSync);
                         Debug.WriteLine("serialPort1.Write(szHostSync)");
                         Thread.Sleep(500);
                     }
+                    if (!isSendFW)
+                        break;
 
                     Debug.WriteLine("g_iChangeCnt = " + g_iChangeCnt);
 
@@ -964,11 +972,11 @@ namespace Scan_Utility
                         // from WParam.
                         if (i % 10 == 0)
                             SendMessage(mHandle, MSG_PROGESS, 60, 1);
-                        // At byte 449 the bar is forced to full and the label switches to "form is
-                        // building".
+                        // At byte 449 the bar is forced to full (on the UI thread, which owns it)
+                        // and the label switches to "form is building".
                         if (i == 449)
                         {
-                            pgbConnectStatus.Value = 100;
+                            this.Invoke(new MethodInvoker(delegate { pgbConnectStatus.Value = 100; }));
                             SendMessage(mHandle, MSG_PROGESS, 80,2);
                         }                       
 
@@ -1022,9 +1030,12 @@ namespace Scan_Utility
                         string reg_path = @"SYSTEM\CurrentControlSet\Enum\" + subkey + @"\Device Parameters";
                         RegistryKey RegDevice2 = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(reg_path);
                         strGetName = Convert.ToString(RegDevice2.GetValue("PortName"));
+                        RegDevice2.Close();
+                        RegDevice.Close();
                         return true;
                     }
                 }
+                RegDevice.Close();
             }
             else Debug.WriteLine("RegDevice = null");
 
@@ -1084,9 +1095,12 @@ namespace Scan_Utility
                         string reg_path = @"SYSTEM\CurrentControlSet\Enum\" + subkey + @"\Device Parameters";
                         RegistryKey RegDevice2 = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(reg_path);
                         strGetName = Convert.ToString(RegDevice2.GetValue("PortName"));
+                        RegDevice2.Close();
+                        RegDevice.Close();
                         return true;
                     }
                 }
+                RegDevice.Close();
             }
             else Debug.WriteLine("RegDevice = null");
 
@@ -1281,16 +1295,17 @@ namespace Scan_Utility
         }
 
         /// <summary>
-        /// Asks for the RS232 parameters, applies them to spt1, and starts the connect. Cancelling
-        /// switches the mode box back to "USB", which raises SelectedIndexChanged and starts a USB
-        /// connect.
+        /// Asks for the RS232 parameters, applies them to spt1, and starts the connect. Cancelling,
+        /// or OK with no port to choose, switches the mode box back to "USB", which raises
+        /// SelectedIndexChanged and starts a USB connect.
         /// </summary>
         private void vRS232Setting(int iVersion)
         {
             byte iVer = iGetVersionCheck(iVersion);
 
             if (RS232_SelectBox("RS232 Setting", "Please select the RS232 parameter:", iVer,
-                                ref strPortName, ref strBaudRate, ref strDataBit, ref strParityCheck, ref strStopBit) == DialogResult.OK)
+                                ref strPortName, ref strBaudRate, ref strDataBit, ref strParityCheck, ref strStopBit) == DialogResult.OK
+                && this.strPortName != "")
             {
                 // Makes the next GetSerialPortName in RS232 mode return the chosen port once
                 // instead of searching the registry.
@@ -1400,12 +1415,16 @@ namespace Scan_Utility
                             {
                                 MessageBox.Show("The Device is Disconnected");
 
-                                // Used only when closing the port throws; it dereferences main,
-                                // which is set only after the main menu has been built.
-                                main.EZCommand.spt.DataReceived -= new SerialDataReceivedEventHandler(main.DataReceived);
-                                main.btnOpenClose.Text = "Open";
-                                main.btnSend.Enabled = false;
-                                main.cmbComPort.Enabled = true;
+                                // Used only when closing the port throws; main is set only after
+                                // the main menu has been built, so on the start screen only the
+                                // message shows.
+                                if (main != null)
+                                {
+                                    main.EZCommand.spt.DataReceived -= new SerialDataReceivedEventHandler(main.DataReceived);
+                                    main.btnOpenClose.Text = "Open";
+                                    main.btnSend.Enabled = false;
+                                    main.cmbComPort.Enabled = true;
+                                }
                             }
                             #endregion
 
@@ -1509,9 +1528,13 @@ namespace Scan_Utility
                                     if (iVcomCount > 0)
                                     {
                                         cmbCOM.Items.Clear();
-                                        // Passes index i as the registry value name, so the port
-                                        // list follows the Enum entry order.
-                                        for (int i = 0; i < iVcomCount; i++)
+                                        // Passes index i as the registry value name over every
+                                        // Enum entry (other devices' entries can come first), so
+                                        // the port list follows the Enum entry order.
+                                        RegistryKey RegEnum = Registry.LocalMachine.OpenSubKey(g_keyUsbVCom.strSubKey);
+                                        int iEnumCount = (int)RegEnum.GetValue("Count");
+                                        RegEnum.Close();
+                                        for (int i = 0; i < iEnumCount; i++)
                                         {
                                             if (GetSerialPortName(ref g_strPortName, i))
                                             {
@@ -1801,7 +1824,18 @@ namespace Scan_Utility
             {
                 btnConnect.Visible = false;
                 spt1.PortName = cmbCOM.Text;
-                spt1.Open();
+                // A port that is busy or gone gives the same message as the USB connect, and the
+                // button comes back.
+                try
+                {
+                    spt1.Open();
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show(this, English.COMPortUnavalibleMSG, English.COMPortUnavalible, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    btnConnect.Visible = true;
+                    return;
+                }
                 SerialPortWatcher.vWatch(spt1);
                 goMainMenu2fun();
             }

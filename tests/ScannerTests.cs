@@ -59,22 +59,32 @@ namespace Scan_Utility.Tests
         {
             using (ScannerStandInProcess scannerRs232 = new ScannerStandInProcess("--mode rs232 --model Z8082 --fw 200207 --set 367=0"))
             {
-                frmStartMenu frm = ScannerStandInProcess.frmStartWith("Z-8082");
                 int WP_CONNECT_RS232 = (int)typeof(frmStartMenu).GetField("WP_CONNECT_RS232", ScannerStandInProcess.BF).GetValue(null);
                 bool bDevDiff;
                 frmMainMenu main;
-                // The firmware-version prompt takes the scanner's 6 digits, the RS232 box its port.
-                using (Timer tmr = clsTestForms.tmrAnswer(f =>
+                string strPort = null;
+                // The firmware-version prompt takes the scanner's 6 digits, the RS232 box strPort.
+                Func<Form, bool> fnAnswer = f =>
                 {
                     if (f.Text == "Z-8082 Firmware Version")
                         f.Controls.OfType<TextBox>().First().Text = "200207";
                     else if (f.Text == "RS232 Setting")
-                        f.Controls.OfType<ComboBox>().First().SelectedItem = scannerRs232.strPortPath;
+                        f.Controls.OfType<ComboBox>().First().SelectedItem = strPort;
                     else
                         return false;
                     f.DialogResult = DialogResult.OK;
                     return true;
-                }))
+                };
+                // OK in a box with no port to choose (a PC without serial ports) connects nothing.
+                frmStartMenu frmNoPort = ScannerStandInProcess.frmStartWith("Z-8082");
+                using (Timer tmr = clsTestForms.tmrAnswer(fnAnswer))
+                    frmStartMenu.SendMessage(frmNoPort.Handle, ScannerStandInProcess.MSG_CONNECT, WP_CONNECT_RS232, 0);
+                Assert.False(clsTestForms.Get<System.IO.Ports.SerialPort>(frmNoPort, "spt1").IsOpen);
+                frmNoPort.Dispose();
+
+                strPort = scannerRs232.strPortPath;
+                frmStartMenu frm = ScannerStandInProcess.frmStartWith("Z-8082");
+                using (Timer tmr = clsTestForms.tmrAnswer(fnAnswer))
                     main = ScannerStandInProcess.frmRunMain(frm, () => frmStartMenu.SendMessage(frm.Handle, ScannerStandInProcess.MSG_CONNECT, WP_CONNECT_RS232, 0), m => { }, out bDevDiff);
 
                 Assert.False(bDevDiff);

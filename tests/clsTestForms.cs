@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.Win32;
 
 namespace Scan_Utility.Tests
 {
@@ -69,6 +70,45 @@ namespace Scan_Utility.Tests
         public static T Get<T>(object obj, string strField)
         {
             return (T)obj.GetType().GetField(strField, ALL).GetValue(obj);
+        }
+    }
+
+    /// <summary>
+    /// USB virtual-COM devices as Windows lists them, the way the scanner stand-in announces
+    /// itself: the usbser Enum entries in the given order, each with its PortName. Dispose
+    /// removes them again.
+    /// </summary>
+    internal class UsbSerDevices : IDisposable
+    {
+        private const string ENUM = @"SYSTEM\CurrentControlSet\Services\usbser\Enum";
+        private string[] aryInstances;
+
+        public UsbSerDevices(string[] aryInstances, string[] aryPorts)
+        {
+            this.aryInstances = aryInstances;
+            using (RegistryKey keyEnum = Registry.LocalMachine.CreateSubKey(ENUM))
+            {
+                for (int i = 0; i < aryInstances.Length; i++)
+                {
+                    keyEnum.SetValue(i.ToString(), aryInstances[i]);
+                    using (RegistryKey keyParam = Registry.LocalMachine.CreateSubKey(@"SYSTEM\CurrentControlSet\Enum\" + aryInstances[i] + @"\Device Parameters"))
+                        keyParam.SetValue("PortName", aryPorts[i]);
+                }
+                keyEnum.SetValue("Count", aryInstances.Length);
+            }
+        }
+
+        public void Dispose()
+        {
+            using (RegistryKey keyEnum = Registry.LocalMachine.CreateSubKey(ENUM))
+            {
+                keyEnum.SetValue("Count", 0);
+                for (int i = 0; i < aryInstances.Length; i++)
+                {
+                    keyEnum.DeleteValue(i.ToString(), false);
+                    Registry.LocalMachine.DeleteSubKeyTree(@"SYSTEM\CurrentControlSet\Enum\" + aryInstances[i], false);
+                }
+            }
         }
     }
 }
