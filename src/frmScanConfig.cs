@@ -75,11 +75,11 @@ namespace Scan_Utility
 
             System.Diagnostics.Debug.WriteLine("Start SendFW");
 
-            while (IsConnected)
+            while (IsConnected && !mre.WaitOne(0))
             {
                 // Polls up to 20 times, 10 ms apart, until the first 5 characters match the sync
                 // text. The counter resets after every pass, so this loop repeats until the config
-                // has been read.
+                // has been read or the window is closed (mre set).
                 while ((string.Compare(data, 0, szClientSync, 0, 5) != 0) && (bReceiveTimeOutCnt != 0))
                 {
                     data = serialPort1.ReadExisting();
@@ -90,11 +90,11 @@ namespace Scan_Utility
                 if (bReceiveTimeOutCnt != 0)//flush config
                 {
                     // The host sync text is sent only after the device sync has been seen. The
-                    // scanner then streams its 380-byte configuration.
+                    // scanner then streams its configuration, as many bytes as at connect.
                     serialPort1.Write(szHostSync);
 
-                    byte[] Datatemp = new byte[380];
-                    int iReadTimeout = 380;//Read 380 bytes data
+                    byte[] Datatemp = new byte[clsDeviceData.iConfigSize];
+                    int iReadTimeout = clsDeviceData.iConfigSize;//Read the config data
                     for (int i = 0; i < iReadTimeout;i++ )
                     {
                         // If the first 7 bytes read are the sync text again, the index restarts so
@@ -105,11 +105,11 @@ namespace Scan_Utility
                                 i = 0;
                         }
 
-                        // ReadByte blocks until a byte arrives or the port's read timeout runs
-                        // out.
+                        // ReadByte blocks until a byte arrives or the port's read timeout (set in
+                        // ThreadCheckDevice) runs out; the TimeoutException then ends SendFW.
                         Datatemp[i] = (byte)serialPort1.ReadByte();                        
                     }
-                    System.Diagnostics.Debug.WriteLine("Read 380 bytes!");
+                    System.Diagnostics.Debug.WriteLine("Read " + iReadTimeout + " bytes!");
 
                     // The echo text closes the handshake before the port is closed.
                     serialPort1.Write(szEcho);
@@ -123,7 +123,8 @@ namespace Scan_Utility
                     SendMessage(main2handle, MSG_COMMAND_SHOW, 0, 0);//Close EZ Contorl
 
 
-                    Close();
+                    // SendFW runs on the polling thread, so the window is closed on its own thread.
+                    Invoke(new MethodInvoker(Close));
                 }
                 bReceiveTimeOutCnt = 20; //initial bReceiveTimeOutCnt           
             }
@@ -136,6 +137,7 @@ namespace Scan_Utility
             if (RegPort != null)
             {
                 String RegDevice = System.Convert.ToString(RegPort.GetValue("0"));
+                RegPort.Close();
                 if (RegDevice.Length > 21)
                 {
                     // Only the device with this VID and PID is accepted, in either letter case.
@@ -146,6 +148,7 @@ namespace Scan_Utility
                         Microsoft.Win32.RegistryKey PortRegView = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(RegString);
                         // PortRegView is not checked for null before it is used.
                         strPortName = System.Convert.ToString(PortRegView.GetValue("PortName"));
+                        PortRegView.Close();
                         return true;
                     }
                 }
@@ -161,8 +164,8 @@ namespace Scan_Utility
         {
             int wait_handle_time_out = 500;
 
-            // The registry is polled every 500 ms until mre is set. That happens either after a
-            // port opens successfully or when the window closes.
+            // The registry is polled every 500 ms until mre is set. That happens either after
+            // SendFW has returned (the config was read) or when the window closes.
             while (!mre.WaitOne(wait_handle_time_out))
             {
                 if (GetSerialPortName(ref strPortName))
@@ -170,20 +173,25 @@ namespace Scan_Utility
                     System.Diagnostics.Debug.WriteLine("ScanConfig Success Get VCOM");
                     serialPort1.PortName = strPortName;
                     serialPort1.BaudRate = 921600;
+                    // The config takes a few ms at this speed, so a second without a byte means
+                    // the scanner stopped sending.
+                    serialPort1.ReadTimeout = 1000;
                     try
                     {
                         serialPort1.Open();
                         System.Diagnostics.Debug.WriteLine("Success open com port");
-                        // SendFW runs on the UI thread through Invoke, and its blocking reads hold
-                        // that thread until the handshake ends.
-                        this.Invoke(updateFWCB);                        
+                        // SendFW runs on this thread, so its waits and blocking reads leave the
+                        // window free to paint and to be closed.
+                        updateFWCB();
                         mre.Set();
                         
                     }
                     catch (Exception ex)
                     {
-                        // Open failures are ignored, so the next poll tries the port again.
+                        // A failed open or handshake is dropped; the port is closed so the next
+                        // poll opens it and tries the handshake again.
                         ex.ToString();
+                        if (serialPort1.IsOpen) serialPort1.Close();
                     }
                 }
             }
