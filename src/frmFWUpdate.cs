@@ -731,9 +731,10 @@ namespace Scan_Utility
             switch (ch)
             {
                 // Esc destroys the handle directly, which skips the port and file cleanup done in
-                // Key_Down.
+                // Key_Down. As there, Esc is ignored while an update is in progress.
                 case (char)27:
-                    this.DestroyHandle();
+                    if (!this.isUpdating)
+                        this.DestroyHandle();
                     break;
             }
         }
@@ -850,8 +851,9 @@ namespace Scan_Utility
             }
 
             // On close the open file is released and the form hidden. The loop then waits in 500
-            // ms steps for isPortOpen to clear. A close thread is restarted only while no update
-            // is running, and the loop stops once CloseTimeOut passes 25.
+            // ms steps for isPortOpen to clear. Every fifth step a close thread is restarted while
+            // no update is running, and at step 25 in any case; the loop stops once CloseTimeOut
+            // passes 25.
             if ((m.Msg == WM_SYSCOMMAND) && ((int)m.WParam == SC_CLOSE))
             {
                 System.Diagnostics.Debug.WriteLine("MainMenu3: SC_CLOSE");
@@ -869,7 +871,7 @@ namespace Scan_Utility
                     if ((CloseTimeOut > 25))
                         break;
                     if ((CloseTimeOut % 5 == 0))
-                        if (!this.isUpdating)
+                        if (!this.isUpdating || CloseTimeOut == 25)
                         {
                             if (this.thrPortClose != null)
                             {
@@ -883,9 +885,9 @@ namespace Scan_Utility
                                 System.Diagnostics.Debug.Write("CloseTimeOut = " + CloseTimeOut + '\n');
                                 this.thrPortClose = new Thread(ThreadPortClose);
                                 this.thrPortClose.Start();
-                                CloseTimeOut++;
                             }
                         }
+                    CloseTimeOut++;
                     System.Threading.Thread.Sleep(500);
                 }
                 this.Close();
