@@ -716,13 +716,13 @@ namespace Scan_Utility
 
                 try
                 {
-                    // A port that is still open is closed on another thread, with a short wait
-                    // before the handler is attached again.
+                    // A port that is still open is closed on another thread, which is waited for
+                    // before the handler is attached again and the port reopened.
                     if (serialPort1.IsOpen)
                     {
                         thrPortClose = new Thread(ThreadPortClose);
                         thrPortClose.Start();
-                        System.Threading.Thread.Sleep(100);
+                        thrPortClose.Join();
                     }
                 }
                 catch (System.Exception exception)
@@ -813,18 +813,19 @@ namespace Scan_Utility
                         this.isPortOpen = true;
 						break;
 					}
-					this.serialPort1.Open();
-					SerialPortWatcher.vWatch(this.serialPort1);
-					System.Diagnostics.Debug.Write("SerialPort OPEN timeout = " + timeout + '\n');
-					timeout++;
-					System.Threading.Thread.Sleep(1000);
 					// Once more than 200 attempts have been made, failure and close messages are
-					// sent.
+					// sent and the thread ends.
 					if(timeout > 200)
 					{
 						SendMessage(this.mainHandle, WM_SHOW_SEND_FAIL, 0, 0);
 						SendMessage(this.mHandle, WM_SYSCOMMAND, SC_CLOSE, 0);
+						break;
 					}
+					timeout++;
+					this.serialPort1.Open();
+					SerialPortWatcher.vWatch(this.serialPort1);
+					System.Diagnostics.Debug.Write("SerialPort OPEN timeout = " + timeout + '\n');
+					System.Threading.Thread.Sleep(1000);
 				}
 				catch (Exception exception)
 				{
@@ -920,12 +921,13 @@ namespace Scan_Utility
             {
                 switch (m.WParam.ToInt32())
                 {
-                    // A device node change re-reads the COM name and builds a fresh port at 921600
-                    // baud with RTS and DTR off. The open thread is started only when the port is
-                    // not open and no open thread has been started yet.
+                    // A device node change while the port is not open re-reads the COM name and
+                    // builds a fresh port at 921600 baud with RTS and DTR off; an open port is kept.
+                    // The open thread is started only when the port is not open and no open thread
+                    // has been started yet.
                     case DBT_DEVNODES_CHANGED:
                         {
-                            if (GetSerialPortName(ref strPortName))
+                            if (!this.serialPort1.IsOpen && GetSerialPortName(ref strPortName))
                             {
                                 serialPort1 = new SerialPort();
                                 serialPort1.PortName = strPortName;
