@@ -403,8 +403,6 @@ namespace Scan_Utility
                             }
                             SendMessage(this.mHandle, WM_SHOW_ALL_COMPLETE, 0, 0);
                             SendMessage(this.mainHandle, WM_UPDATE_COMPLETE, 0, 0);
-                            this.pictUpdateBarcode.Image = global::Scan_Utility.Properties.Resources.UpdatePNG;
-                            this.pictUpdateBarcodeZ8082.Image = global::Scan_Utility.Properties.Resources.UpdatePNG;
                             if (this.magic_nmb == Scan_Utility.frmFWUpdate.DEV_CONFIG_MAGIC_NUMBER)
                             {
                                 try
@@ -570,7 +568,7 @@ namespace Scan_Utility
                     this.isFileOpen = false;
                 }
 
-                this.bfile = new BinaryReader(File.Open(this.FilePath, FileMode.Open));
+                this.bfile = new BinaryReader(File.Open(this.FilePath, FileMode.Open, FileAccess.Read));
                 this.isFileOpen = true;
 
                 if (this.bfile.BaseStream.CanRead)
@@ -774,6 +772,7 @@ namespace Scan_Utility
             if (RegSerialDevicePath != null)
             {
                 string RegSerialDevicePathName = Convert.ToString(RegSerialDevicePath.GetValue("0"));
+                RegSerialDevicePath.Close();
 
                 if (RegSerialDevicePathName.Length > 21) 
                 {
@@ -782,7 +781,10 @@ namespace Scan_Utility
                     {
                         string sPortPath = "SYSTEM\\CurrentControlSet\\Enum\\" + RegSerialDevicePathName + "\\Device Parameters";
                         RegistryKey RegSerialPortName = Registry.LocalMachine.OpenSubKey(sPortPath);
+                        if (RegSerialPortName == null)
+                            return false;
                         strPortName = Convert.ToString(RegSerialPortName.GetValue("PortName"));
+                        RegSerialPortName.Close();
                         return true;
                     }                    
                 }
@@ -865,6 +867,8 @@ namespace Scan_Utility
             if (m.Msg == WM_SHOW_ALL_COMPLETE)
             {
                 this.lblUpdateMsg.Text = English.UpdateCompleted;
+                this.pictUpdateBarcode.Image = global::Scan_Utility.Properties.Resources.UpdatePNG;
+                this.pictUpdateBarcodeZ8082.Image = global::Scan_Utility.Properties.Resources.UpdatePNG;
             }
 
             if (m.Msg == WM_SHOW_SEND_FAIL)
