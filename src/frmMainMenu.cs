@@ -315,15 +315,16 @@ namespace Scan_Utility
 				string strTmp = "";
 				strTmp = fileDialog1.FileName;
 
-				BinaryReader bfile = new BinaryReader(File.Open(fileDialog1.FileName, FileMode.Open));
+				BinaryReader bfile = new BinaryReader(File.Open(fileDialog1.FileName, FileMode.Open, FileAccess.Read));
 
 				if (bfile.BaseStream.CanRead == true)
 				{
 					// The first word of a firmware file is a magic number. It may be stored XOR-ed
 					// with ENCRYPT_MAGIC_NUMBER. It is un-XOR-ed only when the result matches one
 					// of the three known image types. That way a plain-stored number is still
-					// recognised by the check below.
-					UInt32 magic_number = bfile.ReadUInt32();
+					// recognised by the check below. A file shorter than the 40-byte header has no
+					// magic number and is refused as well.
+					UInt32 magic_number = (bfile.BaseStream.Length < 40) ? 0 : bfile.ReadUInt32();
 
 					//ADD 20161214 For Check Wrong File
 					if (((magic_number ^ ENCRYPT_MAGIC_NUMBER) == DECODE_IMG_MAGIC_NUMBER) ||
@@ -437,12 +438,12 @@ namespace Scan_Utility
             string strTmpPath = tbFwUpdatePath.Text;
 
             // The file is opened again only to confirm the path stored in the text box can still
-            // be read. It is closed at once inside the branch so the update dialog can open the
-            // file itself.
-            BinaryReader bfile = new BinaryReader(File.Open(strTmpPath, FileMode.Open));
+            // be read; a file moved or deleted since browsing gets the wrong-path message. It is
+            // closed at once inside the branch so the update dialog can open the file itself.
+            BinaryReader bfile = File.Exists(strTmpPath) ? new BinaryReader(File.Open(strTmpPath, FileMode.Open, FileAccess.Read)) : null;
 
             frmCustomMessageBox FormMsg = new frmCustomMessageBox();
-            if (bfile.BaseStream.CanRead == true)
+            if (bfile != null && bfile.BaseStream.CanRead == true)
             {
                 bfile.Close();
 
@@ -500,7 +501,8 @@ namespace Scan_Utility
             }
             FormMsg.Dispose();
 
-            bfile.Close();
+            if (bfile != null)
+                bfile.Close();
         }
         #endregion
 
@@ -538,6 +540,7 @@ namespace Scan_Utility
             // The model name is appended here as well, because this sets Text directly instead of
             // going through getDeviceConnectMode.
             this.Text = this.Text + " " + clsDeviceData.strModelName;
+            AboutBox.Dispose();
         }
         #endregion
         #region Common
