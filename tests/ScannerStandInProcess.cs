@@ -155,14 +155,17 @@ namespace Scan_Utility.Tests
         }
 
         /// <summary>
-        /// Closes the program's message boxes (frmCustomMessageBox, MessageBox) while they show.
+        /// Closes the program's message boxes (frmCustomMessageBox, MessageBox) while they show;
+        /// lstShown, if given, keeps the text of each frmCustomMessageBox.
         /// </summary>
-        public static System.Windows.Forms.Timer tmrCloseBoxes()
+        public static System.Windows.Forms.Timer tmrCloseBoxes(List<string> lstShown = null)
         {
             return clsTestForms.tmrAnswer(frm =>
             {
                 if (frm.GetType().Name != "MessageBoxForm" && !(frm is frmCustomMessageBox))
                     return false;
+                if (lstShown != null && frm is frmCustomMessageBox)
+                    lstShown.Add(clsTestForms.Get<Label>(frm, "lblMessage").Text);
                 frm.Close();
                 return true;
             });

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.IO.Ports;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
@@ -54,30 +55,39 @@ namespace Scan_Utility.Tests
             Assert.Equal(576, main.DecoderConfig.config_All.Length);
         }
 
+        /// <summary>
+        /// RS232 connect: the firmware-version prompt takes the scanner's 6 digits, the RS232 box
+        /// its port.
+        /// </summary>
+        private static frmMainMenu frmRs232Connect(ScannerStandInProcess scannerRs232, Action<frmMainMenu> actOnMain)
+        {
+            frmStartMenu frm = ScannerStandInProcess.frmStartWith("Z-8082");
+            int WP_CONNECT_RS232 = (int)typeof(frmStartMenu).GetField("WP_CONNECT_RS232", ScannerStandInProcess.BF).GetValue(null);
+            bool bDevDiff;
+            frmMainMenu main;
+            using (Timer tmr = clsTestForms.tmrAnswer(f =>
+            {
+                if (f.Text == "Z-8082 Firmware Version")
+                    f.Controls.OfType<TextBox>().First().Text = "200207";
+                else if (f.Text == "RS232 Setting")
+                    f.Controls.OfType<ComboBox>().First().SelectedItem = scannerRs232.strPortPath;
+                else
+                    return false;
+                f.DialogResult = DialogResult.OK;
+                return true;
+            }))
+                main = ScannerStandInProcess.frmRunMain(frm, () => frmStartMenu.SendMessage(frm.Handle, ScannerStandInProcess.MSG_CONNECT, WP_CONNECT_RS232, 0), actOnMain, out bDevDiff);
+            Assert.False(bDevDiff);
+            return main;
+        }
+
         [Fact]
         public void Rs232Connect_ReadsTheScannersConfiguration()
         {
             using (ScannerStandInProcess scannerRs232 = new ScannerStandInProcess("--mode rs232 --model Z8082 --fw 200207 --set 367=0"))
             {
-                frmStartMenu frm = ScannerStandInProcess.frmStartWith("Z-8082");
-                int WP_CONNECT_RS232 = (int)typeof(frmStartMenu).GetField("WP_CONNECT_RS232", ScannerStandInProcess.BF).GetValue(null);
-                bool bDevDiff;
-                frmMainMenu main;
-                // The firmware-version prompt takes the scanner's 6 digits, the RS232 box its port.
-                using (Timer tmr = clsTestForms.tmrAnswer(f =>
-                {
-                    if (f.Text == "Z-8082 Firmware Version")
-                        f.Controls.OfType<TextBox>().First().Text = "200207";
-                    else if (f.Text == "RS232 Setting")
-                        f.Controls.OfType<ComboBox>().First().SelectedItem = scannerRs232.strPortPath;
-                    else
-                        return false;
-                    f.DialogResult = DialogResult.OK;
-                    return true;
-                }))
-                    main = ScannerStandInProcess.frmRunMain(frm, () => frmStartMenu.SendMessage(frm.Handle, ScannerStandInProcess.MSG_CONNECT, WP_CONNECT_RS232, 0), m => { }, out bDevDiff);
+                frmMainMenu main = frmRs232Connect(scannerRs232, m => { });
 
-                Assert.False(bDevDiff);
                 Assert.Equal((int)clsDefine.CONNECT_MODE.RS232, main.iConnectMode);
                 Assert.Equal("Z8082", strText(main.DecoderConfig.config_ModelName));
                 Assert.Equal((byte)0, main.DecoderConfig.BEEPER_ON);    // the stand-in's --set 367=0
@@ -119,6 +129,22 @@ namespace Scan_Utility.Tests
             Assert.Equal(arySent, aryRead);
         }
 
+        /// <summary>
+        /// Acts once on the update window, as the user does, once it shows the first block sent.
+        /// </summary>
+        private static Timer tmrWhileSending(Action<frmFWUpdate> actOnUpdate)
+        {
+            bool bActed = false;
+            return clsTestForms.tmrAnswer(f =>
+            {
+                if (bActed || !(f is frmFWUpdate) || !clsTestForms.Get<Label>(f, "lblUpdateMsg").Text.StartsWith(English.SendBytes))
+                    return false;
+                bActed = true;
+                actOnUpdate((frmFWUpdate)f);
+                return true;
+            });
+        }
+
         [Fact]
         public void FirmwareUpdate_ScannerReportsTheFilesVersion()
         {
@@ -131,16 +157,55 @@ namespace Scan_Utility.Tests
                 bw.Write(Encoding.ASCII.GetBytes("V 200301".PadRight(16, '\0')));
                 bw.Write(new byte[2500]);
             }
+            List<string> lstShown = new List<string>();
             bool bDevDiff;
             ScannerStandInProcess.frmConnect("Z-5652 Ultra", m =>
             {
-                clsTestForms.Get<TextBox>(m, "tbFwUpdatePath").Text = strFile;
-                using (Timer tmr = ScannerStandInProcess.tmrCloseBoxes())
+                TextBox tbFwUpdatePath = clsTestForms.Get<TextBox>(m, "tbFwUpdatePath");
+                using (Timer tmr = ScannerStandInProcess.tmrCloseBoxes(lstShown))
+                {
+                    // A file moved away since it was browsed gets the wrong-path box.
+                    tbFwUpdatePath.Text = strFile + ".moved";
                     clsTestForms.objCall(m, "btUpdate_Click", m, EventArgs.Empty);
+
+                    // Esc while the file is sent leaves the update running to its end.
+                    tbFwUpdatePath.Text = strFile;
+                    using (Timer tmrEsc = tmrWhileSending(f =>
+                    {
+                        clsTestForms.objCall(f, "OnKeyDown", new KeyEventArgs(Keys.Escape));
+                        clsTestForms.objCall(f, "OnKeyPress", new KeyPressEventArgs((char)27));
+                    }))
+                        clsTestForms.objCall(m, "btUpdate_Click", m, EventArgs.Empty);
+                }
             }, out bDevDiff);
+
+            // Over RS232, each time with a scanner of its own: the update window closes and
+            // releases its port when actWhileSending acts while the file is sent.
+            string strShownAtEnd(Action<frmFWUpdate, ScannerStandInProcess> actWhileSending)
+            {
+                string strShown = null;
+                using (ScannerStandInProcess scannerRs232 = new ScannerStandInProcess("--mode rs232 --model Z8082 --fw 200207"))
+                    frmRs232Connect(scannerRs232, m =>
+                    {
+                        clsTestForms.Get<TextBox>(m, "tbFwUpdatePath").Text = strFile;
+                        using (Timer tmrAct = tmrWhileSending(f => actWhileSending(f, scannerRs232)))
+                        using (Timer tmr = ScannerStandInProcess.tmrCloseBoxes(lstShown))
+                            clsTestForms.objCall(m, "btUpdate_Click", m, EventArgs.Empty);
+                        frmFWUpdate update = clsTestForms.Get<frmFWUpdate>(m, "update");
+                        ScannerStandInProcess.vPumpUntil(() => !clsTestForms.Get<SerialPort>(update, "serialPort1").IsOpen, "the update window kept its port open");
+                        strShown = clsTestForms.Get<Label>(update, "lblUpdateMsg").Text;
+                    });
+                return strShown;
+            }
+            // The user closes the window (after its wait for the update to end), or unplugs the
+            // scanner, which shows the failure.
+            strShownAtEnd((f, s) => User32.SendMessage(f.Handle, 0x112, 0xF060, 0));   // WM_SYSCOMMAND, SC_CLOSE
+            string strUnplugged = strShownAtEnd((f, s) => s.Dispose());
             File.Delete(strFile);
 
-            Assert.Contains("in 3 blocks", scanner.strWaitLine("FIRMWARE done"));
+            Assert.Equal(new[] { English.WrongFilePath, English.FwUpdateCompleted }, lstShown);
+            Assert.Equal(English.SendFail, strUnplugged);
+            Assert.Contains("2500 bytes in 3 blocks", scanner.strWaitLine("FIRMWARE done"));
             frmMainMenu main = ScannerStandInProcess.frmConnect("Z-5652 Ultra", m => { }, out bDevDiff);
             Assert.Equal("V 200301", strText(main.DecoderConfig.config_FWVersion));
         }
