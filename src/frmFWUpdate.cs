@@ -276,174 +276,174 @@ namespace Scan_Utility
             // reply, and the mutex is released in any case.
             try
             {
-                String temp = (String)o;
+            String temp = (String)o;
 
-                System.Diagnostics.Debug.WriteLine("Start SendFW");
+            System.Diagnostics.Debug.WriteLine("Start SendFW");
 
-                // A new DevSync answers HostSync and clears SendFWInfo, so the next Echo restarts with
-                // the header.
-                if (temp.Equals(szClientSync))
+            // A new DevSync answers HostSync and clears SendFWInfo, so the next Echo restarts with
+            // the header.
+            if (temp.Equals(szClientSync))
+            {
+                System.Diagnostics.Debug.WriteLine("-->" + temp);
+                if (this.serialPort1.IsOpen)
+                    SendStringData(this.szHostSync);
+                this.SendFWInfo = false;
+            }
+            else if (this.szEcho.Equals((temp.Length >= 4) ? temp.Substring(0, 4) : ""))
+            {
+                System.Diagnostics.Debug.WriteLine("-->" + temp);
+                if (!this.SendFWInfo)
                 {
-                    System.Diagnostics.Debug.WriteLine("-->" + temp);
-                    if (this.serialPort1.IsOpen)
-                        SendStringData(this.szHostSync);
-                    this.SendFWInfo = false;
-                }
-                else if (this.szEcho.Equals((temp.Length >= 4) ? temp.Substring(0, 4) : ""))
-                {
-                    System.Diagnostics.Debug.WriteLine("-->" + temp);
-                    if (!this.SendFWInfo)
-                    {
-                        // Header layout: bytes 0-3 hold the magic and bytes 4-7 the checksum, both
-                        // little-endian; 8-23 hold the model name and 24-39 the version. For example,
-                        // magic 0x0AAA9928 goes out as 28 99 AA 0A.
-                        byte[] UpdateHeadBuff = new byte[40];
-                        UpdateHeadBuff[0] = (byte)((this.magic_nmb & 0x000000FF) >> 0);
-                        UpdateHeadBuff[1] = (byte)((this.magic_nmb & 0x0000FF00) >> 8);
-                        UpdateHeadBuff[2] = (byte)((this.magic_nmb & 0x00FF0000) >> 16);
-                        UpdateHeadBuff[3] = (byte)((this.magic_nmb & 0xFF000000) >> 24);
-                        UpdateHeadBuff[4] = (byte)((this.checksum & 0x000000FF) >> 0);
-                        UpdateHeadBuff[5] = (byte)((this.checksum & 0x0000FF00) >> 8);
-                        UpdateHeadBuff[6] = (byte)((this.checksum & 0x00FF0000) >> 16);
-                        UpdateHeadBuff[7] = (byte)((this.checksum & 0xFF000000) >> 24);
-                        if (this.szModelName.Length == 0)
-                            this.szModelName = clsDeviceData.strModelNameUpdate;
-                        // ConstrainedCopy throws if the encoded name or version is longer than 16
-                        // bytes, because it would overrun its field. Shorter text leaves zero padding.
-                        var byteM = System.Text.Encoding.Default.GetBytes(this.szModelName);
-                        System.Array.ConstrainedCopy(byteM, 0, UpdateHeadBuff, 8, byteM.Length);
-                        byteM = System.Text.Encoding.Default.GetBytes(this.szFWVersion);
-                        System.Array.ConstrainedCopy(byteM, 0, UpdateHeadBuff, 24, byteM.Length);
+                    // Header layout: bytes 0-3 hold the magic and bytes 4-7 the checksum, both
+                    // little-endian; 8-23 hold the model name and 24-39 the version. For example,
+                    // magic 0x0AAA9928 goes out as 28 99 AA 0A.
+                    byte[] UpdateHeadBuff = new byte[40];
+                    UpdateHeadBuff[0] = (byte)((this.magic_nmb & 0x000000FF) >> 0);
+                    UpdateHeadBuff[1] = (byte)((this.magic_nmb & 0x0000FF00) >> 8);
+                    UpdateHeadBuff[2] = (byte)((this.magic_nmb & 0x00FF0000) >> 16);
+                    UpdateHeadBuff[3] = (byte)((this.magic_nmb & 0xFF000000) >> 24);
+                    UpdateHeadBuff[4] = (byte)((this.checksum & 0x000000FF) >> 0);
+                    UpdateHeadBuff[5] = (byte)((this.checksum & 0x0000FF00) >> 8);
+                    UpdateHeadBuff[6] = (byte)((this.checksum & 0x00FF0000) >> 16);
+                    UpdateHeadBuff[7] = (byte)((this.checksum & 0xFF000000) >> 24);
+                    if (this.szModelName.Length == 0)
+                        this.szModelName = clsDeviceData.strModelNameUpdate;
+                    // ConstrainedCopy throws if the encoded name or version is longer than 16
+                    // bytes, because it would overrun its field. Shorter text leaves zero padding.
+                    var byteM = System.Text.Encoding.Default.GetBytes(this.szModelName);
+                    System.Array.ConstrainedCopy(byteM, 0, UpdateHeadBuff, 8, byteM.Length);
+                    byteM = System.Text.Encoding.Default.GetBytes(this.szFWVersion);
+                    System.Array.ConstrainedCopy(byteM, 0, UpdateHeadBuff, 24, byteM.Length);
 
-                        System.Diagnostics.Debug.WriteLine("<-- Send 40 bytes FWInfo");
-                        serialPort1.Write(UpdateHeadBuff, 0, 40);    
-                        this.SendFWInfo = true;
-                    }
-                    else 
-                    {
-                        if (this.SendBytes < this.FileSize)
-                        {
-                            if (this.isFirmware && this.isFileOpen)
-                            {
-                                // WM_USER is used here as a 1024-byte chunk size. The last read
-                                // returns only the bytes that remain.
-                                byte[] file_data = this.bfile.ReadBytes(WM_USER);
-
-                                if (this.isEncryptImage)
-                                {
-                                    uint encrypt_key = ENCRYPT_XOR_NUMBER;
-                                    // Only the bytes at offsets 0, 4, 8 and so on of each chunk are
-                                    // changed, and only the low byte of the key takes effect after the
-                                    // cast. Every chunk except the last is 1024 bytes, a multiple of
-                                    // 4, so the positions stay aligned to the file across chunks.
-                                    for (int i = 0; i < file_data.Length; i += 4)
-                                    {
-                                        uint content = (uint)file_data[i];
-                                        content = content ^ encrypt_key;
-                                        file_data[i] = (byte)content;
-                                    }
-                                }
-
-                                // SendBytes counts payload bytes only, to match FileSize, which
-                                // excludes the header. For example, a 2088-byte file gives FileSize
-                                // 2048, so End is sent after the second 1024-byte chunk.
-                                this.SendBytes += file_data.Length;
-                                this.serialPort1.DiscardOutBuffer();
-                                this.serialPort1.Write(file_data, 0, file_data.Length);
-                                System.Diagnostics.Debug.WriteLine("SendBytes = " + this.SendBytes / 1024 + "KB  FileSize = " + this.FileSize / 1024 + "KB FW");
-                                // SendMessage blocks until the UI thread has updated the label. wParam
-                                // carries the kilobytes sent and lParam the total in kilobytes.
-                                SendMessage(this.mHandle, WM_SHOW_DETIAL, (int)(this.SendBytes) / 1024, (int)(this.FileSize) / 1024);
-                            }
-                            else 
-                            {
-                                // In config mode each Echo sends the whole 1024-byte block. With
-                                // FileSize 1024, one block completes the transfer.
-                                this.SendBytes += this.config_data.Length;
-                                serialPort1.Write(this.config_data, 0, this.config_data.Length);
-                                System.Diagnostics.Debug.WriteLine("SendBytes = " + this.SendBytes / 1024 + "KB  FileSize = " + this.FileSize / 1024 + "KB Config");
-                                SendMessage(this.mHandle, WM_SHOW_DETIAL, (int)(this.SendBytes) / 1024, (int)(this.FileSize) / 1024);
-                            }
-                        }
-                        else
-                        {
-                            SendStringData(this.szHostEnd);
-                            System.Diagnostics.Debug.WriteLine("Send Completed");
-                            SendMessage(this.mHandle, WM_SHOW_SEND_COMPLETE, 0, 0);                     
-                        }
-                    }
-                }
-                else if (temp.Equals(szErase))
-                {
-                    System.Diagnostics.Debug.WriteLine("-->" + temp);
-                    SendMessage(this.mHandle, WM_SHOW_ERASE, 0, 0);
-                }
-                else if (temp.Equals(szUpdate))
-                {
-                    System.Diagnostics.Debug.WriteLine("-->" + temp);
-                    SendMessage(this.mHandle, WM_SHOW_UPDATING, 0, 0);
-                }
-                else if (temp.Equals(szComplete) || temp.Equals(szEnd) || temp.Equals(szUpdateComplete))
-                {
-                    // Complete and UpdatingComplete finish any update, but End finishes only a config
-                    // update.
-                    if (!temp.Equals(szEnd) || (this.magic_nmb == Scan_Utility.frmFWUpdate.DEV_CONFIG_MAGIC_NUMBER))
-                    {
-                        // isComplete makes repeated completion replies run the close sequence only
-                        // once.
-                        if (!isComplete)
-                        {
-                            this.isComplete = true;
-                            this.isEncryptImage = false;
-                            System.Diagnostics.Debug.WriteLine("-->" + temp);
-                            if (this.isFirmware && this.isFileOpen)
-                            {
-                                this.bfile.Close();
-                                this.isFileOpen = false;
-                            }
-                            SendMessage(this.mHandle, WM_SHOW_ALL_COMPLETE, 0, 0);
-                            SendMessage(this.mainHandle, WM_UPDATE_COMPLETE, 0, 0);
-                            if (this.magic_nmb == Scan_Utility.frmFWUpdate.DEV_CONFIG_MAGIC_NUMBER)
-                            {
-                                try
-                                {
-                                    // After a config update temp.fw is removed. An IOException is only
-                                    // logged, so the completion still closes the dialog.
-                                    System.IO.File.Delete(@".\temp.fw");
-                                }
-                                catch (System.IO.IOException e)
-                                {
-                                    Console.WriteLine(e.Message);
-                                }
-                            }
-                            // This gives the completion text a short time on screen before the dialog
-                            // closes.
-                            System.Threading.Thread.Sleep(500);                        
-                            this.isUpdating = false;
-                            this.isUpdating = false;
-                            System.Diagnostics.Debug.Write("COMPLETE ~~SC_CLOSE \n");
-                            SendMessage(this.mHandle, WM_SYSCOMMAND, SC_CLOSE, 0);
-                        }
-                    }
-                }
-                else if (temp.Equals(szError))
-                {
-                    System.Diagnostics.Debug.WriteLine("SendFW error: Not cmd --> " + temp);
-                    if (this.isFirmware && this.isFileOpen)
-                    {
-                        this.bfile.Close();
-                        this.isFileOpen = false;
-                    }
-                    this.isUpdating = false;
-                    System.Diagnostics.Debug.Write("FAIL ~~SC_CLOSE\n");
-                    SendMessage(this.mHandle, WM_SHOW_SEND_FAIL, 0, 0);
-                    SendMessage(this.mainHandle, WM_SHOW_SEND_FAIL, 0, 0);
-                    SendMessage(this.mHandle, WM_SYSCOMMAND, SC_CLOSE, 0);               
+                    System.Diagnostics.Debug.WriteLine("<-- Send 40 bytes FWInfo");
+                    serialPort1.Write(UpdateHeadBuff, 0, 40);    
+                    this.SendFWInfo = true;
                 }
                 else 
                 {
-                    System.Diagnostics.Debug.WriteLine("SendFW: Not cmd --> " + temp);
+                    if (this.SendBytes < this.FileSize)
+                    {
+                        if (this.isFirmware && this.isFileOpen)
+                        {
+                            // WM_USER is used here as a 1024-byte chunk size. The last read
+                            // returns only the bytes that remain.
+                            byte[] file_data = this.bfile.ReadBytes(WM_USER);
+
+                            if (this.isEncryptImage)
+                            {
+                                uint encrypt_key = ENCRYPT_XOR_NUMBER;
+                                // Only the bytes at offsets 0, 4, 8 and so on of each chunk are
+                                // changed, and only the low byte of the key takes effect after the
+                                // cast. Every chunk except the last is 1024 bytes, a multiple of
+                                // 4, so the positions stay aligned to the file across chunks.
+                                for (int i = 0; i < file_data.Length; i += 4)
+                                {
+                                    uint content = (uint)file_data[i];
+                                    content = content ^ encrypt_key;
+                                    file_data[i] = (byte)content;
+                                }
+                            }
+
+                            // SendBytes counts payload bytes only, to match FileSize, which
+                            // excludes the header. For example, a 2088-byte file gives FileSize
+                            // 2048, so End is sent after the second 1024-byte chunk.
+                            this.SendBytes += file_data.Length;
+                            this.serialPort1.DiscardOutBuffer();
+                            this.serialPort1.Write(file_data, 0, file_data.Length);
+                            System.Diagnostics.Debug.WriteLine("SendBytes = " + this.SendBytes / 1024 + "KB  FileSize = " + this.FileSize / 1024 + "KB FW");
+                            // SendMessage blocks until the UI thread has updated the label. wParam
+                            // carries the kilobytes sent and lParam the total in kilobytes.
+                            SendMessage(this.mHandle, WM_SHOW_DETIAL, (int)(this.SendBytes) / 1024, (int)(this.FileSize) / 1024);
+                        }
+                        else 
+                        {
+                            // In config mode each Echo sends the whole 1024-byte block. With
+                            // FileSize 1024, one block completes the transfer.
+                            this.SendBytes += this.config_data.Length;
+                            serialPort1.Write(this.config_data, 0, this.config_data.Length);
+                            System.Diagnostics.Debug.WriteLine("SendBytes = " + this.SendBytes / 1024 + "KB  FileSize = " + this.FileSize / 1024 + "KB Config");
+                            SendMessage(this.mHandle, WM_SHOW_DETIAL, (int)(this.SendBytes) / 1024, (int)(this.FileSize) / 1024);
+                        }
+                    }
+                    else
+                    {
+                        SendStringData(this.szHostEnd);
+                        System.Diagnostics.Debug.WriteLine("Send Completed");
+                        SendMessage(this.mHandle, WM_SHOW_SEND_COMPLETE, 0, 0);                     
+                    }
                 }
+            }
+            else if (temp.Equals(szErase))
+            {
+                System.Diagnostics.Debug.WriteLine("-->" + temp);
+                SendMessage(this.mHandle, WM_SHOW_ERASE, 0, 0);
+            }
+            else if (temp.Equals(szUpdate))
+            {
+                System.Diagnostics.Debug.WriteLine("-->" + temp);
+                SendMessage(this.mHandle, WM_SHOW_UPDATING, 0, 0);
+            }
+            else if (temp.Equals(szComplete) || temp.Equals(szEnd) || temp.Equals(szUpdateComplete))
+            {
+                // Complete and UpdatingComplete finish any update, but End finishes only a config
+                // update.
+                if (!temp.Equals(szEnd) || (this.magic_nmb == Scan_Utility.frmFWUpdate.DEV_CONFIG_MAGIC_NUMBER))
+                {
+                    // isComplete makes repeated completion replies run the close sequence only
+                    // once.
+                    if (!isComplete)
+                    {
+                        this.isComplete = true;
+                        this.isEncryptImage = false;
+                        System.Diagnostics.Debug.WriteLine("-->" + temp);
+                        if (this.isFirmware && this.isFileOpen)
+                        {
+                            this.bfile.Close();
+                            this.isFileOpen = false;
+                        }
+                        SendMessage(this.mHandle, WM_SHOW_ALL_COMPLETE, 0, 0);
+                        SendMessage(this.mainHandle, WM_UPDATE_COMPLETE, 0, 0);
+                        if (this.magic_nmb == Scan_Utility.frmFWUpdate.DEV_CONFIG_MAGIC_NUMBER)
+                        {
+                            try
+                            {
+                                // After a config update temp.fw is removed. An IOException is only
+                                // logged, so the completion still closes the dialog.
+                                System.IO.File.Delete(@".\temp.fw");
+                            }
+                            catch (System.IO.IOException e)
+                            {
+                                Console.WriteLine(e.Message);
+                            }
+                        }
+                        // This gives the completion text a short time on screen before the dialog
+                        // closes.
+                        System.Threading.Thread.Sleep(500);                        
+                        this.isUpdating = false;
+                        this.isUpdating = false;
+                        System.Diagnostics.Debug.Write("COMPLETE ~~SC_CLOSE \n");
+                        SendMessage(this.mHandle, WM_SYSCOMMAND, SC_CLOSE, 0);
+                    }
+                }
+            }
+            else if (temp.Equals(szError))
+            {
+                System.Diagnostics.Debug.WriteLine("SendFW error: Not cmd --> " + temp);
+                if (this.isFirmware && this.isFileOpen)
+                {
+                    this.bfile.Close();
+                    this.isFileOpen = false;
+                }
+                this.isUpdating = false;
+                System.Diagnostics.Debug.Write("FAIL ~~SC_CLOSE\n");
+                SendMessage(this.mHandle, WM_SHOW_SEND_FAIL, 0, 0);
+                SendMessage(this.mainHandle, WM_SHOW_SEND_FAIL, 0, 0);
+                SendMessage(this.mHandle, WM_SYSCOMMAND, SC_CLOSE, 0);               
+            }
+            else 
+            {
+                System.Diagnostics.Debug.WriteLine("SendFW: Not cmd --> " + temp);
+            }
             }
             catch (System.Exception exception)
             {
