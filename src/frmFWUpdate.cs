@@ -272,7 +272,10 @@ namespace Scan_Utility
             if (!isPortOpen) return;
 
             mutex.WaitOne();
-
+            // A write to a port whose device is gone throws: the update then fails as on an Error
+            // reply, and the mutex is released in any case.
+            try
+            {
             String temp = (String)o;
 
             System.Diagnostics.Debug.WriteLine("Start SendFW");
@@ -400,8 +403,6 @@ namespace Scan_Utility
                         }
                         SendMessage(this.mHandle, WM_SHOW_ALL_COMPLETE, 0, 0);
                         SendMessage(this.mainHandle, WM_UPDATE_COMPLETE, 0, 0);
-                        this.pictUpdateBarcode.Image = global::Scan_Utility.Properties.Resources.UpdatePNG;
-                        this.pictUpdateBarcodeZ8082.Image = global::Scan_Utility.Properties.Resources.UpdatePNG;
                         if (this.magic_nmb == Scan_Utility.frmFWUpdate.DEV_CONFIG_MAGIC_NUMBER)
                         {
                             try
@@ -443,8 +444,19 @@ namespace Scan_Utility
             {
                 System.Diagnostics.Debug.WriteLine("SendFW: Not cmd --> " + temp);
             }
-
-            mutex.ReleaseMutex();
+            }
+            catch (System.Exception exception)
+            {
+                System.Diagnostics.Debug.WriteLine("SendFW: " + exception.Message);
+                this.isUpdating = false;
+                SendMessage(this.mHandle, WM_SHOW_SEND_FAIL, 0, 0);
+                SendMessage(this.mainHandle, WM_SHOW_SEND_FAIL, 0, 0);
+                SendMessage(this.mHandle, WM_SYSCOMMAND, SC_CLOSE, 0);
+            }
+            finally
+            {
+                mutex.ReleaseMutex();
+            }
         }
 
         /// <summary>
@@ -471,9 +483,18 @@ namespace Scan_Utility
             if (this.serialPort1.IsOpen && this.isPortOpen && !this.isDefiveRemove)
             {
                 // The pause lets the rest of a reply arrive, so ReadExisting is less likely to
-                // return a partial command.
+                // return a partial command. A read from a port whose device is gone throws, and
+                // counts as an Error reply.
                 System.Threading.Thread.Sleep(100);
-                ReadStr = this.serialPort1.ReadExisting();     
+                try
+                {
+                    ReadStr = this.serialPort1.ReadExisting();     
+                }
+                catch (System.Exception exception)
+                {
+                    System.Diagnostics.Debug.WriteLine("ReadExisting: " + exception.Message);
+                    ReadStr = szError;
+                }
             }
             else
                 System.Diagnostics.Debug.Write("Serial Port not Open!");
@@ -547,7 +568,7 @@ namespace Scan_Utility
                     this.isFileOpen = false;
                 }
 
-                this.bfile = new BinaryReader(File.Open(this.FilePath, FileMode.Open));
+                this.bfile = new BinaryReader(File.Open(this.FilePath, FileMode.Open, FileAccess.Read));
                 this.isFileOpen = true;
 
                 if (this.bfile.BaseStream.CanRead)
@@ -693,13 +714,13 @@ namespace Scan_Utility
 
                 try
                 {
-                    // A port that is still open is closed on another thread, with a short wait
-                    // before the handler is attached again.
+                    // A port that is still open is closed on another thread, which is waited for
+                    // before the handler is attached again and the port reopened.
                     if (serialPort1.IsOpen)
                     {
                         thrPortClose = new Thread(ThreadPortClose);
                         thrPortClose.Start();
-                        System.Threading.Thread.Sleep(100);
+                        thrPortClose.Join();
                     }
                 }
                 catch (System.Exception exception)
@@ -731,9 +752,10 @@ namespace Scan_Utility
             switch (ch)
             {
                 // Esc destroys the handle directly, which skips the port and file cleanup done in
-                // Key_Down.
+                // Key_Down. As there, Esc is ignored while an update is in progress.
                 case (char)27:
-                    this.DestroyHandle();
+                    if (!this.isUpdating)
+                        this.DestroyHandle();
                     break;
             }
         }
@@ -750,6 +772,7 @@ namespace Scan_Utility
             if (RegSerialDevicePath != null)
             {
                 string RegSerialDevicePathName = Convert.ToString(RegSerialDevicePath.GetValue("0"));
+                RegSerialDevicePath.Close();
 
                 if (RegSerialDevicePathName.Length > 21) 
                 {
@@ -758,7 +781,10 @@ namespace Scan_Utility
                     {
                         string sPortPath = "SYSTEM\\CurrentControlSet\\Enum\\" + RegSerialDevicePathName + "\\Device Parameters";
                         RegistryKey RegSerialPortName = Registry.LocalMachine.OpenSubKey(sPortPath);
+                        if (RegSerialPortName == null)
+                            return false;
                         strPortName = Convert.ToString(RegSerialPortName.GetValue("PortName"));
+                        RegSerialPortName.Close();
                         return true;
                     }                    
                 }
@@ -789,18 +815,19 @@ namespace Scan_Utility
                         this.isPortOpen = true;
 						break;
 					}
-					this.serialPort1.Open();
-					SerialPortWatcher.vWatch(this.serialPort1);
-					System.Diagnostics.Debug.Write("SerialPort OPEN timeout = " + timeout + '\n');
-					timeout++;
-					System.Threading.Thread.Sleep(1000);
 					// Once more than 200 attempts have been made, failure and close messages are
-					// sent.
+					// sent and the thread ends.
 					if(timeout > 200)
 					{
 						SendMessage(this.mainHandle, WM_SHOW_SEND_FAIL, 0, 0);
 						SendMessage(this.mHandle, WM_SYSCOMMAND, SC_CLOSE, 0);
+						break;
 					}
+					timeout++;
+					this.serialPort1.Open();
+					SerialPortWatcher.vWatch(this.serialPort1);
+					System.Diagnostics.Debug.Write("SerialPort OPEN timeout = " + timeout + '\n');
+					System.Threading.Thread.Sleep(1000);
 				}
 				catch (Exception exception)
 				{
@@ -840,6 +867,8 @@ namespace Scan_Utility
             if (m.Msg == WM_SHOW_ALL_COMPLETE)
             {
                 this.lblUpdateMsg.Text = English.UpdateCompleted;
+                this.pictUpdateBarcode.Image = global::Scan_Utility.Properties.Resources.UpdatePNG;
+                this.pictUpdateBarcodeZ8082.Image = global::Scan_Utility.Properties.Resources.UpdatePNG;
             }
 
             if (m.Msg == WM_SHOW_SEND_FAIL)
@@ -850,8 +879,9 @@ namespace Scan_Utility
             }
 
             // On close the open file is released and the form hidden. The loop then waits in 500
-            // ms steps for isPortOpen to clear. A close thread is restarted only while no update
-            // is running, and the loop stops once CloseTimeOut passes 25.
+            // ms steps for isPortOpen to clear. Every fifth step a close thread is restarted while
+            // no update is running, and at step 25 in any case; the loop stops once CloseTimeOut
+            // passes 25.
             if ((m.Msg == WM_SYSCOMMAND) && ((int)m.WParam == SC_CLOSE))
             {
                 System.Diagnostics.Debug.WriteLine("MainMenu3: SC_CLOSE");
@@ -869,7 +899,7 @@ namespace Scan_Utility
                     if ((CloseTimeOut > 25))
                         break;
                     if ((CloseTimeOut % 5 == 0))
-                        if (!this.isUpdating)
+                        if (!this.isUpdating || CloseTimeOut == 25)
                         {
                             if (this.thrPortClose != null)
                             {
@@ -883,9 +913,9 @@ namespace Scan_Utility
                                 System.Diagnostics.Debug.Write("CloseTimeOut = " + CloseTimeOut + '\n');
                                 this.thrPortClose = new Thread(ThreadPortClose);
                                 this.thrPortClose.Start();
-                                CloseTimeOut++;
                             }
                         }
+                    CloseTimeOut++;
                     System.Threading.Thread.Sleep(500);
                 }
                 this.Close();
@@ -895,12 +925,13 @@ namespace Scan_Utility
             {
                 switch (m.WParam.ToInt32())
                 {
-                    // A device node change re-reads the COM name and builds a fresh port at 921600
-                    // baud with RTS and DTR off. The open thread is started only when the port is
-                    // not open and no open thread has been started yet.
+                    // A device node change while the port is not open re-reads the COM name and
+                    // builds a fresh port at 921600 baud with RTS and DTR off; an open port is kept.
+                    // The open thread is started only when the port is not open and no open thread
+                    // has been started yet.
                     case DBT_DEVNODES_CHANGED:
                         {
-                            if (GetSerialPortName(ref strPortName))
+                            if (!this.serialPort1.IsOpen && GetSerialPortName(ref strPortName))
                             {
                                 serialPort1 = new SerialPort();
                                 serialPort1.PortName = strPortName;

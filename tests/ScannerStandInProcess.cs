@@ -19,6 +19,7 @@ namespace Scan_Utility.Tests
         public const BindingFlags BF = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
         public static readonly int MSG_CONNECT = (int)typeof(frmStartMenu).GetField("MSG_CONNECT", BF).GetValue(null);
         public static readonly int WP_CONNECT_USB = (int)typeof(frmStartMenu).GetField("WP_CONNECT_USB", BF).GetValue(null);
+        public static readonly int WP_CONNECT_RS232 = (int)typeof(frmStartMenu).GetField("WP_CONNECT_RS232", BF).GetValue(null);
         public string strPortPath;
         private Process prcStandIn;
         private List<string> lstLines = new List<string>();
@@ -155,14 +156,17 @@ namespace Scan_Utility.Tests
         }
 
         /// <summary>
-        /// Closes the program's message boxes (frmCustomMessageBox, MessageBox) while they show.
+        /// Closes the program's message boxes (frmCustomMessageBox, MessageBox) while they show;
+        /// lstShown, if given, keeps the text of each frmCustomMessageBox.
         /// </summary>
-        public static System.Windows.Forms.Timer tmrCloseBoxes()
+        public static System.Windows.Forms.Timer tmrCloseBoxes(List<string> lstShown = null)
         {
             return clsTestForms.tmrAnswer(frm =>
             {
                 if (frm.GetType().Name != "MessageBoxForm" && !(frm is frmCustomMessageBox))
                     return false;
+                if (lstShown != null && frm is frmCustomMessageBox)
+                    lstShown.Add(clsTestForms.Get<Label>(frm, "lblMessage").Text);
                 frm.Close();
                 return true;
             });

@@ -57,7 +57,6 @@ namespace Scan_Utility.Tests
         public void Connect_ScannerNeverAnswersHostSync_ClosingTheWindowEndsTheReader()
         {
             frmStartMenu frm = ScannerStandInProcess.frmStartWith("Z-8082");
-            int WP_CONNECT_RS232 = (int)typeof(frmStartMenu).GetField("WP_CONNECT_RS232", ScannerStandInProcess.BF).GetValue(null);
             bool bReaderEnded;
             using (CommandTests.MonoPtyPair pair = new CommandTests.MonoPtyPair())
             using (SerialPort sptDevice = new SerialPort(pair.strDevicePath))
@@ -79,7 +78,7 @@ namespace Scan_Utility.Tests
                     f.DialogResult = DialogResult.OK;
                     return true;
                 }))
-                    frmStartMenu.SendMessage(frm.Handle, ScannerStandInProcess.MSG_CONNECT, WP_CONNECT_RS232, 0);
+                    frmStartMenu.SendMessage(frm.Handle, ScannerStandInProcess.MSG_CONNECT, ScannerStandInProcess.WP_CONNECT_RS232, 0);
                 sptDevice.Write("DevSync");
                 ScannerStandInProcess.vPumpUntil(() => sptDevice.BytesToRead >= "HostSync\r".Length, "no HostSync");
 
