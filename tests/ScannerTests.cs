@@ -159,8 +159,10 @@ namespace Scan_Utility.Tests
             });
         }
 
-        [Fact]
-        public void FirmwareUpdate_ScannerReportsTheFilesVersion()
+        /// <summary>
+        /// A Z-5652 Ultra firmware file (version "V 200301") with iDataBytes bytes after its header.
+        /// </summary>
+        private static string strFirmwareFile(int iDataBytes)
         {
             string strFile = Path.Combine(Path.GetTempPath(), "scanner_" + Guid.NewGuid().ToString("N") + ".fw");
             using (BinaryWriter bw = new BinaryWriter(File.Create(strFile)))
@@ -169,8 +171,15 @@ namespace Scan_Utility.Tests
                 bw.Write(0x12345678u);
                 bw.Write(Encoding.ASCII.GetBytes("Z-5652 Ultra".PadRight(16, '\0')));
                 bw.Write(Encoding.ASCII.GetBytes("V 200301".PadRight(16, '\0')));
-                bw.Write(new byte[2500]);
+                bw.Write(new byte[iDataBytes]);
             }
+            return strFile;
+        }
+
+        [Fact]
+        public void FirmwareUpdate_ScannerReportsTheFilesVersion()
+        {
+            string strFile = strFirmwareFile(2500);
             List<string> lstShown = new List<string>();
             bool bDevDiff;
             ScannerStandInProcess.frmConnect("Z-5652 Ultra", m =>
@@ -285,15 +294,7 @@ namespace Scan_Utility.Tests
         {
             List<string> lstShown = new List<string>();
             // A firmware file whose 3000 data bytes end in a short block.
-            string strFile = Path.Combine(Path.GetTempPath(), "scanner_" + Guid.NewGuid().ToString("N") + ".fw");
-            using (BinaryWriter bw = new BinaryWriter(File.Create(strFile)))
-            {
-                bw.Write(frmFWUpdate.KERNEL_IMG_MAGIC_NUMBER);
-                bw.Write(0x12345678u);
-                bw.Write(Encoding.ASCII.GetBytes("Z-5652 Ultra".PadRight(16, '\0')));
-                bw.Write(Encoding.ASCII.GetBytes("V 200301".PadRight(16, '\0')));
-                bw.Write(new byte[3000]);
-            }
+            string strFile = strFirmwareFile(3000);
             frmEZCommandConnect(m =>
             {
                 ListBox lstMsg = clsTestForms.Get<ListBox>(m, "lstMsg");
