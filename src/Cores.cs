@@ -1,7 +1,7 @@
 namespace InfinityScanUtility.Cores
 {
-    // Register codes of the device configuration, as SyncAllItem (frmMainMenu.2.cs) reads them
-    // and Setting2Config (frmMainMenu.5.cs) writes them.
+    // Register codes of the device configuration, as SyncAllItem (frmMainMenu.SyncAllItem.cs) reads them
+    // and Setting2Config (frmMainMenu.Setting2Config.cs) writes them.
 
     /// <summary>OUTPUT_MODE.</summary>
     public enum Hostmode : byte

@@ -1,6 +1,6 @@
 namespace Scan_Utility
 {
-    // Command-set enums of the "Command Sets" tab (frmMainMenu.8-13.cs). The combos show the member
+    // Command-set enums of the "Command Sets" tab (frmMainMenu.CommandSets*.cs). The combos show the member
     // names with '_' as ' ', and the code turns a chosen name into its byte by its position in
     // Enum.GetNames, paired with the same position in Enum.GetValues. Both come back sorted by
     // value, so members with equal values sit next to each other.
@@ -16,11 +16,11 @@ namespace Scan_Utility
 
     #region ID
 
-    // Group ID byte of a command frame. frmMainMenu.9.cs switches on the hex names (and matches
-    // the selection through ToString()), frmMainMenu.10.cs switches on the descriptive names, so
+    // Group ID byte of a command frame. frmMainMenu.CommandSetsID.cs switches on the hex names (and matches
+    // the selection through ToString()), frmMainMenu.CommandSetsCMD.cs switches on the descriptive names, so
     // each group ID has both, with the same value. The order inside each pair makes the hex name
     // the one ToString() returns. _0x0C must stay the lowest value and the first name
-    // (frmMainMenu.12.cs opens the update file only at index 0).
+    // (frmMainMenu.CommandSetsSend.cs opens the update file only at index 0).
     public enum ID_TEXT : byte
     {
         _0x0C = 0x0C,
@@ -116,8 +116,8 @@ namespace Scan_Utility
         Save = 0x08
     }
 
-    // The values follow the reply decoder (frmMainMenu.13.cs), which names each byte by the data
-    // list frmMainMenu.10.cs offers for the command.
+    // The values follow the reply decoder (frmMainMenu.CommandSetsReply.cs), which names each byte by the data
+    // list frmMainMenu.CommandSetsCMD.cs offers for the command.
     public enum CMD_A1_TEXT : byte
     {
         Factory_Default = 0x01,
@@ -137,8 +137,8 @@ namespace Scan_Utility
         RS232_Stop_Bit = 0x12
     }
 
-    // Terminal_Char, FN1_NoneCtrlAlt and GS_NoneCtrlAlt are the names frmMainMenu.11.cs checks
-    // (through ToString()); they share the value of the command frmMainMenu.10.cs lists. Each
+    // Terminal_Char, FN1_NoneCtrlAlt and GS_NoneCtrlAlt are the names frmMainMenu.CommandSetsData.cs checks
+    // (through ToString()); they share the value of the command frmMainMenu.CommandSetsCMD.cs lists. Each
     // pair is ordered so that ToString() returns the listed name (Terminal_Character,
     // Left_Modifier_Key, Right_Modifier_Key).
     public enum CMD_A2_TEXT : byte
@@ -422,11 +422,11 @@ namespace Scan_Utility
 
     #region DATA
 
-    // frmMainMenu.11.cs tries these enums in a fixed order and the first one holding the chosen
+    // frmMainMenu.CommandSetsData.cs tries these enums in a fixed order and the first one holding the chosen
     // label supplies the byte. A label used in more than one enum ("OFF", "ON", "Disable",
     // "UTF8", "Level 1") must therefore have the same value everywhere, and "None" may only appear
     // in the enums that 11.cs checks against the chosen command (parity, terminal character,
-    // transmit code ID, none/ctrl/alt). The reply decoder (frmMainMenu.13.cs) needs a name for
+    // transmit code ID, none/ctrl/alt). The reply decoder (frmMainMenu.CommandSetsReply.cs) needs a name for
     // every value it accepts.
 
     public enum DATA_GET_TEXT : byte
