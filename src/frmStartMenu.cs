@@ -1587,7 +1587,7 @@ namespace Scan_Utility
                                         {
                                             // The InputBox already limits input to 6 digits, so
                                             // only shorter input is rejected here.
-                                            if (getFwVersion.Length == 6)
+                                            if (getFwVersion.Length == constFwVerDigitNum)
                                             {
                                                 int iVer = Convert.ToInt32(getFwVersion);
                                                 vRS232Setting(iVer);
@@ -1721,7 +1721,7 @@ namespace Scan_Utility
                           TopMost = true;
                           // A version of fewer than 6 digits asks again; Cancel leaves the start
                           // window open.
-                          if (getFwVersion.Length == 6)
+                          if (getFwVersion.Length == constFwVerDigitNum)
                           {
                               int iVer = Convert.ToInt32(getFwVersion);
                               goOfflineMainMenu2fun(iVer);
