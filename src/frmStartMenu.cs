@@ -946,8 +946,7 @@ namespace Scan_Utility
                     if (bConnectTimeout)
                     {
                         bConnectTimeout = false;
-                        goConnectError k = new goConnectError(vConnectError);
-                        this.BeginInvoke(k);
+                        this.BeginInvoke(new goConnectError(vConnectError));
                         return;
                     }
 
@@ -1000,8 +999,7 @@ namespace Scan_Utility
                     
                     // goMainMenu2fun touches controls and shows a modal form, so it is queued to
                     // the UI thread rather than called from this worker thread.
-                    goMainMenu2 m = new goMainMenu2(goMainMenu2fun);
-                    this.BeginInvoke(m);
+                    this.BeginInvoke(new goMainMenu2(goMainMenu2fun));
                     isSendFW = false;
                 }
                 iTimeout = 20;
