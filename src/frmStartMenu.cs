@@ -1299,9 +1299,7 @@ namespace Scan_Utility
         /// </summary>
         private void vRS232Setting(int iVersion)
         {
-            byte iVer = iGetVersionCheck(iVersion);
-
-            if (RS232_SelectBox("RS232 Setting", "Please select the RS232 parameter:", iVer,
+            if (RS232_SelectBox("RS232 Setting", "Please select the RS232 parameter:", iGetVersionCheck(iVersion),
                                 ref strPortName, ref strBaudRate, ref strDataBit, ref strParityCheck, ref strStopBit) == DialogResult.OK
                 && this.strPortName != "")
             {
@@ -1587,8 +1585,7 @@ namespace Scan_Utility
                                             // only shorter input is rejected here.
                                             if (getFwVersion.Length == constFwVerDigitNum)
                                             {
-                                                int iVer = Convert.ToInt32(getFwVersion);
-                                                vRS232Setting(iVer);
+                                                vRS232Setting(Convert.ToInt32(getFwVersion));
                                                 break;
                                             }
                                             else
@@ -1721,8 +1718,7 @@ namespace Scan_Utility
                           // window open.
                           if (getFwVersion.Length == constFwVerDigitNum)
                           {
-                              int iVer = Convert.ToInt32(getFwVersion);
-                              goOfflineMainMenu2fun(iVer);
+                              goOfflineMainMenu2fun(Convert.ToInt32(getFwVersion));
                               break;
                           }
                           else
