@@ -61,7 +61,7 @@ namespace Scan_Utility
             // and Enum.GetValues list members in the same order, sorted by value, so the Nth value
             // here belongs to the Nth name that cmdIndex counted. If cmdIndex ran past the last
             // name, no value matches and the switch below is skipped.
-            foreach (byte tmp in Enum.GetValues(ID_TEXT._0x0C.GetType()))
+            foreach (byte tmp in Enum.GetValues(typeof(ID_TEXT)))
             {
                 if (index == cmdIndex)
                 {
@@ -71,10 +71,6 @@ namespace Scan_Utility
                         // is the numeric value of that ID_TEXT member. Two members with the same
                         // value cannot both appear as labels in this switch.
                         case (int)(ID_TEXT._0x0C):
-
-                            // Only the type of this variable is used, to call Enum.GetValues; the
-                            // value it holds does not matter.
-                            CMD_0C_TEXT temp_0x0C = CMD_0C_TEXT.Update;
 
                             int cmd_0c_Index = 0;
 
@@ -92,7 +88,7 @@ namespace Scan_Utility
                             // below.
                             int cmd_0c_index = 0;
 
-                            foreach (byte tmp_0x0C in Enum.GetValues(temp_0x0C.GetType()))
+                            foreach (byte tmp_0x0C in Enum.GetValues(typeof(CMD_0C_TEXT)))
                             {
                                 if (cmd_0c_index == cmd_0c_Index)
                                 {
@@ -139,8 +135,6 @@ namespace Scan_Utility
                         // lists DATA_0D_TEXT and defaults to Communication_Status.
                         case (int)(ID_TEXT._0x0E):
 
-                            CMD_0E_TEXT temp_0x0E = CMD_0E_TEXT._0x0D;
-
                             // This position counter (cmd_0d_Index) is paired with the value
                             // counter cmd_0e_index below. The two names differ in more than case,
                             // so each must be edited together with its partner.
@@ -156,7 +150,7 @@ namespace Scan_Utility
 
                             int cmd_0e_index = 0;
 
-                            foreach (byte tmp_0x0D in Enum.GetValues(temp_0x0E.GetType()))
+                            foreach (byte tmp_0x0D in Enum.GetValues(typeof(CMD_0E_TEXT)))
                             {
                                 if (cmd_0e_index == cmd_0d_Index)
                                 {
@@ -191,7 +185,6 @@ namespace Scan_Utility
                         // value rather than a Get entry. Ack defaults to ON, Scan_Control to Start
                         // and Save to Save.
                         case (int)(ID_TEXT.Ack):
-                            CMD_A0_TEXT temp_A0 = CMD_A0_TEXT.Ack;
 
                             int cmd_A0_Index = 0;
 
@@ -205,7 +198,7 @@ namespace Scan_Utility
 
                             int cmd_Index = 0;
 
-                            foreach (byte tmp_A0 in Enum.GetValues(temp_A0.GetType()))
+                            foreach (byte tmp_A0 in Enum.GetValues(typeof(CMD_A0_TEXT)))
                             {
                                 if (cmd_Index == cmd_A0_Index)
                                 {
@@ -253,7 +246,6 @@ namespace Scan_Utility
                         // Every other command gets the DATA_GET_TEXT names followed by its value
                         // names, and starts on Get.
                         case (int)(ID_TEXT.Setting):
-                            CMD_A1_TEXT temp_A1 = CMD_A1_TEXT.Factory_Default;
 
                             int cmd_A1_Index = 0;
 
@@ -267,7 +259,7 @@ namespace Scan_Utility
 
                             int cmd_A1_index = 0;
 
-                            foreach (byte tmp_A1 in Enum.GetValues(temp_A1.GetType()))
+                            foreach (byte tmp_A1 in Enum.GetValues(typeof(CMD_A1_TEXT)))
                             {
                                 if (cmd_A1_index == cmd_A1_Index)
                                 {
@@ -418,7 +410,6 @@ namespace Scan_Utility
                         // other code reads: Persian_Arabic_Language_Encoding_Support sets bPALES,
                         // and the Japanese command handled after this loop sets bJLES.
                         case (int)(ID_TEXT.Output_Setting):
-                            CMD_A2_TEXT temp_A2 = CMD_A2_TEXT.Decode_Information;
 
                             int cmd_A2_Index = 0;
 
@@ -432,7 +423,7 @@ namespace Scan_Utility
 
                             int cmd_A2_index = 0;
 
-                            foreach (byte tmp_A2 in Enum.GetValues(temp_A2.GetType()))
+                            foreach (byte tmp_A2 in Enum.GetValues(typeof(CMD_A2_TEXT)))
                             {
                                 if (cmd_A2_index == cmd_A2_Index)
                                 {
@@ -621,8 +612,6 @@ namespace Scan_Utility
                             // the two enums, so only one of the two loops clears cmbData and
                             // writes g_iCMD. If one name sat in both enums, this loop would run
                             // last and its value and list would replace those from CMD_A2_TEXT.
-                            CMD_A2_JAN_TEXT temp_JAN = CMD_A2_JAN_TEXT.Janpanese_Language_Encoding_Support;
-
                             int cmd_A2_Index_JAN = 0;
 
                             // When the selected command belongs to CMD_A2_TEXT, this count runs to
@@ -641,7 +630,7 @@ namespace Scan_Utility
                             // The values must have byte as their underlying type for this cast.
                             // The Nth value pairs with the Nth name counted above because both
                             // lists come back sorted by value.
-                            foreach (byte tmp_A2_JAN in Enum.GetValues(temp_JAN.GetType()))
+                            foreach (byte tmp_A2_JAN in Enum.GetValues(typeof(CMD_A2_JAN_TEXT)))
                             {
                                 if (cmd_index == cmd_A2_Index_JAN)
                                 {
@@ -684,8 +673,6 @@ namespace Scan_Utility
                         // enable/disable. Both start on Get. No helper call follows this group.
                         case (int)(ID_TEXT.Readable_Settings):
 
-                            CMD_READABLE_UPC_EAN_TEXT temp_READ = CMD_READABLE_UPC_EAN_TEXT.Readable_Settings;
-
                             int cmd_EAN_Index = 0;
 
                             foreach (string tmp_READ in Enum.GetNames(typeof(CMD_READABLE_UPC_EAN_TEXT)))
@@ -698,7 +685,7 @@ namespace Scan_Utility
 
                             int cmd_READ = 0;
 
-                            foreach (byte tmp_READ in Enum.GetValues(temp_READ.GetType()))
+                            foreach (byte tmp_READ in Enum.GetValues(typeof(CMD_READABLE_UPC_EAN_TEXT)))
                             {
                                 if (cmd_READ == cmd_EAN_Index)
                                 {
@@ -742,8 +729,6 @@ namespace Scan_Utility
                         // vCommandSetsCodeCommonUI. UPCA does not call vCommandSetsLengthsUI.
                         case (int)(ID_TEXT.UPCA):
 
-                            CMD_UPCA_TEXT temp_UPCA = CMD_UPCA_TEXT.Readable;
-
                             int cmd_UPCA_Index = 0;
 
                             foreach (string tmp_UPCA in Enum.GetNames(typeof(CMD_UPCA_TEXT)))
@@ -756,7 +741,7 @@ namespace Scan_Utility
 
                             int cmd_UPCA = 0;
 
-                            foreach (byte tmp_UPCA in Enum.GetValues(temp_UPCA.GetType()))
+                            foreach (byte tmp_UPCA in Enum.GetValues(typeof(CMD_UPCA_TEXT)))
                             {
                                 if (cmd_UPCA == cmd_UPCA_Index)
                                 {
@@ -812,8 +797,6 @@ namespace Scan_Utility
                         // Data_Redundant, then only vCommandSetsCodeCommonUI.
                         case (int)(ID_TEXT.UPCE):
 
-                            CMD_UPCE_TEXT temp_UPCE = CMD_UPCE_TEXT.Readable;
-
                             int cmd_UPCE_Index = 0;
 
                             foreach (string tmp_UPCE in Enum.GetNames(typeof(CMD_UPCE_TEXT)))
@@ -826,7 +809,7 @@ namespace Scan_Utility
 
                             int cmd_UPCE = 0;
 
-                            foreach (byte tmp_UPCE in Enum.GetValues(temp_UPCE.GetType()))
+                            foreach (byte tmp_UPCE in Enum.GetValues(typeof(CMD_UPCE_TEXT)))
                             {
                                 if (cmd_UPCE == cmd_UPCE_Index)
                                 {
@@ -875,8 +858,6 @@ namespace Scan_Utility
                         // Preamble case here, unlike UPCA and UPCE.
                         case (int)(ID_TEXT.EAN8):
 
-                            CMD_EAN8_TEXT temp_EAN8 = CMD_EAN8_TEXT.Readable;
-
                             int cmd_EAN8_Index = 0;
 
                             foreach (string tmp_EAN8 in Enum.GetNames(typeof(CMD_EAN8_TEXT)))
@@ -889,7 +870,7 @@ namespace Scan_Utility
 
                             int cmd_EAN8 = 0;
 
-                            foreach (byte tmp_EAN8 in Enum.GetValues(temp_EAN8.GetType()))
+                            foreach (byte tmp_EAN8 in Enum.GetValues(typeof(CMD_EAN8_TEXT)))
                             {
                                 if (cmd_EAN8 == cmd_EAN8_Index)
                                 {
@@ -937,8 +918,6 @@ namespace Scan_Utility
                         // EAN8 groups, it does not call vCommandSetsLengthsUI.
                         case (int)(ID_TEXT.EAN13):
 
-                            CMD_EAN13_TEXT temp_EAN13 = CMD_EAN13_TEXT.Readable;
-
                             int cmd_EAN13_Index = 0;
 
                             foreach (string tmp_EAN13 in Enum.GetNames(typeof(CMD_EAN13_TEXT)))
@@ -951,7 +930,7 @@ namespace Scan_Utility
 
                             int cmd_EAN13 = 0;
 
-                            foreach (byte tmp_EAN13 in Enum.GetValues(temp_EAN13.GetType()))
+                            foreach (byte tmp_EAN13 in Enum.GetValues(typeof(CMD_EAN13_TEXT)))
                             {
                                 if (cmd_EAN13 == cmd_EAN13_Index)
                                 {
@@ -1002,8 +981,6 @@ namespace Scan_Utility
                         // Codabar, MSI_Plessey, Interleaved_2of5 and Matrix_2of5.
                         case (int)(ID_TEXT.Code128):
 
-                            CMD_CODE128_TEXT temp_CODE128 = CMD_CODE128_TEXT.Readable;
-
                             int cmd_C128_Index = 0;
 
                             foreach (string tmp_C128 in Enum.GetNames(typeof(CMD_CODE128_TEXT)))
@@ -1016,7 +993,7 @@ namespace Scan_Utility
 
                             int cmd_C128 = 0;
 
-                            foreach (byte tmp_C128 in Enum.GetValues(temp_CODE128.GetType()))
+                            foreach (byte tmp_C128 in Enum.GetValues(typeof(CMD_CODE128_TEXT)))
                             {
                                 if (cmd_C128 == cmd_C128_Index)
                                 {
@@ -1065,7 +1042,6 @@ namespace Scan_Utility
                         // Code39 lists DATA_CHECKSUM_TEXT for Checksum and enable/disable for its
                         // other flag commands. It then calls both helpers.
                         case (int)(ID_TEXT.Code39):
-                            CMD_CODE39_TEXT temp_CODE39 = CMD_CODE39_TEXT.Readable;
 
                             int cmd_C39_Index = 0;
 
@@ -1079,7 +1055,7 @@ namespace Scan_Utility
 
                             int cmd_C39 = 0;
 
-                            foreach (byte tmp_C39 in Enum.GetValues(temp_CODE39.GetType()))
+                            foreach (byte tmp_C39 in Enum.GetValues(typeof(CMD_CODE39_TEXT)))
                             {
                                 if (cmd_C39 == cmd_C39_Index)
                                 {
@@ -1140,7 +1116,6 @@ namespace Scan_Utility
 
                         // Code93 has only Readable and Data_Redundant, and calls both helpers.
                         case (int)(ID_TEXT.Code93):
-                            CMD_CODE93_TEXT temp_CODE93 = CMD_CODE93_TEXT.Readable;
 
                             int cmd_C93_Index = 0;
 
@@ -1154,7 +1129,7 @@ namespace Scan_Utility
 
                             int cmd_C93 = 0;
 
-                            foreach (byte tmp_C93 in Enum.GetValues(temp_CODE93.GetType()))
+                            foreach (byte tmp_C93 in Enum.GetValues(typeof(CMD_CODE93_TEXT)))
                             {
                                 if (cmd_C93 == cmd_C93_Index)
                                 {
@@ -1200,7 +1175,6 @@ namespace Scan_Utility
                         // Code32 has no Data_Redundant or Checksum case and skips
                         // vCommandSetsLengthsUI.
                         case (int)(ID_TEXT.Code32):
-                            CMD_CODE32_TEXT temp_CODE32 = CMD_CODE32_TEXT.Readable;
 
                             int cmd_C32_Index = 0;
 
@@ -1214,7 +1188,7 @@ namespace Scan_Utility
 
                             int cmd_C32 = 0;
 
-                            foreach (byte tmp_C32 in Enum.GetValues(temp_CODE32.GetType()))
+                            foreach (byte tmp_C32 in Enum.GetValues(typeof(CMD_CODE32_TEXT)))
                             {
                                 if (cmd_C32 == cmd_C32_Index)
                                 {
@@ -1251,7 +1225,6 @@ namespace Scan_Utility
                         // Code11 has its own checksum list, DATA_C11_CHECKSUM_TEXT, rather than
                         // the shared DATA_CHECKSUM_TEXT.
                         case (int)(ID_TEXT.Code11):
-                            CMD_CODE11_TEXT temp_CODE11 = CMD_CODE11_TEXT.Readable;
 
                             int cmd_C11_Index = 0;
 
@@ -1265,7 +1238,7 @@ namespace Scan_Utility
 
                             int cmd_C11 = 0;
 
-                            foreach (byte tmp_C11 in Enum.GetValues(temp_CODE11.GetType()))
+                            foreach (byte tmp_C11 in Enum.GetValues(typeof(CMD_CODE11_TEXT)))
                             {
                                 if (cmd_C11 == cmd_C11_Index)
                                 {
@@ -1314,7 +1287,6 @@ namespace Scan_Utility
                         // Codabar has the enable/disable commands, the shared checksum list and
                         // Data_Redundant. It then calls both helpers.
                         case (int)(ID_TEXT.Codabar):
-                            CMD_CODABAR_TEXT temp_CODABAR = CMD_CODABAR_TEXT.Readable;
 
                             int cmd_CO_Index = 0;
 
@@ -1328,7 +1300,7 @@ namespace Scan_Utility
 
                             int cmd_CO = 0;
 
-                            foreach (byte tmp_CO in Enum.GetValues(temp_CODABAR.GetType()))
+                            foreach (byte tmp_CO in Enum.GetValues(typeof(CMD_CODABAR_TEXT)))
                             {
                                 if (cmd_CO == cmd_CO_Index)
                                 {
@@ -1387,7 +1359,6 @@ namespace Scan_Utility
                         // Only Readable has a case in the Plessey group. Any other
                         // CMD_PLESSEY_TEXT value would leave cmbData empty.
                         case (int)(ID_TEXT.Plessey):
-                            CMD_PLESSEY_TEXT temp_PLESSEY = CMD_PLESSEY_TEXT.Readable;
 
                             int cmd_P_Index = 0;
 
@@ -1401,7 +1372,7 @@ namespace Scan_Utility
 
                             int cmd_P = 0;
 
-                            foreach (byte tmp_P in Enum.GetValues(temp_PLESSEY.GetType()))
+                            foreach (byte tmp_P in Enum.GetValues(typeof(CMD_PLESSEY_TEXT)))
                             {
                                 if (cmd_P == cmd_P_Index)
                                 {
@@ -1437,7 +1408,6 @@ namespace Scan_Utility
                         // MSI_Plessey members carry an MSI_ prefix, and its checksum uses
                         // DATA_MSI_CHECKSUM_TEXT. Both helpers follow.
                         case (int)(ID_TEXT.MSI_Plessey):
-                            CMD_MSI_PLESSEY_TEXT temp_MSI_PLESSEY = CMD_MSI_PLESSEY_TEXT.MSI_Readable;
 
                             int cmd_MP_Index = 0;
 
@@ -1451,7 +1421,7 @@ namespace Scan_Utility
 
                             int cmd_MP = 0;
 
-                            foreach (byte tmp_MP in Enum.GetValues(temp_MSI_PLESSEY.GetType()))
+                            foreach (byte tmp_MP in Enum.GetValues(typeof(CMD_MSI_PLESSEY_TEXT)))
                             {
                                 if (cmd_MP == cmd_MP_Index)
                                 {
@@ -1499,7 +1469,6 @@ namespace Scan_Utility
                         // Interleaved_2of5 is the only group with a Quiet_Zone command, listed
                         // from DATA_I25_QUIET_ZONE_TEXT. It calls both helpers.
                         case (int)(ID_TEXT.Interleaved_2of5):
-                            CMD_I25_TEXT temp_I25 = CMD_I25_TEXT.Readable;
 
                             int cmd_I25_Index = 0;
 
@@ -1513,7 +1482,7 @@ namespace Scan_Utility
 
                             int cmd_I25 = 0;
 
-                            foreach (byte tmp_I25 in Enum.GetValues(temp_I25.GetType()))
+                            foreach (byte tmp_I25 in Enum.GetValues(typeof(CMD_I25_TEXT)))
                             {
                                 if (cmd_I25 == cmd_I25_Index)
                                 {
@@ -1579,7 +1548,6 @@ namespace Scan_Utility
 
                         // IATA25 has only Readable and skips the lengths helper.
                         case (int)(ID_TEXT.IATA25):
-                            CMD_IATA25_TEXT temp_IATA25 = CMD_IATA25_TEXT.Readable;
 
                             int cmd_IT25_Index = 0;
 
@@ -1593,7 +1561,7 @@ namespace Scan_Utility
 
                             int cmd_IT25 = 0;
 
-                            foreach (byte tmp_IT25 in Enum.GetValues(temp_IATA25.GetType()))
+                            foreach (byte tmp_IT25 in Enum.GetValues(typeof(CMD_IATA25_TEXT)))
                             {
                                 if (cmd_IT25 == cmd_IT25_Index)
                                 {
@@ -1629,7 +1597,6 @@ namespace Scan_Utility
                         // Matrix_2of5 has Readable and the shared checksum list, and calls both
                         // helpers.
                         case (int)(ID_TEXT.Matrix_2of5):
-                            CMD_M25_TEXT temp_M25 = CMD_M25_TEXT.Readable;
 
                             int cmd_M25_Index = 0;
 
@@ -1643,7 +1610,7 @@ namespace Scan_Utility
 
                             int cmd_M25 = 0;
 
-                            foreach (byte tmp_M25 in Enum.GetValues(temp_M25.GetType()))
+                            foreach (byte tmp_M25 in Enum.GetValues(typeof(CMD_M25_TEXT)))
                             {
                                 if (cmd_M25 == cmd_M25_Index)
                                 {
@@ -1690,7 +1657,6 @@ namespace Scan_Utility
                         // Straight_2of5 has the same two commands as Matrix_2of5 but skips
                         // vCommandSetsLengthsUI.
                         case (int)(ID_TEXT.Straight_2of5):
-                            CMD_S25_TEXT temp_S25 = CMD_S25_TEXT.Readable;
 
                             int cmd_S25_Index = 0;
 
@@ -1704,7 +1670,7 @@ namespace Scan_Utility
 
                             int cmd_S25 = 0;
 
-                            foreach (byte tmp_S25 in Enum.GetValues(temp_S25.GetType()))
+                            foreach (byte tmp_S25 in Enum.GetValues(typeof(CMD_S25_TEXT)))
                             {
                                 if (cmd_S25 == cmd_S25_Index)
                                 {
@@ -1750,7 +1716,6 @@ namespace Scan_Utility
                         // The Chinese_2of5 ID is served by CMD_PHA_TEXT, so the command names must
                         // come from that enum.
                         case (int)(ID_TEXT.Chinese_2of5):
-                            CMD_PHA_TEXT temp_PHA = CMD_PHA_TEXT.Readable;
 
                             int cmd_PHA_Index = 0;
 
@@ -1764,7 +1729,7 @@ namespace Scan_Utility
 
                             int cmd_PHA = 0;
 
-                            foreach (byte tmp_PHA in Enum.GetValues(temp_PHA.GetType()))
+                            foreach (byte tmp_PHA in Enum.GetValues(typeof(CMD_PHA_TEXT)))
                             {
                                 if (cmd_PHA == cmd_PHA_Index)
                                 {
@@ -1800,7 +1765,6 @@ namespace Scan_Utility
                         // GS1_DataBar14 uses CMD_RSS14_TEXT. Its Readable and Quiet_Zone_Indicator
                         // commands share the enable/disable list.
                         case (int)(ID_TEXT.GS1_DataBar14):
-                            CMD_RSS14_TEXT temp_RSS14 = CMD_RSS14_TEXT.Readable;
 
                             int cmd_RSS14_Index = 0;
 
@@ -1814,7 +1778,7 @@ namespace Scan_Utility
 
                             int cmd_RSS14 = 0;
 
-                            foreach (byte tmp_RSS14 in Enum.GetValues(temp_RSS14.GetType()))
+                            foreach (byte tmp_RSS14 in Enum.GetValues(typeof(CMD_RSS14_TEXT)))
                             {
                                 if (cmd_RSS14 == cmd_RSS14_Index)
                                 {
@@ -1852,7 +1816,6 @@ namespace Scan_Utility
                         // The ID member is spelled GS1DataBarExpended, and cmbID must carry that
                         // same spelling for this branch to be reached.
                         case (int)(ID_TEXT.GS1DataBarExpended):
-                            CMD_RSSEXP_TEXT temp_RSSEXPB = CMD_RSSEXP_TEXT.Readable;
 
                             int cmd_RSSEXPB_Index = 0;
 
@@ -1866,7 +1829,7 @@ namespace Scan_Utility
 
                             int cmd_RSSEXPB = 0;
 
-                            foreach (byte tmp_RSSEXPB in Enum.GetValues(temp_RSSEXPB.GetType()))
+                            foreach (byte tmp_RSSEXPB in Enum.GetValues(typeof(CMD_RSSEXP_TEXT)))
                             {
                                 if (cmd_RSSEXPB == cmd_RSSEXPB_Index)
                                 {
@@ -1902,7 +1865,6 @@ namespace Scan_Utility
 
                         // GS1DataBarLimited uses CMD_RSSLIM_TEXT, with Readable as its only case.
                         case (int)(ID_TEXT.GS1DataBarLimited):
-                            CMD_RSSLIM_TEXT temp_RSSLIM = CMD_RSSLIM_TEXT.Readable;
 
                             int cmd_RSSLIM_Index = 0;
 
@@ -1916,7 +1878,7 @@ namespace Scan_Utility
 
                             int cmd_RSSLIMB = 0;
 
-                            foreach (byte tmp_RSSLIMB in Enum.GetValues(temp_RSSLIM.GetType()))
+                            foreach (byte tmp_RSSLIMB in Enum.GetValues(typeof(CMD_RSSLIM_TEXT)))
                             {
                                 if (cmd_RSSLIMB == cmd_RSSLIM_Index)
                                 {
@@ -1952,7 +1914,6 @@ namespace Scan_Utility
                         // US_Postnet is served by CMD_CCA_TEXT. UK_Postnet and Japan_Postnet below
                         // use CMD_CCB_TEXT and CMD_CCC_TEXT in the same way.
                         case (int)(ID_TEXT.US_Postnet):
-                            CMD_CCA_TEXT temp_CCA = CMD_CCA_TEXT.Readable;
 
                             int cmd_CCA_Index = 0;
 
@@ -1966,7 +1927,7 @@ namespace Scan_Utility
 
                             int cmd_CCA = 0;
 
-                            foreach (byte tmp_CCA in Enum.GetValues(temp_CCA.GetType()))
+                            foreach (byte tmp_CCA in Enum.GetValues(typeof(CMD_CCA_TEXT)))
                             {
                                 if (cmd_CCA == cmd_CCA_Index)
                                 {
@@ -2000,7 +1961,6 @@ namespace Scan_Utility
                             break;
 
                         case (int)(ID_TEXT.UK_Postnet):
-                            CMD_CCB_TEXT temp_CCB = CMD_CCB_TEXT.Readable;
 
                             int cmd_CCB_Index = 0;
 
@@ -2014,7 +1974,7 @@ namespace Scan_Utility
 
                             int cmd_CCB = 0;
 
-                            foreach (byte tmp_CCB in Enum.GetValues(temp_CCB.GetType()))
+                            foreach (byte tmp_CCB in Enum.GetValues(typeof(CMD_CCB_TEXT)))
                             {
                                 if (cmd_CCB == cmd_CCB_Index)
                                 {
@@ -2048,7 +2008,6 @@ namespace Scan_Utility
                             break;
 
                         case (int)(ID_TEXT.Japan_Postnet):
-                            CMD_CCC_TEXT temp_CCC = CMD_CCC_TEXT.Readable;
 
                             int cmd_CCC_Index = 0;
 
@@ -2062,7 +2021,7 @@ namespace Scan_Utility
 
                             int cmd_CCC = 0;
 
-                            foreach (byte tmp_CCC in Enum.GetValues(temp_CCC.GetType()))
+                            foreach (byte tmp_CCC in Enum.GetValues(typeof(CMD_CCC_TEXT)))
                             {
                                 if (cmd_CCC == cmd_CCC_Index)
                                 {
@@ -2099,8 +2058,6 @@ namespace Scan_Utility
                         // Readable.
                         case (int)(ID_TEXT.PDF417):
 
-                            CMD_PDF417_TEXT temp_PDF417 = CMD_PDF417_TEXT.Readable;
-
                             int cmd_PDF417_Index = 0;
 
                             foreach (string tmp_PDF417 in Enum.GetNames(typeof(CMD_PDF417_TEXT)))
@@ -2113,7 +2070,7 @@ namespace Scan_Utility
 
                             int cmd_PDF417 = 0;
 
-                            foreach (byte tmp_PDF417 in Enum.GetValues(temp_PDF417.GetType()))
+                            foreach (byte tmp_PDF417 in Enum.GetValues(typeof(CMD_PDF417_TEXT)))
                             {
                                 if (cmd_PDF417 == cmd_PDF417_Index)
                                 {
@@ -2156,8 +2113,6 @@ namespace Scan_Utility
 
                         case (int)(ID_TEXT.Micro_PDF417):
 
-                            CMD_MICRO_PDF417_TEXT temp_MPDF417 = CMD_MICRO_PDF417_TEXT.Readable;
-
                             int cmd_MPDF417_Index = 0;
 
                             foreach (string tmp_MPDF417 in Enum.GetNames(typeof(CMD_MICRO_PDF417_TEXT)))
@@ -2170,7 +2125,7 @@ namespace Scan_Utility
 
                             int cmd_MPDF417 = 0;
 
-                            foreach (byte tmp_MPDF417 in Enum.GetValues(temp_MPDF417.GetType()))
+                            foreach (byte tmp_MPDF417 in Enum.GetValues(typeof(CMD_MICRO_PDF417_TEXT)))
                             {
                                 if (cmd_MPDF417 == cmd_MPDF417_Index)
                                 {
@@ -2206,8 +2161,6 @@ namespace Scan_Utility
                         // All three Data_Matrix commands share the Get plus enable/disable list.
                         case (int)(ID_TEXT.Data_Matrix):
 
-                            CMD_DATA_MATRIX_TEXT temp_DATA_MATRIX = CMD_DATA_MATRIX_TEXT.Readable;
-
                             int cmd_DATA_MATRIX_Index = 0;
 
                             foreach (string tmp_DATA_MATRIX in Enum.GetNames(typeof(CMD_DATA_MATRIX_TEXT)))
@@ -2220,7 +2173,7 @@ namespace Scan_Utility
 
                             int cmd_DATA_MATRIX = 0;
 
-                            foreach (byte tmp_DATA_MATRIX in Enum.GetValues(temp_DATA_MATRIX.GetType()))
+                            foreach (byte tmp_DATA_MATRIX in Enum.GetValues(typeof(CMD_DATA_MATRIX_TEXT)))
                             {
                                 if (cmd_DATA_MATRIX == cmd_DATA_MATRIX_Index)
                                 {
@@ -2258,8 +2211,6 @@ namespace Scan_Utility
                         // Convert_GS1_128. QR_UTF_8 has its own list, DATA_QR_UTF8_TEXT.
                         case (int)(ID_TEXT.QR_MICRO_QR):
 
-                            CMD_QR_MICRO_QR_TEXT temp_QRC = CMD_QR_MICRO_QR_TEXT.QR_Readable;
-
                             int cmd_QRC_Index = 0;
 
                             foreach (string tmp_QRC in Enum.GetNames(typeof(CMD_QR_MICRO_QR_TEXT)))
@@ -2272,7 +2223,7 @@ namespace Scan_Utility
 
                             int cmd_QRC = 0;
 
-                            foreach (byte tmp_QRC in Enum.GetValues(temp_QRC.GetType()))
+                            foreach (byte tmp_QRC in Enum.GetValues(typeof(CMD_QR_MICRO_QR_TEXT)))
                             {
                                 if (cmd_QRC == cmd_QRC_Index)
                                 {
@@ -2318,8 +2269,6 @@ namespace Scan_Utility
                         // combined QR_MICRO_QR group.
                         case (int)(ID_TEXT.Micro_QR):
 
-                            CMD_MICRO_QR_TEXT temp_MQR = CMD_MICRO_QR_TEXT.Readable;
-
                             int cmd_MQR_Index = 0;
 
                             foreach (string tmp_MQR in Enum.GetNames(typeof(CMD_MICRO_QR_TEXT)))
@@ -2332,7 +2281,7 @@ namespace Scan_Utility
 
                             int cmd_MQR = 0;
 
-                            foreach (byte tmp_MQR in Enum.GetValues(temp_MQR.GetType()))
+                            foreach (byte tmp_MQR in Enum.GetValues(typeof(CMD_MICRO_QR_TEXT)))
                             {
                                 if (cmd_MQR == cmd_MQR_Index)
                                 {
@@ -2368,8 +2317,6 @@ namespace Scan_Utility
                         // Convert_GS1_Aztec command shares the enable/disable list with Readable.
                         case (int)(ID_TEXT.Aztec):
 
-                            CMD_AXTEC_TEXT temp_AX = CMD_AXTEC_TEXT.Readable;
-
                             int cmd_AX_Index = 0;
 
                             foreach (string tmp_AX in Enum.GetNames(typeof(CMD_AXTEC_TEXT)))
@@ -2382,7 +2329,7 @@ namespace Scan_Utility
 
                             int cmd_AX = 0;
 
-                            foreach (byte tmp_AX in Enum.GetValues(temp_AX.GetType()))
+                            foreach (byte tmp_AX in Enum.GetValues(typeof(CMD_AXTEC_TEXT)))
                             {
                                 if (cmd_AX == cmd_AX_Index)
                                 {
@@ -2419,8 +2366,6 @@ namespace Scan_Utility
                         // Maxicode has only Readable, and is followed by the common helper alone.
                         case (int)(ID_TEXT.Maxicode):
 
-                            CMD_MAXICODE_TEXT temp_MAXI = CMD_MAXICODE_TEXT.Readable;
-
                             int cmd_MAXI_Index = 0;
 
                             foreach (string tmp_MAXI in Enum.GetNames(typeof(CMD_MAXICODE_TEXT)))
@@ -2433,7 +2378,7 @@ namespace Scan_Utility
 
                             int cmd_MAXI = 0;
 
-                            foreach (byte tmp_MAXI in Enum.GetValues(temp_MAXI.GetType()))
+                            foreach (byte tmp_MAXI in Enum.GetValues(typeof(CMD_MAXICODE_TEXT)))
                             {
                                 if (cmd_MAXI == cmd_MAXI_Index)
                                 {
