@@ -38,20 +38,20 @@ namespace Scan_Utility
             bPALES = false;
             bJLES = false;
 
-            int cmdIndex = 0;
+            int idIndex = 0;
 
             // Finds the position of the selected ID among the ID_TEXT names. The match is exact
             // and case-sensitive after spaces become underscores. Underscores already in the text
             // stay as they are, so " 0x0C" and "_0x0C" both match the name _0x0C. If nothing
-            // matches, cmdIndex ends equal to the number of names.
+            // matches, idIndex ends equal to the number of names.
             foreach (string tmp in Enum.GetNames(typeof(ID_TEXT)))
             {              
-                // The break leaves cmdIndex at the matching name's position. Without it the count
+                // The break leaves idIndex at the matching name's position. Without it the count
                 // would run to the end and point past every value.
                 if (cmbID.Text.Replace(' ', '_') == tmp)
                     break;
                 else
-                    cmdIndex++;
+                    idIndex++;
             }
 
             int index = 0;
@@ -59,11 +59,11 @@ namespace Scan_Utility
             // Casting each boxed value to byte only works while ID_TEXT has byte as its underlying
             // type; any other base type makes this loop throw InvalidCastException. Enum.GetNames
             // and Enum.GetValues list members in the same order, sorted by value, so the Nth value
-            // here belongs to the Nth name that cmdIndex counted. If cmdIndex ran past the last
+            // here belongs to the Nth name that idIndex counted. If idIndex ran past the last
             // name, no value matches and the switch below is skipped.
             foreach (byte tmp in Enum.GetValues(typeof(ID_TEXT)))
             {
-                if (index == cmdIndex)
+                if (index == idIndex)
                 {
                     switch (tmp)
                     {
@@ -2413,7 +2413,7 @@ namespace Scan_Utility
                     }
 
                     // Stops the outer loop once the selected ID has been handled, so no later
-                    // value is compared against cmdIndex.
+                    // value is compared against idIndex.
                     break;
                 }
                 // This line is reached only for values before the selected one, because the
