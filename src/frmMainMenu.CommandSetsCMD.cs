@@ -758,8 +758,8 @@ namespace Scan_Utility
 
                                             foreach (string tmp_get in Enum.GetNames(typeof(DATA_GET_TEXT)))
                                                 cmbData.Items.Add(tmp_get.Replace('_', ' '));
-                                            foreach (string tmp_number in Enum.GetNames(typeof(DATA_ENABLE_DISABLE_TEXT)))
-                                                cmbData.Items.Add(tmp_number.Replace('_', ' '));
+                                            foreach (string tmp_ed in Enum.GetNames(typeof(DATA_ENABLE_DISABLE_TEXT)))
+                                                cmbData.Items.Add(tmp_ed.Replace('_', ' '));
 
                                             cmbData.Text = Enum.GetNames(typeof(DATA_GET_TEXT))[Array.IndexOf(Enum.GetNames(typeof(DATA_GET_TEXT)), "Get")].Replace('_', ' ');
 
@@ -824,8 +824,8 @@ namespace Scan_Utility
 
                                             foreach (string tmp_get in Enum.GetNames(typeof(DATA_GET_TEXT)))
                                                 cmbData.Items.Add(tmp_get.Replace('_', ' '));
-                                            foreach (string tmp_number in Enum.GetNames(typeof(DATA_ENABLE_DISABLE_TEXT)))
-                                                cmbData.Items.Add(tmp_number.Replace('_', ' '));
+                                            foreach (string tmp_ed in Enum.GetNames(typeof(DATA_ENABLE_DISABLE_TEXT)))
+                                                cmbData.Items.Add(tmp_ed.Replace('_', ' '));
 
                                             cmbData.Text = Enum.GetNames(typeof(DATA_GET_TEXT))[Array.IndexOf(Enum.GetNames(typeof(DATA_GET_TEXT)), "Get")].Replace('_', ' ');
 
@@ -884,8 +884,8 @@ namespace Scan_Utility
 
                                             foreach (string tmp_get in Enum.GetNames(typeof(DATA_GET_TEXT)))
                                                 cmbData.Items.Add(tmp_get.Replace('_', ' '));
-                                            foreach (string tmp_number in Enum.GetNames(typeof(DATA_ENABLE_DISABLE_TEXT)))
-                                                cmbData.Items.Add(tmp_number.Replace('_', ' '));
+                                            foreach (string tmp_ed in Enum.GetNames(typeof(DATA_ENABLE_DISABLE_TEXT)))
+                                                cmbData.Items.Add(tmp_ed.Replace('_', ' '));
 
                                             cmbData.Text = Enum.GetNames(typeof(DATA_GET_TEXT))[Array.IndexOf(Enum.GetNames(typeof(DATA_GET_TEXT)), "Get")].Replace('_', ' ');
 
@@ -945,8 +945,8 @@ namespace Scan_Utility
 
                                             foreach (string tmp_get in Enum.GetNames(typeof(DATA_GET_TEXT)))
                                                 cmbData.Items.Add(tmp_get.Replace('_', ' '));
-                                            foreach (string tmp_number in Enum.GetNames(typeof(DATA_ENABLE_DISABLE_TEXT)))
-                                                cmbData.Items.Add(tmp_number.Replace('_', ' '));
+                                            foreach (string tmp_ed in Enum.GetNames(typeof(DATA_ENABLE_DISABLE_TEXT)))
+                                                cmbData.Items.Add(tmp_ed.Replace('_', ' '));
 
                                             cmbData.Text = Enum.GetNames(typeof(DATA_GET_TEXT))[Array.IndexOf(Enum.GetNames(typeof(DATA_GET_TEXT)), "Get")].Replace('_', ' ');
 
@@ -1005,8 +1005,8 @@ namespace Scan_Utility
 
                                             foreach (string tmp_get in Enum.GetNames(typeof(DATA_GET_TEXT)))
                                                 cmbData.Items.Add(tmp_get.Replace('_', ' '));
-                                            foreach (string tmp_number in Enum.GetNames(typeof(DATA_ENABLE_DISABLE_TEXT)))
-                                                cmbData.Items.Add(tmp_number.Replace('_', ' '));
+                                            foreach (string tmp_ed in Enum.GetNames(typeof(DATA_ENABLE_DISABLE_TEXT)))
+                                                cmbData.Items.Add(tmp_ed.Replace('_', ' '));
 
                                             cmbData.Text = Enum.GetNames(typeof(DATA_GET_TEXT))[Array.IndexOf(Enum.GetNames(typeof(DATA_GET_TEXT)), "Get")].Replace('_', ' ');
 
@@ -1069,8 +1069,8 @@ namespace Scan_Utility
 
                                             foreach (string tmp_get in Enum.GetNames(typeof(DATA_GET_TEXT)))
                                                 cmbData.Items.Add(tmp_get.Replace('_', ' '));
-                                            foreach (string tmp_number in Enum.GetNames(typeof(DATA_ENABLE_DISABLE_TEXT)))
-                                                cmbData.Items.Add(tmp_number.Replace('_', ' '));
+                                            foreach (string tmp_ed in Enum.GetNames(typeof(DATA_ENABLE_DISABLE_TEXT)))
+                                                cmbData.Items.Add(tmp_ed.Replace('_', ' '));
 
                                             cmbData.Text = Enum.GetNames(typeof(DATA_GET_TEXT))[Array.IndexOf(Enum.GetNames(typeof(DATA_GET_TEXT)), "Get")].Replace('_', ' ');
 
@@ -1313,8 +1313,8 @@ namespace Scan_Utility
 
                                             foreach (string tmp_get in Enum.GetNames(typeof(DATA_GET_TEXT)))
                                                 cmbData.Items.Add(tmp_get.Replace('_', ' '));
-                                            foreach (string tmp_number in Enum.GetNames(typeof(DATA_ENABLE_DISABLE_TEXT)))
-                                                cmbData.Items.Add(tmp_number.Replace('_', ' '));
+                                            foreach (string tmp_ed in Enum.GetNames(typeof(DATA_ENABLE_DISABLE_TEXT)))
+                                                cmbData.Items.Add(tmp_ed.Replace('_', ' '));
 
                                             cmbData.Text = Enum.GetNames(typeof(DATA_GET_TEXT))[Array.IndexOf(Enum.GetNames(typeof(DATA_GET_TEXT)), "Get")].Replace('_', ' ');
 
