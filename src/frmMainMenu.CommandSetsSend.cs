@@ -23,40 +23,40 @@ namespace Scan_Utility
 		private void btnSend_Click(object sender, System.EventArgs e)
 		{
 			ID_TEXT	txtID				= new ID_TEXT();
-			int i							= 0;
+			int iIDIndex					= 0;
 			
-			foreach (string strSource in Enum.GetNames(typeof(ID_TEXT)))
+			foreach (string strIDName in Enum.GetNames(typeof(ID_TEXT)))
 			{
-				if (cmbID.Text.Replace(' ', '_') == strSource)
+				if (cmbID.Text.Replace(' ', '_') == strIDName)
 					break;
-				i++;
+				iIDIndex++;
 			}
 			
-			int n							= 0;
+			int iIDCount					= 0;
 			// Update command
-			foreach (byte T1 in Enum.GetValues(txtID.GetType()))
+			foreach (byte iIDValue in Enum.GetValues(txtID.GetType()))
 			{
-				if (n == i)
+				if (iIDCount == iIDIndex)
 				{
-					switch (T1)
+					switch (iIDValue)
 					{
 						case 0x0C:
 							CMD_0C_TEXT cmd					= new CMD_0C_TEXT();				// Update command
-							int j							= 0;
+							int iCMDIndex					= 0;
 							
-							foreach (string strSub in Enum.GetNames(typeof(CMD_0C_TEXT)))
+							foreach (string strCMDName in Enum.GetNames(typeof(CMD_0C_TEXT)))
 							{
-								if (cmbCMD.Text.Replace(' ', '_') == strSub)
+								if (cmbCMD.Text.Replace(' ', '_') == strCMDName)
 									break;
-								j++;
+								iCMDIndex++;
 							}
 							
-							int m							= 0;
-							foreach (byte T2 in Enum.GetValues(cmd.GetType()))
+							int iCMDCount					= 0;
+							foreach (byte iCMDValue in Enum.GetValues(cmd.GetType()))
 							{
-								if (m == j)
+								if (iCMDCount == iCMDIndex)
 								{
-									switch (T2)
+									switch (iCMDValue)
 									{
 										case 0x01:
 											if (null != tbFileName.Text && "" != tbFileName.Text && File.Exists(tbFileName.Text))
@@ -83,11 +83,11 @@ namespace Scan_Utility
 											break;
 									}
 									
-									g_iCMD			= T2;
+									g_iCMD			= iCMDValue;
 									
 									break;
 								}
-								else m++;
+								else iCMDCount++;
 							}
 							break;
 					}
