@@ -22,7 +22,6 @@ namespace Scan_Utility
 		
 		private void btnSend_Click(object sender, System.EventArgs e)
 		{
-			ID_TEXT	txtID				= new ID_TEXT();
 			int iIDIndex					= 0;
 			
 			foreach (string strIDName in Enum.GetNames(typeof(ID_TEXT)))
@@ -34,14 +33,13 @@ namespace Scan_Utility
 			
 			int iIDCount					= 0;
 			// Update command
-			foreach (byte iIDValue in Enum.GetValues(txtID.GetType()))
+			foreach (byte iIDValue in Enum.GetValues(typeof(ID_TEXT)))
 			{
 				if (iIDCount == iIDIndex)
 				{
 					switch (iIDValue)
 					{
 						case 0x0C:
-							CMD_0C_TEXT cmd					= new CMD_0C_TEXT();				// Update command
 							int iCMDIndex					= 0;
 							
 							foreach (string strCMDName in Enum.GetNames(typeof(CMD_0C_TEXT)))
@@ -52,7 +50,7 @@ namespace Scan_Utility
 							}
 							
 							int iCMDCount					= 0;
-							foreach (byte iCMDValue in Enum.GetValues(cmd.GetType()))
+							foreach (byte iCMDValue in Enum.GetValues(typeof(CMD_0C_TEXT)))
 							{
 								if (iCMDCount == iCMDIndex)
 								{
