@@ -39,7 +39,7 @@ namespace Scan_Utility
 				{
 					switch (iIDValue)
 					{
-						case 0x0C:
+						case (byte)ID_TEXT._0x0C:
 							int iCMDIndex					= 0;
 							
 							foreach (string strCMDName in Enum.GetNames(typeof(CMD_0C_TEXT)))
@@ -56,7 +56,7 @@ namespace Scan_Utility
 								{
 									switch (iCMDValue)
 									{
-										case 0x01:
+										case (byte)CMD_0C_TEXT.Update:
 											if (null != tbFileName.Text && "" != tbFileName.Text && File.Exists(tbFileName.Text))
 											{
 												// A file left open by an update that never completed is closed first.
