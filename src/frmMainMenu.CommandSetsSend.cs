@@ -147,11 +147,11 @@ namespace Scan_Utility
 					// length byte, mirroring how btnSend_Click writes it.
 					if (((aryReceive[aryReceive[0]] << 8) + aryReceive[aryReceive[0] + 1]) == dataSum)
 					{
-						if ((int)aryReceive[1] == 'R')
+						if (aryReceive[1] == 'R')
 						{
-							if ((int)aryReceive[2] == (int)g_iID)
+							if (aryReceive[2] == g_iID)
 							{
-								if ((int)aryReceive[3] == (int)g_iCMD)
+								if (aryReceive[3] == g_iCMD)
 								{
 									vCheckCommand(aryReceive);
 								}
@@ -177,7 +177,7 @@ namespace Scan_Utility
 						MessageBox.Show("Send Comamnd ==> ID:" + EZCommand.strShowHexFormat(Convert.ToString((g_iID << 16) + (g_iCMD << 8) + g_iData[0] >> 16 & 0xFF, 16).ToUpper()) + ", CMD:" + EZCommand.strShowHexFormat(Convert.ToString((g_iID << 16) + (g_iCMD << 8) + g_iData[0] >> 8 & 0xFF, 16).ToUpper()) + ", Data:" + EZCommand.strShowHexFormat(Convert.ToString((g_iID << 16) + (g_iCMD << 8) + g_iData[0] & 0xFF, 16).ToUpper()) + " return checksum fail !");
 					}
 				}
-				else if (aryReceive[0] == (int)'R')
+				else if (aryReceive[0] == 'R')
 				{
 					if (aryReceive[2] == 0xEC)
 						strShowMsg		= "ACK";
