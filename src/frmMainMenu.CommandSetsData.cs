@@ -13,9 +13,6 @@ namespace Scan_Utility
 			// shown command stream keep their previous values.
 			if(cmbData.Enabled)
 			{
-				// This variable is only used for GetType(). The default instance just names the
-				// enum whose values are searched.
-				DATA_0C_TEXT rb_Disable_Factory_Default = new DATA_0C_TEXT();
 				int Index = 0;
 				// The text is matched by position. Index is the selected label's place among the
 				// enum names, with spaces turned into underscores. If no name matches, Index ends
@@ -33,7 +30,7 @@ namespace Scan_Utility
 				// position Index belongs to the matched name. With no match, Count never reaches
 				// Index and the search moves on to the next enum. Iterating as Byte only works for
 				// enums whose underlying type is byte.
-				foreach(Byte Value in Enum.GetValues(rb_Disable_Factory_Default.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_0C_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -48,7 +45,6 @@ namespace Scan_Utility
 				// The blocks are tried in a fixed order and the first enum holding the label wins.
 				// A label such as OFF, Disable or None, if defined in several enums, resolves to
 				// the earliest block. Moving a block changes which byte is sent.
-				DATA_0D_TEXT rb_Communication_Status = new DATA_0D_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_0D_TEXT)))
 				{
@@ -59,7 +55,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_Communication_Status.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_0D_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -71,7 +67,6 @@ namespace Scan_Utility
 					Count++;
 				}
 
-				DATA_ACK_TEXT rb_OFF = new DATA_ACK_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_ACK_TEXT)))
 				{
@@ -82,7 +77,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_OFF.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_ACK_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -94,7 +89,6 @@ namespace Scan_Utility
 					Count++;
 				}
 
-				DATA_SCAN_CTRL_TEXT rb_Stop = new DATA_SCAN_CTRL_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_SCAN_CTRL_TEXT)))
 				{
@@ -105,7 +99,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_Stop.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_SCAN_CTRL_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -117,7 +111,6 @@ namespace Scan_Utility
 					Count++;
 				}
 
-				DATA_SAVE_TEXT rb_Save = new DATA_SAVE_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_SAVE_TEXT)))
 				{
@@ -128,7 +121,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_Save.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_SAVE_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -140,7 +133,6 @@ namespace Scan_Utility
 					Count++;
 				}
 
-				DATA_GET_TEXT rb_Get = new DATA_GET_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_GET_TEXT)))
 				{
@@ -151,7 +143,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_Get.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_GET_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -163,7 +155,6 @@ namespace Scan_Utility
 					Count++;
 				}
 
-				DATA_FACTORY_TEXT rb_Factory_Default = new DATA_FACTORY_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_FACTORY_TEXT)))
 				{
@@ -174,7 +165,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_Factory_Default.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_FACTORY_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -186,7 +177,6 @@ namespace Scan_Utility
 					Count++;
 				}
 
-				DATA_ENABLE_DISABLE_TEXT rb_Disable = new DATA_ENABLE_DISABLE_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_ENABLE_DISABLE_TEXT)))
 				{
@@ -197,7 +187,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_Disable.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_ENABLE_DISABLE_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -209,7 +199,6 @@ namespace Scan_Utility
 					Count++;
 				}
 
-				DATA_SCAN_MODE_TEXT rb_Trigger_Mode = new DATA_SCAN_MODE_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_SCAN_MODE_TEXT)))
 				{
@@ -220,7 +209,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_Trigger_Mode.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_SCAN_MODE_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -232,7 +221,6 @@ namespace Scan_Utility
 					Count++;
 				}
 
-				DATA_LED_TEXT rb_Auto = new DATA_LED_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_LED_TEXT)))
 				{
@@ -243,7 +231,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_Auto.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_LED_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -255,7 +243,6 @@ namespace Scan_Utility
 					Count++;
 				}
 
-				DATA_BEEP_TIME_TEXT rb_50_msec = new DATA_BEEP_TIME_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_BEEP_TIME_TEXT)))
 				{
@@ -266,7 +253,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_50_msec.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_BEEP_TIME_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -278,7 +265,6 @@ namespace Scan_Utility
 					Count++;
 				}
 
-				DATA_BEEP_FREQ_TEXT rb_Low = new DATA_BEEP_FREQ_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_BEEP_FREQ_TEXT)))
 				{
@@ -289,7 +275,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_Low.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_BEEP_FREQ_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -302,7 +288,6 @@ namespace Scan_Utility
 				}
 
 				// The baud rate enum is read as int because its values do not fit in a byte.
-				DATA_RS232_BAUD_RATE_TEXT rb_Baud_Rate_9600 = new DATA_RS232_BAUD_RATE_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_RS232_BAUD_RATE_TEXT)))
 				{
@@ -313,7 +298,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(int Value in Enum.GetValues(rb_Baud_Rate_9600.GetType()))
+				foreach(int Value in Enum.GetValues(typeof(DATA_RS232_BAUD_RATE_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -329,7 +314,6 @@ namespace Scan_Utility
 					Count++;
 				}
 
-				DATA_RS232_DATA_BIT_TEXT rb_CS8 = new DATA_RS232_DATA_BIT_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_RS232_DATA_BIT_TEXT)))
 				{
@@ -340,7 +324,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_CS8.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_RS232_DATA_BIT_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -354,7 +338,6 @@ namespace Scan_Utility
 
 				// The same option names appear for other settings, so this block sends the byte
 				// only when the selected command is RS232 Parity Check.
-				DATA_RS232_PARITY_CHECK_TEXT rb_None = new DATA_RS232_PARITY_CHECK_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_RS232_PARITY_CHECK_TEXT)))
 				{
@@ -365,7 +348,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_None.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_RS232_PARITY_CHECK_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -387,7 +370,6 @@ namespace Scan_Utility
 					}
 				}
 
-				DATA_RS232_STOP_BIT_TEXT rb_1_bit = new DATA_RS232_STOP_BIT_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_RS232_STOP_BIT_TEXT)))
 				{
@@ -398,7 +380,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_1_bit.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_RS232_STOP_BIT_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -410,7 +392,6 @@ namespace Scan_Utility
 					Count++;
 				}
 
-				DATA_STANDBY_TIME_TEXT rb_Never = new DATA_STANDBY_TIME_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_STANDBY_TIME_TEXT)))
 				{
@@ -421,7 +402,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_Never.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_STANDBY_TIME_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -433,7 +414,6 @@ namespace Scan_Utility
 					Count++;
 				}
 
-				DATA_SAME_CODE_DELAY_TEXT rb_500_msec = new DATA_SAME_CODE_DELAY_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_SAME_CODE_DELAY_TEXT)))
 				{
@@ -444,7 +424,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_500_msec.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_SAME_CODE_DELAY_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -458,7 +438,6 @@ namespace Scan_Utility
 
 				// This block reads the selected device ID, not the data value, to decide whether
 				// the level options apply.
-				ID_TEXT rb_0xA1 = ID_TEXT._0xA1;
 				int ID_Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(ID_TEXT)))
 				{
@@ -471,7 +450,7 @@ namespace Scan_Utility
 				int ID_Count = 0;
 				// ID values are iterated as Byte, so ID_TEXT must have byte as its underlying
 				// type.
-				foreach(Byte ID_Value in Enum.GetValues(rb_0xA1.GetType()))
+				foreach(Byte ID_Value in Enum.GetValues(typeof(ID_TEXT)))
 				{
 					if(ID_Count == ID_Index)
 					{
@@ -481,7 +460,6 @@ namespace Scan_Utility
 							// selected, and every other ID skips them.
 							case 161:
 
-								DATA_LEVEL_TEXT rb_Level_1 = new DATA_LEVEL_TEXT();
 								Index = 0;
 								foreach(String Name in Enum.GetNames(typeof(DATA_LEVEL_TEXT)))
 								{
@@ -492,7 +470,7 @@ namespace Scan_Utility
 									Index++;
 								}
 								Count = 0;
-								foreach(Byte Value in Enum.GetValues(rb_Level_1.GetType()))
+								foreach(Byte Value in Enum.GetValues(typeof(DATA_LEVEL_TEXT)))
 								{
 									if(Count == Index)
 									{
@@ -519,7 +497,6 @@ namespace Scan_Utility
 				
 				// Like the parity block, the byte is shown only when the selected command is
 				// Terminal Char.
-				DATA_TERMINAL_CHAR_TEXT rb_None_2 = DATA_TERMINAL_CHAR_TEXT.None;
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_TERMINAL_CHAR_TEXT)))
 				{
@@ -530,7 +507,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_None_2.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_TERMINAL_CHAR_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -548,7 +525,6 @@ namespace Scan_Utility
 					}
 				}
 				
-				DATA_USB_SPEED_TEXT rb_USB_2d0 = new DATA_USB_SPEED_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_USB_SPEED_TEXT)))
 				{
@@ -559,7 +535,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_USB_2d0.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_USB_SPEED_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -571,7 +547,6 @@ namespace Scan_Utility
 					Count++;
 				}
 
-				DATA_COUNTRY_CODE_TEXT rb_USA = new DATA_COUNTRY_CODE_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_COUNTRY_CODE_TEXT)))
 				{
@@ -582,7 +557,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_USA.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_COUNTRY_CODE_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -594,7 +569,6 @@ namespace Scan_Utility
 					Count++;
 				}
 
-				DATA_JANPANESE_LANGUAGE_ENCODING_SUPPORT_TEXT rb_UTF8 = new DATA_JANPANESE_LANGUAGE_ENCODING_SUPPORT_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_JANPANESE_LANGUAGE_ENCODING_SUPPORT_TEXT)))
 				{
@@ -605,7 +579,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_UTF8.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_JANPANESE_LANGUAGE_ENCODING_SUPPORT_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -617,7 +591,6 @@ namespace Scan_Utility
 					Count++;
 				}
 				
-				DATA_PERSIAN_ARABIC_LANGUAGE_ENCODING_SUPPORT_TEXT rb_UTF8_2 = new DATA_PERSIAN_ARABIC_LANGUAGE_ENCODING_SUPPORT_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_PERSIAN_ARABIC_LANGUAGE_ENCODING_SUPPORT_TEXT)))
 				{
@@ -630,7 +603,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_UTF8_2.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_PERSIAN_ARABIC_LANGUAGE_ENCODING_SUPPORT_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -642,7 +615,6 @@ namespace Scan_Utility
 					Count++;
 				}
 
-				DATA_SYMBOLOGY_READABLE_TEXT rb_Barcode_1D = new DATA_SYMBOLOGY_READABLE_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_SYMBOLOGY_READABLE_TEXT)))
 				{
@@ -653,7 +625,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_Barcode_1D.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_SYMBOLOGY_READABLE_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -666,8 +638,6 @@ namespace Scan_Utility
 				}
 
 				
-				// As with the first block, the default value is used only to obtain the enum type.
-				DATA_DATA_REDUNDANT_TEXT rb_OFF_2 = DATA_DATA_REDUNDANT_TEXT.OFF;
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_DATA_REDUNDANT_TEXT)))
 				{
@@ -678,7 +648,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_OFF_2.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_DATA_REDUNDANT_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -690,7 +660,6 @@ namespace Scan_Utility
 					Count++;
 				}
 
-				DATA_CHECKSUM_TEXT rb_Checksum_Disable = new DATA_CHECKSUM_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_CHECKSUM_TEXT)))
 				{
@@ -701,7 +670,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_Checksum_Disable.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_CHECKSUM_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -713,7 +682,6 @@ namespace Scan_Utility
 					Count++;
 				}
 				
-				DATA_C11_CHECKSUM_TEXT rb_Disable_2 = new DATA_C11_CHECKSUM_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_C11_CHECKSUM_TEXT)))
 				{
@@ -724,7 +692,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_Disable_2.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_C11_CHECKSUM_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -736,7 +704,6 @@ namespace Scan_Utility
 					Count++;
 				}
 
-				DATA_MSI_CHECKSUM_TEXT rb_Mod_Disable = new DATA_MSI_CHECKSUM_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_MSI_CHECKSUM_TEXT)))
 				{
@@ -747,7 +714,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_Mod_Disable.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_MSI_CHECKSUM_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -759,7 +726,6 @@ namespace Scan_Utility
 					Count++;
 				}
 				
-				DATA_I25_QUIET_ZONE_TEXT rb_Default = new DATA_I25_QUIET_ZONE_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_I25_QUIET_ZONE_TEXT)))
 				{
@@ -770,7 +736,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_Default.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_I25_QUIET_ZONE_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -782,7 +748,6 @@ namespace Scan_Utility
 					Count++;
 				}
 				
-				DATA_QR_UTF8_TEXT rb_Word = new DATA_QR_UTF8_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_QR_UTF8_TEXT)))
 				{
@@ -793,7 +758,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_Word.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_QR_UTF8_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -807,7 +772,6 @@ namespace Scan_Utility
 
 				// Shown only when the selected command is Transmit Code ID, because these option
 				// names overlap other settings.
-				DATA_TRANSMIT_CODE_ID_TEXT rb_None_3 = new DATA_TRANSMIT_CODE_ID_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_TRANSMIT_CODE_ID_TEXT)))
 				{
@@ -818,7 +782,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_None_3.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_TRANSMIT_CODE_ID_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -836,7 +800,6 @@ namespace Scan_Utility
 					}
 				}
 				
-				DATA_CAPS_LOCK_TEXT rb_OFF_3 = new DATA_CAPS_LOCK_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_CAPS_LOCK_TEXT)))
 				{
@@ -847,7 +810,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_OFF_3.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_CAPS_LOCK_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -859,7 +822,6 @@ namespace Scan_Utility
 					Count++;
 				}
 				
-				DATA_SETS_LENGTH_TEXT rb_Any_Lengths = new DATA_SETS_LENGTH_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_SETS_LENGTH_TEXT)))
 				{
@@ -870,7 +832,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_Any_Lengths.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_SETS_LENGTH_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -882,7 +844,6 @@ namespace Scan_Utility
 					Count++;
 				}
 				
-				DATA_TRUNCATE_RETURN_TEXT rb_Disable_3 = new DATA_TRUNCATE_RETURN_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_TRUNCATE_RETURN_TEXT)))
 				{
@@ -893,7 +854,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_Disable_3.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_TRUNCATE_RETURN_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -907,7 +868,6 @@ namespace Scan_Utility
 				
 				// DATA_NONE_CTRL_ALT_TEXT serves two commands. This block applies to FN1 and the
 				// next one to GS, told apart by the cmbCMD text.
-				DATA_NONE_CTRL_ALT_TEXT rb_None_4 = new DATA_NONE_CTRL_ALT_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_NONE_CTRL_ALT_TEXT)))
 				{
@@ -918,7 +878,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_None_4.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_NONE_CTRL_ALT_TEXT)))
 				{
 					if(Count == Index)
 					{
@@ -938,7 +898,6 @@ namespace Scan_Utility
 				
 				// The same option set is used again for the GS command. It is reached only when
 				// the FN1 block did not return.
-				DATA_NONE_CTRL_ALT_TEXT rb_None_5 = new DATA_NONE_CTRL_ALT_TEXT();
 				Index = 0;
 				foreach(String Name in Enum.GetNames(typeof(DATA_NONE_CTRL_ALT_TEXT)))
 				{
@@ -949,7 +908,7 @@ namespace Scan_Utility
 					Index++;
 				}
 				Count = 0;
-				foreach(Byte Value in Enum.GetValues(rb_None_5.GetType()))
+				foreach(Byte Value in Enum.GetValues(typeof(DATA_NONE_CTRL_ALT_TEXT)))
 				{
 					if(Count == Index)
 					{
