@@ -456,9 +456,9 @@ namespace Scan_Utility
 					{
 						switch(ID_Value)
 						{
-							// 161 is 0xA1. The level options are looked up only when that ID is
+							// The level options are looked up only when this ID is
 							// selected, and every other ID skips them.
-							case 161:
+							case (byte)ID_TEXT._0xA1:
 
 								Index = 0;
 								foreach(String Name in Enum.GetNames(typeof(DATA_LEVEL_TEXT)))
