@@ -595,28 +595,28 @@ namespace Scan_Utility
 								// is one length, while 5, 8, 0, 0 is two lengths.
 								if (receive[4] != 0 && receive[5] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x32).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_2_Lengths).Replace('_', ' ');
 									// Shown as "<name> 5 And 8" for fixed lengths 5 and 8.
 									strShowMsg += " " + receive[4] + " And " + receive[5];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else if (receive[6] != 0 && receive[7] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x33).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_Lengths_for_Discrete).Replace('_', ' ');
 									// Shown as "<name> 4 ~ 20" for a range from 4 to 20.
 									strShowMsg += " " + receive[6] + " ~ " + receive[7];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else if (receive[4] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x31).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_1_Length).Replace('_', ' ');
 									strShowMsg = strShowMsg + " " + receive[4];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else
 								{
 									// Reached when no length bytes are set in the patterns above.
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x34).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Get_Mode).Replace('_', ' ');
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								break;
@@ -686,25 +686,25 @@ namespace Scan_Utility
 								// case.
 								if (receive[4] != 0 && receive[5] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x32).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_2_Lengths).Replace('_', ' ');
 									strShowMsg += " " + receive[4] + " And " + receive[5];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else if (receive[6] != 0 && receive[7] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x33).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_Lengths_for_Discrete).Replace('_', ' ');
 									strShowMsg += " " + receive[6] + " ~ " + receive[7];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else if (receive[4] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x31).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_1_Length).Replace('_', ' ');
 									strShowMsg = strShowMsg + " " + receive[4];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x34).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Get_Mode).Replace('_', ' ');
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								break;
@@ -799,25 +799,25 @@ namespace Scan_Utility
 								// Uses the same length-pattern order as the other groups.
 								if (receive[4] != 0 && receive[5] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x32).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_2_Lengths).Replace('_', ' ');
 									strShowMsg += " " + receive[4] + " And " + receive[5];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else if (receive[6] != 0 && receive[7] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x33).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_Lengths_for_Discrete).Replace('_', ' ');
 									strShowMsg += " " + receive[6] + " ~ " + receive[7];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else if (receive[4] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x31).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_1_Length).Replace('_', ' ');
 									strShowMsg = strShowMsg + " " + receive[4];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x34).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Get_Mode).Replace('_', ' ');
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								break;
@@ -882,25 +882,25 @@ namespace Scan_Utility
 								// Uses the same length-pattern order as the other groups.
 								if (receive[4] != 0 && receive[5] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x32).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_2_Lengths).Replace('_', ' ');
 									strShowMsg += " " + receive[4] + " And " + receive[5];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else if (receive[6] != 0 && receive[7] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x33).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_Lengths_for_Discrete).Replace('_', ' ');
 									strShowMsg += " " + receive[6] + " ~ " + receive[7];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else if (receive[4] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x31).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_1_Length).Replace('_', ' ');
 									strShowMsg = strShowMsg + " " + receive[4];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x34).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Get_Mode).Replace('_', ' ');
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								break;
@@ -1005,25 +1005,25 @@ namespace Scan_Utility
 								// Uses the same length-pattern order as the other groups.
 								if (receive[4] != 0 && receive[5] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x32).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_2_Lengths).Replace('_', ' ');
 									strShowMsg += " " + receive[4] + " And " + receive[5];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else if (receive[6] != 0 && receive[7] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x33).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_Lengths_for_Discrete).Replace('_', ' ');
 									strShowMsg += " " + receive[6] + " ~ " + receive[7];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else if (receive[4] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x31).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_1_Length).Replace('_', ' ');
 									strShowMsg = strShowMsg + " " + receive[4];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x34).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Get_Mode).Replace('_', ' ');
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								break;
@@ -1097,25 +1097,25 @@ namespace Scan_Utility
 								// Uses the same length-pattern order as the other groups.
 								if (receive[4] != 0 && receive[5] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x32).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_2_Lengths).Replace('_', ' ');
 									strShowMsg += " " + receive[4] + " And " + receive[5];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else if (receive[6] != 0 && receive[7] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x33).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_Lengths_for_Discrete).Replace('_', ' ');
 									strShowMsg += " " + receive[6] + " ~ " + receive[7];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else if (receive[4] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x31).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_1_Length).Replace('_', ' ');
 									strShowMsg = strShowMsg + " " + receive[4];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x34).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Get_Mode).Replace('_', ' ');
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								break;
@@ -1170,25 +1170,25 @@ namespace Scan_Utility
 								// Uses the same length-pattern order as the other groups.
 								if (receive[4] != 0 && receive[5] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x32).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_2_Lengths).Replace('_', ' ');
 									strShowMsg += " " + receive[4] + " And " + receive[5];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else if (receive[6] != 0 && receive[7] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x33).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_Lengths_for_Discrete).Replace('_', ' ');
 									strShowMsg += " " + receive[6] + " ~ " + receive[7];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else if (receive[4] != 0)
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x31).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Set_1_Length).Replace('_', ' ');
 									strShowMsg = strShowMsg + " " + receive[4];
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								else
 								{
-									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), 0x34).Replace('_', ' ');
+									strShowMsg = Enum.GetName(typeof(CMD_SET_LENGTHS_TEXT), CMD_SET_LENGTHS_TEXT.Get_Mode).Replace('_', ' ');
 									lstMsg.BeginInvoke(new delegateShowUI(InvokeShowMsg));
 								}
 								break;
