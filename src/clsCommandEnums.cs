@@ -425,7 +425,7 @@ namespace Scan_Utility
     // frmMainMenu.CommandSetsData.cs tries these enums in a fixed order and the first one holding the chosen
     // label supplies the byte. A label used in more than one enum ("OFF", "ON", "Disable",
     // "UTF8", "Level 1") must therefore have the same value everywhere, and "None" may only appear
-    // in the enums that 11.cs checks against the chosen command (parity, terminal character,
+    // in the enums that frmMainMenu.CommandSetsData.cs checks against the chosen command (parity, terminal character,
     // transmit code ID, none/ctrl/alt). The reply decoder (frmMainMenu.CommandSetsReply.cs) needs a name for
     // every value it accepts.
 
