@@ -33,7 +33,7 @@ namespace Scan_Utility
             int iIDTextEnumIndex = 0;
             // The foreach casts each boxed member straight to byte. That works only while ID_TEXT
             // keeps byte as its underlying type; any other type throws InvalidCastException here.
-            foreach (byte n in Enum.GetValues(ID_TEXT._0x0C.GetType()))
+            foreach (byte n in Enum.GetValues(typeof(ID_TEXT)))
             {
                 if (iIDTextEnumIndex == iIDTextIndex)
                 {
@@ -425,7 +425,7 @@ namespace Scan_Utility
                 iCMDTextIndex++;
             }
             int iCMDTextEnumIndex = 0;
-            foreach (byte o in Enum.GetValues(CMD_SET_LENGTHS_TEXT.Get_Set_Lengths.GetType()))
+            foreach (byte o in Enum.GetValues(typeof(CMD_SET_LENGTHS_TEXT)))
             {
                 if (iCMDTextEnumIndex == iCMDTextIndex)
                 {
@@ -487,7 +487,7 @@ namespace Scan_Utility
                 iCMDTextIndex++;
             }
             int iCMDTextEnumIndex = 0;
-            foreach (byte o in Enum.GetValues(CMD_PERFIX_SUFFIX_TEXT.Get_Perfix.GetType()))
+            foreach (byte o in Enum.GetValues(typeof(CMD_PERFIX_SUFFIX_TEXT)))
             {
                 if (iCMDTextEnumIndex == iCMDTextIndex)
                 {
@@ -543,7 +543,7 @@ namespace Scan_Utility
                 iCMDTextIndex++;
             }
             iCMDTextEnumIndex = 0;
-            foreach (byte o in Enum.GetValues(CMD_TRUNCATE_RETURN_TEXT.Get_Truncate_Return.GetType()))
+            foreach (byte o in Enum.GetValues(typeof(CMD_TRUNCATE_RETURN_TEXT)))
             {
                 if (iCMDTextEnumIndex == iCMDTextIndex)
                 {
