@@ -16,12 +16,12 @@ namespace Scan_Utility
             // equal to the name count, so the second loop never hits and the lists, the selection
             // and g_iID stay as they were.
             int iIDTextIndex = 0;
-            foreach (string n in Enum.GetNames(typeof(ID_TEXT)))
+            foreach (string strIDName in Enum.GetNames(typeof(ID_TEXT)))
             {
                 // The combo shows enum names with '_' turned into ' ', so the text is turned back
                 // before comparing. Two names that differ only in '_' versus ' ' could not be told
                 // apart, but enum names cannot hold spaces.
-                if (cmbID.Text.Replace(' ', '_') == n)
+                if (cmbID.Text.Replace(' ', '_') == strIDName)
                 {
                     break;
                 }
@@ -33,7 +33,7 @@ namespace Scan_Utility
             int iIDTextEnumIndex = 0;
             // The foreach casts each boxed member straight to byte. That works only while ID_TEXT
             // keeps byte as its underlying type; any other type throws InvalidCastException here.
-            foreach (byte n in Enum.GetValues(typeof(ID_TEXT)))
+            foreach (byte iID in Enum.GetValues(typeof(ID_TEXT)))
             {
                 if (iIDTextEnumIndex == iIDTextIndex)
                 {
@@ -42,7 +42,7 @@ namespace Scan_Utility
                     cmbCMD.Items.Clear();
                     cmbData.Items.Clear();
 
-                    switch (n)
+                    switch (iID)
                     {
                         case (byte)ID_TEXT._0x0C:
                             foreach (string str in Enum.GetNames(typeof(CMD_0C_TEXT)))
@@ -313,7 +313,7 @@ namespace Scan_Utility
                     // Second pass: only these groups also get the set-lengths commands. They are
                     // appended after the group's own commands, so the default chosen above stays
                     // in place.
-                    switch (n)
+                    switch (iID)
                     {
                         case (byte)ID_TEXT._0xB5:
                         case (byte)ID_TEXT._0xB6:
@@ -335,7 +335,7 @@ namespace Scan_Utility
                     // Third pass: the groups listed here carry no prefix/suffix or truncate
                     // commands. Every other group, including any ID added to ID_TEXT later, gets
                     // them through default.
-                    switch (n)
+                    switch (iID)
                     {
                         case (byte)ID_TEXT._0x0C:
                         case (byte)ID_TEXT._0x0E:
@@ -360,7 +360,7 @@ namespace Scan_Utility
                     }
                     // Stores the raw ID byte rather than the list position. Later code works with
                     // the byte value.
-                    g_iID = n;
+                    g_iID = iID;
                     break;
                 }
                 iIDTextEnumIndex++;
@@ -425,7 +425,7 @@ namespace Scan_Utility
                 iCMDTextIndex++;
             }
             int iCMDTextEnumIndex = 0;
-            foreach (byte o in Enum.GetValues(typeof(CMD_SET_LENGTHS_TEXT)))
+            foreach (byte iCMD in Enum.GetValues(typeof(CMD_SET_LENGTHS_TEXT)))
             {
                 if (iCMDTextEnumIndex == iCMDTextIndex)
                 {
@@ -433,7 +433,7 @@ namespace Scan_Utility
                     // untouched by this method.
                     cmbData.Items.Clear();
 
-                    switch (o)
+                    switch (iCMD)
                     {
                         case (byte)CMD_SET_LENGTHS_TEXT.Get_Set_Lengths:
                             foreach (string str in Enum.GetNames(typeof(DATA_GET_TEXT)))
@@ -463,7 +463,7 @@ namespace Scan_Utility
                             cmbData.Text = Enum.GetNames(typeof(DATA_SETS_LENGTH_TEXT))[Array.IndexOf(Enum.GetNames(typeof(DATA_SETS_LENGTH_TEXT)), "Any_Lengths")].Replace('_', ' ');
                             break;
                     }
-                    g_iCMD = o;
+                    g_iCMD = iCMD;
                     break;
                 }
                 iCMDTextEnumIndex++;
@@ -487,13 +487,13 @@ namespace Scan_Utility
                 iCMDTextIndex++;
             }
             int iCMDTextEnumIndex = 0;
-            foreach (byte o in Enum.GetValues(typeof(CMD_PERFIX_SUFFIX_TEXT)))
+            foreach (byte iCMD in Enum.GetValues(typeof(CMD_PERFIX_SUFFIX_TEXT)))
             {
                 if (iCMDTextEnumIndex == iCMDTextIndex)
                 {
                     cmbData.Items.Clear();
 
-                    switch (o)
+                    switch (iCMD)
                     {
                         case (byte)CMD_PERFIX_SUFFIX_TEXT.Get_Perfix:
                         case (byte)CMD_PERFIX_SUFFIX_TEXT.Get_Suffix:
@@ -525,7 +525,7 @@ namespace Scan_Utility
                                 g_iData[i] = 0x00;
                             break;
                     }
-                    g_iCMD = o;
+                    g_iCMD = iCMD;
                     break;
                 }
                 iCMDTextEnumIndex++;
@@ -543,7 +543,7 @@ namespace Scan_Utility
                 iCMDTextIndex++;
             }
             iCMDTextEnumIndex = 0;
-            foreach (byte o in Enum.GetValues(typeof(CMD_TRUNCATE_RETURN_TEXT)))
+            foreach (byte iCMD in Enum.GetValues(typeof(CMD_TRUNCATE_RETURN_TEXT)))
             {
                 if (iCMDTextEnumIndex == iCMDTextIndex)
                 {
@@ -551,7 +551,7 @@ namespace Scan_Utility
                     // never cleared by this half.
                     cmbData.Items.Clear();
 
-                    switch (o)
+                    switch (iCMD)
                     {
                         case (byte)CMD_TRUNCATE_RETURN_TEXT.Get_Truncate_Return:
                             foreach (string str in Enum.GetNames(typeof(DATA_GET_TEXT)))
@@ -583,7 +583,7 @@ namespace Scan_Utility
                             vShowDataNum(2);
                             break;
                     }
-                    g_iCMD = o;
+                    g_iCMD = iCMD;
                     break;
                 }
                 iCMDTextEnumIndex++;
