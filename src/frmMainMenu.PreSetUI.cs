@@ -172,8 +172,8 @@ namespace Scan_Utility
         {
             byte[] bTemp = new byte[4]; //Following config file format, only 4 bytes HEX data is available.
             int iCount = 0;
-            bool FlagChange = false;
-            string strChange = "";
+            bool bInKeyName = false;
+            string strKeyName = "";
 
 
             for (int i = 0; i < strPrefixSuffix.Length; i++)
@@ -182,21 +182,20 @@ namespace Scan_Utility
 
                 if (c == "「")
                 {
-                    FlagChange = true;
+                    bInKeyName = true;
                 }
-                else if (FlagChange)
+                else if (bInKeyName)
                 {
                     if (c == "」")
                     {
-                        FlagChange = false;
+                        bInKeyName = false;
 
-                        if (strChange.Substring(0, 1) == "F")
+                        if (strKeyName.Substring(0, 1) == "F")
                         {
-                            string stRemoveF = strChange;
-                            string[] strTemp = stRemoveF.Split('F');
+                            string[] aryKeyParts = strKeyName.Split('F');
                             // The text after 'F' is parsed as the key number, e.g. "F5" → 0x7F + 5
                             // = 0x84.
-                            bTemp[iCount] = (byte)(0x7F + int.Parse(strTemp[1]));
+                            bTemp[iCount] = (byte)(0x7F + int.Parse(aryKeyParts[1]));
                         }
                         else
                         {
@@ -205,7 +204,7 @@ namespace Scan_Utility
                             // If none matches, the loop ends one past Enter.
                             for (iFind = Array.IndexOf(frmPSKeyboard.PrefixSuffixText, Keys.Insert.ToString()); iFind <= Array.IndexOf(frmPSKeyboard.PrefixSuffixText, "Enter"); iFind++)
                             {
-                                if (strChange == frmPSKeyboard.PrefixSuffixText[iFind])
+                                if (strKeyName == frmPSKeyboard.PrefixSuffixText[iFind])
                                 {
                                     break;
                                 }
@@ -227,11 +226,11 @@ namespace Scan_Utility
                         }
 
                         iCount++;
-                        strChange = "";
+                        strKeyName = "";
                     }
                     else
                     {
-                        strChange += c;
+                        strKeyName += c;
                     }
                 }
                 else
