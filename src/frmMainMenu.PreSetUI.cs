@@ -237,8 +237,7 @@ namespace Scan_Utility
                 {
                     // Only the first UTF-8 byte is kept, so only single-byte (ASCII) characters
                     // read back unchanged.
-                    byte[] byteArray = Encoding.UTF8.GetBytes(c);
-                    bTemp[iCount] = byteArray[0];
+                    bTemp[iCount] = Encoding.UTF8.GetBytes(c)[0];
                     iCount++;
                 }
             }
