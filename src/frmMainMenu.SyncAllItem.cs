@@ -9,12 +9,12 @@ namespace Scan_Utility
     {
         /// <summary>
         /// Copies the decoder settings last read from the device (DecoderConfig) into every control
-        /// on the settings screen. When btnFactory is true, the output-mode radios and the image
+        /// on the settings screen. When bFactory is true, the output-mode radios and the image
         /// panel are left as they are; everything else is still overwritten. Most values are
         /// decoded from bit fields, so each step must keep the same mask and shift as the code that
         /// packs the bytes when writing settings back.
         /// </summary>
-        private void SyncAllItem(bool btnFactory)
+        private void SyncAllItem(bool bFactory)
         {
             if (clsUI.UIType == clsUI.UIsetting.All)
             {
@@ -75,7 +75,7 @@ namespace Scan_Utility
 
             // A factory reset keeps whichever interface the user is connected through, so the
             // output mode is not taken from the defaults. pnlShowImage is usable only for VCOM.
-            if (btnFactory == false)
+            if (bFactory == false)
             {
                 switch (DecoderConfig.OUTPUT_MODE)
                 {
