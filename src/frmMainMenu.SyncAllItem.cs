@@ -806,19 +806,19 @@ namespace Scan_Utility
             chkEnFN1.Checked = (DecoderConfig.SPECIAL_FUNC & (byte)RegisterBit2.ENABLE_FNC1) > 0 ? true : false;
             chkGS1128AIMIDEnable.Checked = (DecoderConfig.RSV19 & (byte)DecoderFunction.Indentification) == (byte)DecoderFunction.Indentification ? true : false;
 
-            int u = 0;
-            for (; u < 39; u++)
+            int iFN1Index = 0;
+            for (; iFN1Index < 39; iFN1Index++)
             {
                 // Mask 0x02FF keeps bits 0-7 and bit 9 and drops the bit-8 Ctrl flag and the
                 // WM_USER flag. This lets the first 39 substitution entries match whatever
                 // modifier is set. The modifier is then read back from bit 8 (Ctrl) and the
                 // WM_USER bits (Alt), and Ctrl takes precedence.
-                if ((DecoderConfig.FNC1_CHAR & Convert.ToInt16("0000001011111111", 2)) == clsUI.SubstitutionValue[u])
+                if ((DecoderConfig.FNC1_CHAR & Convert.ToInt16("0000001011111111", 2)) == clsUI.SubstitutionValue[iFN1Index])
                 {
                     rdoFN1None.Enabled = true;
                     rdoFN1Alt.Enabled = true;
                     rdoFN1Ctrl.Enabled = true;
-                    cmbFN1_1.SelectedIndex = u;
+                    cmbFN1_1.SelectedIndex = iFN1Index;
 
                     if ((DecoderConfig.FNC1_CHAR & Convert.ToInt16("0000000100000000", 2)) == Convert.ToInt16("0000000100000000", 2))
                     {
@@ -837,7 +837,7 @@ namespace Scan_Utility
             }
 
             //判斷是否為自定義細項選項最後一個值
-            if (u == 39)
+            if (iFN1Index == 39)
             {
                 for (int i = 39; i < clsUI.SubstitutionText.Length; i++)
                 {
@@ -888,15 +888,15 @@ namespace Scan_Utility
             // GS uses the same decoding as FNC1 above: first a masked match against the first 39
             // entries with modifiers, then an exact match on later entries with modifiers
             // disabled.
-            int v = 0;
-            for (; v < 39; v++)
+            int iGSIndex = 0;
+            for (; iGSIndex < 39; iGSIndex++)
             {
-                if ((DecoderConfig.GS_CHAR & Convert.ToInt16("0000001011111111", 2)) == clsUI.SubstitutionValue[v])
+                if ((DecoderConfig.GS_CHAR & Convert.ToInt16("0000001011111111", 2)) == clsUI.SubstitutionValue[iGSIndex])
                 {
                     rdoGSNone.Enabled = true;
                     rdoGSAlt.Enabled = true;
                     rdoGSCtrl.Enabled = true;
-                    cmbGS_1.SelectedIndex = v;
+                    cmbGS_1.SelectedIndex = iGSIndex;
                     if ((DecoderConfig.GS_CHAR & Convert.ToInt16("0000000100000000", 2)) == Convert.ToInt16("0000000100000000", 2))
                     {
                         rdoGSCtrl.Checked = true;
@@ -915,7 +915,7 @@ namespace Scan_Utility
             }
 
             //判斷是否為自定義細項選項最後一個值
-            if (v == 39)
+            if (iGSIndex == 39)
             {
                 for (int i = 39; i < clsUI.SubstitutionText.Length; i++)
                 {
