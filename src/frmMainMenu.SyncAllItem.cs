@@ -98,9 +98,7 @@ namespace Scan_Utility
             // number. For example, RS232 = 0x0101C200 gives 0x1C200 = 115200 baud. Bits 20-21 give
             // data bits (0), 22-23 give parity (0) and 24-25 give stop bits (1). A baud rate not
             // in BaudRateText gives index -1, which leaves the combo with no selection.
-            int nBitMask = 1048575;
-            long nRSTemp = DecoderConfig.RS232 & nBitMask;
-            cmbRS232BaudRate.SelectedIndex = Array.IndexOf(clsUI.BaudRateText, nRSTemp.ToString());
+            cmbRS232BaudRate.SelectedIndex = Array.IndexOf(clsUI.BaudRateText, (DecoderConfig.RS232 & 1048575).ToString());
             // Data bit, parity and stop bit are only decoded when bit 0 of iVersionCheck is set.
             // Otherwise those three combos keep their current selection.
             if ((iVersionCheck & 1) == 1)
@@ -381,9 +379,7 @@ namespace Scan_Utility
             // RSV16 is shown as a single character. Encoding.ASCII decodes bytes above 0x7F as
             // '?', and a zero byte gives a NUL character in the text box.
             byte[] b = { DecoderConfig.RSV16 };
-            string strText = System.Text.Encoding.ASCII.GetString(b);
-            
-            tbFreeChar.Text = strText;
+            tbFreeChar.Text = System.Text.Encoding.ASCII.GetString(b);
 
             // Unlike its neighbours, this index is not checked against the item count, so a value
             // past the list throws ArgumentOutOfRangeException.
