@@ -806,9 +806,9 @@ namespace Scan_Utility
             for (; iFN1Index < 39; iFN1Index++)
             {
                 // Mask 0x02FF keeps bits 0-7 and bit 9 and drops the bit-8 Ctrl flag and the
-                // WM_USER flag. This lets the first 39 substitution entries match whatever
-                // modifier is set. The modifier is then read back from bit 8 (Ctrl) and the
-                // WM_USER bits (Alt), and Ctrl takes precedence.
+                // bit-10 Alt flag. This lets the first 39 substitution entries match whatever
+                // modifier is set. The modifier is then read back from bit 8 (Ctrl) and bit 10
+                // (Alt), and Ctrl takes precedence.
                 if ((DecoderConfig.FNC1_CHAR & Convert.ToInt16("0000001011111111", 2)) == clsUI.SubstitutionValue[iFN1Index])
                 {
                     rdoFN1None.Enabled = true;
@@ -820,7 +820,7 @@ namespace Scan_Utility
                     {
                         rdoFN1Ctrl.Checked = true;
                     }
-                    else if ((DecoderConfig.FNC1_CHAR & WM_USER) == WM_USER)
+                    else if ((DecoderConfig.FNC1_CHAR & 0x400) == 0x400)
                     {
                         rdoFN1Alt.Checked = true;
                     }
@@ -897,7 +897,7 @@ namespace Scan_Utility
                     {
                         rdoGSCtrl.Checked = true;
                     }
-                    else if ((DecoderConfig.GS_CHAR & WM_USER) == WM_USER)
+                    else if ((DecoderConfig.GS_CHAR & 0x400) == 0x400)
                     {
                         rdoGSAlt.Checked = true;
                     }
