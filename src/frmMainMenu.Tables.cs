@@ -49,18 +49,18 @@ namespace Scan_Utility
             aryByte[365] = EZCommand.iGetAiming();
             aryByte[366] = EZCommand.iGetIllumination();
             aryByte[367] = EZCommand.iGetBeepOn();
-            byte[] x = EZCommand.aryGetBeepTime();
+            byte[] aryBeepTime = EZCommand.aryGetBeepTime();
             // Beep time starts at 368 and beep frequency starts at 372, so each gets four bytes
             // before the next field begins.
-            for (int i = 0; i < x.Length; i++)
-                aryByte[368 + i] = x[i];
-            byte[] y = EZCommand.aryGetBeepFreq();
-            for (int i = 0; i < y.Length; i++)
-                aryByte[372 + i] = y[i];
+            for (int i = 0; i < aryBeepTime.Length; i++)
+                aryByte[368 + i] = aryBeepTime[i];
+            byte[] aryBeepFreq = EZCommand.aryGetBeepFreq();
+            for (int i = 0; i < aryBeepFreq.Length; i++)
+                aryByte[372 + i] = aryBeepFreq[i];
             aryByte[376] = EZCommand.iGetStandbyTime();
-            byte[] z = EZCommand.aryGetSameCodeDelay();
-            for (int i = 0; i < z.Length; i++)
-                aryByte[378 + i] = z[i];
+            byte[] arySameCodeDelay = EZCommand.aryGetSameCodeDelay();
+            for (int i = 0; i < arySameCodeDelay.Length; i++)
+                aryByte[378 + i] = arySameCodeDelay[i];
             aryByte[433] = EZCommand.iGetSensibility();
             aryByte[435] = EZCommand.iGetGain();
         }
