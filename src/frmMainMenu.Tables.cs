@@ -169,18 +169,18 @@ namespace Scan_Utility
             {
                 if (btn2DgvPrefix.Visible)
                 {
-                    string strTemp = btn2DgvPrefix.Text;
+                    string strButtonText = btn2DgvPrefix.Text;
                     int i = 0; dgvBtnPrefix.Value = "";
-                    while (i < strTemp.Length)
+                    while (i < strButtonText.Length)
                     {
-                        if (strTemp.Substring(i, 1) == "&")
+                        if (strButtonText.Substring(i, 1) == "&")
                         {
                             dgvBtnPrefix.Value += "&";
                             i += 2;
                         }
                         else
                         {
-                            dgvBtnPrefix.Value += strTemp.Substring(i, 1);
+                            dgvBtnPrefix.Value += strButtonText.Substring(i, 1);
                             i += 1;
                         }
                     }
@@ -196,18 +196,18 @@ namespace Scan_Utility
             {
                 if (btn2DgvSuffix.Visible)
                 {
-                    string strTemp = btn2DgvSuffix.Text;
+                    string strButtonText = btn2DgvSuffix.Text;
                     int i = 0; dgvBtnSuffix.Value = "";
-                    while (i < strTemp.Length)
+                    while (i < strButtonText.Length)
                     {
-                        if (strTemp.Substring(i, 1) == "&")
+                        if (strButtonText.Substring(i, 1) == "&")
                         {
                             dgvBtnSuffix.Value += "&";
                             i += 2;
                         }
                         else
                         {
-                            dgvBtnSuffix.Value += strTemp.Substring(i, 1);
+                            dgvBtnSuffix.Value += strButtonText.Substring(i, 1);
                             i += 1;
                         }
                     }
@@ -321,14 +321,14 @@ namespace Scan_Utility
                 (DataGridViewTextBoxCell)(dgvPrefixSuffix2.Rows[SelectCellRowIndex].Cells[Array.IndexOf(clsUI.PrefixSuffixColTableHeaderText, "Prefix")]));
             if (dgvBtnPrefix.Value != null)
             {
-                string strTemp = dgvBtnPrefix.Value.ToString();
+                string strCellText = dgvBtnPrefix.Value.ToString();
                 int i = 0; btn2DgvPrefix.Text = "";
-                while (i < strTemp.Length)
+                while (i < strCellText.Length)
                 {
-                    if (strTemp.Substring(i, 1) == "&")
+                    if (strCellText.Substring(i, 1) == "&")
                         btn2DgvPrefix.Text += "&&";
                     else
-                        btn2DgvPrefix.Text += strTemp.Substring(i, 1);
+                        btn2DgvPrefix.Text += strCellText.Substring(i, 1);
                     i += 1;
                 }
             }
@@ -345,14 +345,14 @@ namespace Scan_Utility
                 (DataGridViewTextBoxCell)(dgvPrefixSuffix2.Rows[SelectCellRowIndex].Cells[Array.IndexOf(clsUI.PrefixSuffixColTableHeaderText, "Suffix")]));
             if (dgvBtnSuffix.Value != null)
             {
-                string strTemp = dgvBtnSuffix.Value.ToString();
+                string strCellText = dgvBtnSuffix.Value.ToString();
                 int i = 0; btn2DgvSuffix.Text = "";
-                while (i < strTemp.Length)
+                while (i < strCellText.Length)
                 {
-                    if (strTemp.Substring(i, 1) == "&")
+                    if (strCellText.Substring(i, 1) == "&")
                         btn2DgvSuffix.Text += "&&";
                     else
-                        btn2DgvSuffix.Text += strTemp.Substring(i, 1);
+                        btn2DgvSuffix.Text += strCellText.Substring(i, 1);
                     i += 1;
                 }
             }
