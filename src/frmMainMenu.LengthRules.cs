@@ -496,38 +496,38 @@ namespace Scan_Utility
         private void LoadFromDevice()
         {
 
-            frmCustomMessageBox FRM2 = new frmCustomMessageBox();
-            string temp = null;
-            string temp1 = null;
-            string temp2 = null;
+            frmCustomMessageBox FormMsg = new frmCustomMessageBox();
+            string strBoxText = null;
+            string strBoxText2 = null;
+            string strBoxTitle = null;
             if (Language == "zh-TW")
             {
-                temp = TW.CurrentSettingsWillBeAbandoned;
-                temp1 = TW.DoYouRealWantToLeave;
-                temp2 = TW.Warning;
+                strBoxText = TW.CurrentSettingsWillBeAbandoned;
+                strBoxText2 = TW.DoYouRealWantToLeave;
+                strBoxTitle = TW.Warning;
             }
             else if (Language == "zh-CN")
             {
-                temp = CN.CurrentSettingsWillBeAbandoned;
-                temp1 = CN.DoYouRealWantToLeave;
-                temp2 = CN.Warning;
+                strBoxText = CN.CurrentSettingsWillBeAbandoned;
+                strBoxText2 = CN.DoYouRealWantToLeave;
+                strBoxTitle = CN.Warning;
             }
             else
             {
-                temp = English.CurrentSettingsWillBeAbandoned;
-                temp1 = English.DoYouRealWantToLeave;
-                temp2 = English.Warning;
+                strBoxText = English.CurrentSettingsWillBeAbandoned;
+                strBoxText2 = English.DoYouRealWantToLeave;
+                strBoxTitle = English.Warning;
             }
 
 
-            if (FRM2.Show(temp + "\n" + temp1, temp2, frmCustomMessageBox.CustomMessageBoxButton.YesNo, frmCustomMessageBox.CustomMessageBoxIcon.Warning))
+            if (FormMsg.Show(strBoxText + "\n" + strBoxText2, strBoxTitle, frmCustomMessageBox.CustomMessageBoxButton.YesNo, frmCustomMessageBox.CustomMessageBoxIcon.Warning))
             {
                 Application.Restart();
-                FRM2.Dispose();
+                FormMsg.Dispose();
             }
             else
             {
-                FRM2.Dispose();
+                FormMsg.Dispose();
             }
         }
 
