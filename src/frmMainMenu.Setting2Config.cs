@@ -91,7 +91,7 @@ namespace Scan_Utility
             if (cmbGain.SelectedIndex != -1) DecoderConfig.RSV6 = (byte)cmbGain.SelectedIndex;
             // Output mode codes: 2 is USB VCOM, 1 is USB keyboard, and 0 is RS232, which is also
             // the fallback when neither USB option is checked.
-            if (rdoUSBVCOM.Checked) DecoderConfig.OUTPUT_MODE = (byte)(2); // USBVCOM
+            if (rdoUSBVCOM.Checked) DecoderConfig.OUTPUT_MODE = 2; // USBVCOM
             else DecoderConfig.OUTPUT_MODE = rdoUSBKeyboard.Checked ? (byte)(1) : (byte)(0); // USBKeyboard : RS232
 
 
@@ -119,10 +119,10 @@ namespace Scan_Utility
             // bits 2-3 are volume: 8 for high, 4 for medium, 0 for low.
             DecoderConfig.BEEPER_ON = (byte)(rdoBeeperOn.Checked ? 1 : 0);
 
-            if (rdoBeepPowerUpOn.Checked) DecoderConfig.BEEPER_ON |= (byte)(0x02);
+            if (rdoBeepPowerUpOn.Checked) DecoderConfig.BEEPER_ON |= 0x02;
 
-            if (rdoBeepVolumeHigh.Checked) DecoderConfig.BEEPER_ON |= (byte)(8);
-            else if (rdoBeepVolumeMedium.Checked) DecoderConfig.BEEPER_ON |= (byte)(1 << 2);
+            if (rdoBeepVolumeHigh.Checked) DecoderConfig.BEEPER_ON |= 8;
+            else if (rdoBeepVolumeMedium.Checked) DecoderConfig.BEEPER_ON |= 1 << 2;
 
             if (clsDeviceData.strModelName == clsUI.ModelNameText[Array.IndexOf(clsUI.ModelNameText, "Z-8182")])
             {
@@ -606,7 +606,7 @@ namespace Scan_Utility
             // SPECIAL_FUNC bits: 0 is alpha key, 1 is aux key, 2 is FNC1, 3 is GS, 4 is FNC1
             // keypad, and 5 is GS keypad. Bits 2 and 3 are set or cleared here. Bits 0, 1, 4 and 5
             // are only ever set, so an earlier set value stays.
-            if (chkEnFN1.Checked) DecoderConfig.SPECIAL_FUNC |= (byte)(1 << 2); // EN_FNC1
+            if (chkEnFN1.Checked) DecoderConfig.SPECIAL_FUNC |= 1 << 2; // EN_FNC1
             else DecoderConfig.SPECIAL_FUNC &= 0xFB;
 
             DecoderConfig.RSV19 = (byte)(chkGS1128AIMIDEnable.Checked ? 0x1 : 0x0);
