@@ -24,7 +24,7 @@ namespace Scan_Utility
         {
             Debug.WriteLine("Setting2Config()");
 
-            if(clsUI.UIType == 0)
+            if(clsUI.UIType == clsUI.UIsetting.All)
             {
                 // Array.IndexOf returns -1 when the name is missing from ModelNameText, and
                 // indexing with -1 throws IndexOutOfRangeException. The same holds for every
