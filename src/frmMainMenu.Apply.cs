@@ -397,7 +397,7 @@ namespace Scan_Utility
                         }
                     }
                     break;
-                case 1234:
+                case MSG_UPDATE_DELAY:
                     // Sent after the Apply delay: re-enables the form and the Apply button
                     // disabled during Apply.
                     btnApply.Enabled = true;
@@ -411,7 +411,7 @@ namespace Scan_Utility
                     Thread.Sleep(150);
                     this.WindowState = FormWindowState.Normal;
                     break;
-                case 1229:
+                case MSG_COMMAND_MINIMIZED:
                     // Setting isMinimum keeps the minimize loop running while the window is
                     // minimized.
                     isMinimum = true;
