@@ -124,9 +124,9 @@ namespace Scan_Utility
                     update.isComplete = false;
 
                     //+++ reset the comm values +++
-                    iRs232BaudRate = (int)(DecoderConfig.RS232 & (long)0xFFFFF);
+                    iRs232BaudRate = (int)(DecoderConfig.RS232 & 0xFFFFF);
                     // A field value with no case below leaves the previous string unchanged.
-                    switch ((int)((DecoderConfig.RS232 >> 20) & (long)0x3))
+                    switch ((int)((DecoderConfig.RS232 >> 20) & 0x3))
                     {
                         case 0:
                             strDataBit = "CS8";
@@ -135,7 +135,7 @@ namespace Scan_Utility
                             strDataBit = "CS7";
                             break;
                     }
-                    switch ((int)((DecoderConfig.RS232 >> 22) & (long)0x3))
+                    switch ((int)((DecoderConfig.RS232 >> 22) & 0x3))
                     {
                         case 0:
                             strParityCheck = "None";
@@ -147,7 +147,7 @@ namespace Scan_Utility
                             strParityCheck = "Odd";
                             break;
                     }
-                    switch ((int)((DecoderConfig.RS232 >> 24) & (long)0x3))
+                    switch ((int)((DecoderConfig.RS232 >> 24) & 0x3))
                     {
                         case 0:
                             strStopBit = "1 bit";

@@ -255,7 +255,7 @@ namespace Scan_Utility
 
         private void SSI_Write(byte ID, byte CMD, byte[] Data)
         {
-            byte iLength = (byte)((byte)Data.Length + 4);
+            byte iLength = (byte)(Data.Length + 4);
             byte[] sendBuf = new byte[iLength + 2];
             sendBuf[(byte)SSI.LENGTH] = iLength;
             sendBuf[(byte)SSI.SOURCE] = 0x57;
