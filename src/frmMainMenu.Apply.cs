@@ -162,7 +162,7 @@ namespace Scan_Utility
             {
                 // Shown when the UI settings could not be converted, so the user knows nothing was
                 // sent.
-                frmCustomMessageBox m1 = new frmCustomMessageBox();
+                frmCustomMessageBox FormMsg = new frmCustomMessageBox();
                 string strBoxText, strBoxTitle;
                 if (Language == "zh-TW")
                 {
@@ -179,8 +179,8 @@ namespace Scan_Utility
                     strBoxText = English.SettingNotCompleted;
                     strBoxTitle = English.Error;
                 }
-                m1.Show(strBoxText, strBoxTitle, frmCustomMessageBox.CustomMessageBoxButton.OK, frmCustomMessageBox.CustomMessageBoxIcon.Error);
-                m1.Dispose();
+                FormMsg.Show(strBoxText, strBoxTitle, frmCustomMessageBox.CustomMessageBoxButton.OK, frmCustomMessageBox.CustomMessageBoxIcon.Error);
+                FormMsg.Dispose();
             }
         }
 
@@ -236,26 +236,26 @@ namespace Scan_Utility
         {
             // Runs the frmScanConfig dialog modally on whichever thread calls it, passing this
             // form's handle so that form can message back.
-            frmScanConfig m1 = new frmScanConfig(this);
+            frmScanConfig frmScanCfg = new frmScanConfig(this);
 
             if (Language == "zh-TW")
             {
-                m1.Text = TW.Disconnect;
-                m1.strTitle = TW.DisconnectMSG;
+                frmScanCfg.Text = TW.Disconnect;
+                frmScanCfg.strTitle = TW.DisconnectMSG;
             }
             else if (Language == "zh-CN")
             {
-                m1.Text = CN.Disconnect;
-                m1.strTitle = CN.DisconnectMSG;
+                frmScanCfg.Text = CN.Disconnect;
+                frmScanCfg.strTitle = CN.DisconnectMSG;
             }
             else//English use default
             {
-                m1.Text = English.Disconnect;
-                m1.strTitle = English.DisconnectMSG;
+                frmScanCfg.Text = English.Disconnect;
+                frmScanCfg.strTitle = English.DisconnectMSG;
             }
 
-            m1.main2handle = handle;
-            m1.ShowDialog();
+            frmScanCfg.main2handle = handle;
+            frmScanCfg.ShowDialog();
         }
         private void ThreadMinimizeWin()
         {
@@ -333,7 +333,7 @@ namespace Scan_Utility
                                     Debug.WriteLine(" \n => " + mSettingTemp.Equals(DecoderConfig.config_All));
                                     Debug.WriteLine(" \n => " + BitConverter.ToString(mSettingTemp));
                                     Debug.WriteLine(" \n => " + BitConverter.ToString(DecoderConfig.config_All));
-                                    frmCustomMessageBox m1 = new frmCustomMessageBox();
+                                    frmCustomMessageBox FormMsg = new frmCustomMessageBox();
                                     string strBoxText, strBoxText2, strBoxTitle;
                                     if (Language == "zh-TW")
                                     {
@@ -353,7 +353,7 @@ namespace Scan_Utility
                                         strBoxText2 = English.DoYouRealWantToLeave;
                                         strBoxTitle = English.Warning;
                                     }
-                                    if (m1.Show(strBoxText + "\n" + strBoxText2, strBoxTitle,
+                                    if (FormMsg.Show(strBoxText + "\n" + strBoxText2, strBoxTitle,
                                                 frmCustomMessageBox.CustomMessageBoxButton.YesNo,
                                                 frmCustomMessageBox.CustomMessageBoxIcon.Warning))
                                     {
@@ -363,11 +363,11 @@ namespace Scan_Utility
                                         // Yes destroys this window's handle only, rather than
                                         // exiting the whole application.
                                         DestroyHandle();
-                                        m1.Dispose();
+                                        FormMsg.Dispose();
                                     }
                                     else
                                     {
-                                        m1.Dispose();
+                                        FormMsg.Dispose();
                                         // Returning before base.WndProc swallows SC_CLOSE, so
                                         // answering No keeps the window open.
                                         bCloseRefused = Type.GetType("Mono.Runtime") != null;
@@ -424,7 +424,7 @@ namespace Scan_Utility
                     // shown; it is cleared only when the box returns true.
                     if (isSendFailExist == false)
                     {
-                        frmCustomMessageBox m1 = new frmCustomMessageBox();
+                        frmCustomMessageBox FormMsg = new frmCustomMessageBox();
                         isSendFailExist = true;
                         // isSendFail makes the next Apply clear isUSB_HID.
                         isSendFail = true;
@@ -444,11 +444,11 @@ namespace Scan_Utility
                             strBoxText = English.SendFailMSG;
                             strBoxTitle = English.Error;
                         }
-                        if (m1.Show(strBoxText, strBoxTitle,
+                        if (FormMsg.Show(strBoxText, strBoxTitle,
                             frmCustomMessageBox.CustomMessageBoxButton.OK,
                             frmCustomMessageBox.CustomMessageBoxIcon.Information))
                             isSendFailExist = false;
-                        m1.Dispose();
+                        FormMsg.Dispose();
                     }
                     break;
                 // Port open failure uses the same single-box guard as a send failure, but does not
@@ -456,7 +456,7 @@ namespace Scan_Utility
                 case 1530:
                     if (isSendFailExist == false)
                     {
-                        frmCustomMessageBox m1 = new frmCustomMessageBox();
+                        frmCustomMessageBox FormMsg = new frmCustomMessageBox();
                         isSendFailExist = true;
                         string strBoxText, strBoxTitle;
                         if (Language == "zh-TW")
@@ -474,11 +474,11 @@ namespace Scan_Utility
                             strBoxText = English.PortOpenFailMSG;
                             strBoxTitle = English.Error;
                         }
-                        if (m1.Show(strBoxText, strBoxTitle,
+                        if (FormMsg.Show(strBoxText, strBoxTitle,
                             frmCustomMessageBox.CustomMessageBoxButton.OK,
                             frmCustomMessageBox.CustomMessageBoxIcon.Information))
                             isSendFailExist = false;
-                        m1.Dispose();
+                        FormMsg.Dispose();
                     }
                     break;
                 // Signals recovery: restores TopMost, reads the connect mode again and clears the
