@@ -571,13 +571,13 @@ namespace Scan_Utility
             Setting2Config();
             DecoderConfig.Items2ALL();
             //Getting the ConfigSetting to QRcode
-            string e2 = BitConverter.ToString(DecoderConfig.config_All);
-            Debug.WriteLine(e2);
+            string strQRText = BitConverter.ToString(DecoderConfig.config_All);
+            Debug.WriteLine(strQRText);
             //Prepend the prefix and remove "-"
-            e2 = "%QR_INF%" + e2.Replace("-", "");
-            Debug.WriteLine(e2);
+            strQRText = "%QR_INF%" + strQRText.Replace("-", "");
+            Debug.WriteLine(strQRText);
             // The image replaces the PictureBox content that export and print both read.
-            Image bmp = encoder.Encode(e2);
+            Image bmp = encoder.Encode(strQRText);
             //Setting QRCode to PictureBox
             picQRCode.Image = bmp;
         }
