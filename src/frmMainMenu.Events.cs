@@ -210,10 +210,10 @@ namespace Scan_Utility
                     cmbComPort.Enabled = true;
                 }
 
-                string[] tmp = Enum.GetNames(typeof(ID_TEXT));
+                string[] aryIDName = Enum.GetNames(typeof(ID_TEXT));
 
-                for (int i = 0; i < tmp.Length; i++)
-                    cmbID.Items.Add(tmp[i].Replace('_', ' '));
+                for (int i = 0; i < aryIDName.Length; i++)
+                    cmbID.Items.Add(aryIDName[i].Replace('_', ' '));
 
                 // Picks the "_0x0E" entry, shown with underscores as spaces, as the default ID.
                 cmbID.Text = Enum.GetNames(typeof(ID_TEXT))[Array.IndexOf(Enum.GetNames(typeof(ID_TEXT)), "_0x0E")].Replace('_', ' ');
