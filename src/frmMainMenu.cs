@@ -397,8 +397,8 @@ namespace Scan_Utility
                 if (Setting2Config() == true)
                 {
                     DecoderConfig.SaveConfigFile(saveFileDialog1.FileName);
-                    BinaryReader bFormMsg = new BinaryReader(File.Open(saveFileDialog1.FileName, FileMode.Open));
-                    if (bFormMsg.BaseStream.CanRead == true)
+                    BinaryReader bfile = new BinaryReader(File.Open(saveFileDialog1.FileName, FileMode.Open));
+                    if (bfile.BaseStream.CanRead == true)
                     {
                         string strMsg = English.SaveCompleted;
                         string strTitle = English.Completed;
@@ -411,7 +411,7 @@ namespace Scan_Utility
                         string strTitle = English.Fail;
                         FormMsg.Show(strMsg, strTitle, frmCustomMessageBox.CustomMessageBoxButton.OK, frmCustomMessageBox.CustomMessageBoxIcon.Error);
                     }
-                    bFormMsg.Close();
+                    bfile.Close();
                 }
                 else
                 {
@@ -435,12 +435,12 @@ namespace Scan_Utility
 
         private void btUpdate_Click(object sender, EventArgs e)
         {
-            string strTmpPath = tbFwUpdatePath.Text;
+            string strFwPath = tbFwUpdatePath.Text;
 
             // The file is opened again only to confirm the path stored in the text box can still
             // be read; a file moved or deleted since browsing gets the wrong-path message. It is
             // closed at once inside the branch so the update dialog can open the file itself.
-            BinaryReader bfile = File.Exists(strTmpPath) ? new BinaryReader(File.Open(strTmpPath, FileMode.Open, FileAccess.Read)) : null;
+            BinaryReader bfile = File.Exists(strFwPath) ? new BinaryReader(File.Open(strFwPath, FileMode.Open, FileAccess.Read)) : null;
 
             frmCustomMessageBox FormMsg = new frmCustomMessageBox();
             if (bfile != null && bfile.BaseStream.CanRead == true)
@@ -468,7 +468,7 @@ namespace Scan_Utility
 				update.Text = English.FirmwareUpdate;
 
                 System.Diagnostics.Debug.WriteLine("FileSize=" + update.FileSize);
-                update.FilePath = strTmpPath;
+                update.FilePath = strFwPath;
 
                 update.isUSB_HID = isUSB_HID;
                 // After an earlier send failure, the update is run with the USB HID path whatever
