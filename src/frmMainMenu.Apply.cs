@@ -577,9 +577,8 @@ namespace Scan_Utility
             strQRText = "%QR_INF%" + strQRText.Replace("-", "");
             Debug.WriteLine(strQRText);
             // The image replaces the PictureBox content that export and print both read.
-            Image bmp = encoder.Encode(strQRText);
             //Setting QRCode to PictureBox
-            picQRCode.Image = bmp;
+            picQRCode.Image = encoder.Encode(strQRText);
         }
 
         /// <summary>
