@@ -276,22 +276,22 @@ namespace Scan_Utility
             // reply, and the mutex is released in any case.
             try
             {
-            String temp = (String)o;
+            String strReply = (String)o;
 
             System.Diagnostics.Debug.WriteLine("Start SendFW");
 
             // A new DevSync answers HostSync and clears SendFWInfo, so the next Echo restarts with
             // the header.
-            if (temp.Equals(szClientSync))
+            if (strReply.Equals(szClientSync))
             {
-                System.Diagnostics.Debug.WriteLine("-->" + temp);
+                System.Diagnostics.Debug.WriteLine("-->" + strReply);
                 if (this.serialPort1.IsOpen)
                     SendStringData(this.szHostSync);
                 this.SendFWInfo = false;
             }
-            else if (this.szEcho.Equals((temp.Length >= 4) ? temp.Substring(0, 4) : ""))
+            else if (this.szEcho.Equals((strReply.Length >= 4) ? strReply.Substring(0, 4) : ""))
             {
-                System.Diagnostics.Debug.WriteLine("-->" + temp);
+                System.Diagnostics.Debug.WriteLine("-->" + strReply);
                 if (!this.SendFWInfo)
                 {
                     // Header layout: bytes 0-3 hold the magic and bytes 4-7 the checksum, both
@@ -373,21 +373,21 @@ namespace Scan_Utility
                     }
                 }
             }
-            else if (temp.Equals(szErase))
+            else if (strReply.Equals(szErase))
             {
-                System.Diagnostics.Debug.WriteLine("-->" + temp);
+                System.Diagnostics.Debug.WriteLine("-->" + strReply);
                 SendMessage(this.mHandle, WM_SHOW_ERASE, 0, 0);
             }
-            else if (temp.Equals(szUpdate))
+            else if (strReply.Equals(szUpdate))
             {
-                System.Diagnostics.Debug.WriteLine("-->" + temp);
+                System.Diagnostics.Debug.WriteLine("-->" + strReply);
                 SendMessage(this.mHandle, WM_SHOW_UPDATING, 0, 0);
             }
-            else if (temp.Equals(szComplete) || temp.Equals(szEnd) || temp.Equals(szUpdateComplete))
+            else if (strReply.Equals(szComplete) || strReply.Equals(szEnd) || strReply.Equals(szUpdateComplete))
             {
                 // Complete and UpdatingComplete finish any update, but End finishes only a config
                 // update.
-                if (!temp.Equals(szEnd) || (this.magic_nmb == Scan_Utility.frmFWUpdate.DEV_CONFIG_MAGIC_NUMBER))
+                if (!strReply.Equals(szEnd) || (this.magic_nmb == Scan_Utility.frmFWUpdate.DEV_CONFIG_MAGIC_NUMBER))
                 {
                     // isComplete makes repeated completion replies run the close sequence only
                     // once.
@@ -395,7 +395,7 @@ namespace Scan_Utility
                     {
                         this.isComplete = true;
                         this.isEncryptImage = false;
-                        System.Diagnostics.Debug.WriteLine("-->" + temp);
+                        System.Diagnostics.Debug.WriteLine("-->" + strReply);
                         if (this.isFirmware && this.isFileOpen)
                         {
                             this.bfile.Close();
@@ -426,9 +426,9 @@ namespace Scan_Utility
                     }
                 }
             }
-            else if (temp.Equals(szError))
+            else if (strReply.Equals(szError))
             {
-                System.Diagnostics.Debug.WriteLine("SendFW error: Not cmd --> " + temp);
+                System.Diagnostics.Debug.WriteLine("SendFW error: Not cmd --> " + strReply);
                 if (this.isFirmware && this.isFileOpen)
                 {
                     this.bfile.Close();
@@ -442,7 +442,7 @@ namespace Scan_Utility
             }
             else 
             {
-                System.Diagnostics.Debug.WriteLine("SendFW: Not cmd --> " + temp);
+                System.Diagnostics.Debug.WriteLine("SendFW: Not cmd --> " + strReply);
             }
             }
             catch (System.Exception exception)
