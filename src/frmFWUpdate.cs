@@ -338,7 +338,7 @@ namespace Scan_Utility
                                 // 4, so the positions stay aligned to the file across chunks.
                                 for (int i = 0; i < file_data.Length; i += 4)
                                 {
-                                    uint content = (uint)file_data[i];
+                                    uint content = file_data[i];
                                     content = content ^ encrypt_key;
                                     file_data[i] = (byte)content;
                                 }
