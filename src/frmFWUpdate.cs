@@ -518,8 +518,7 @@ namespace Scan_Utility
             // are processed off the event thread, one worker per reply.
             isUpdating = true;
             mutex.ReleaseMutex();
-            ParameterizedThreadStart myParameterizedThreadStart = new ParameterizedThreadStart(this.SendFW);
-            Thread myThread = new Thread(myParameterizedThreadStart);
+            Thread myThread = new Thread(new ParameterizedThreadStart(this.SendFW));
             myThread.IsBackground = true;
             myThread.Start(ReadStr);
         }
@@ -582,10 +581,8 @@ namespace Scan_Utility
                     this.checksum = this.bfile.ReadUInt32();
                     this.szModelName = new String(this.bfile.ReadChars(16));
 
-                    Int32 szModelResults = -1;
-                    szModelResults = string.Compare(szModelName, Scan_Utility.clsDeviceData.strModelNameUpdate);
                     // A model name mismatch only shows a warning; the update still goes ahead.
-                    if (szModelResults != 0)
+                    if (string.Compare(szModelName, Scan_Utility.clsDeviceData.strModelNameUpdate) != 0)
                         MessageBox.Show("Please check model name of firmware file");
 
                     this.szFWVersion = new String(this.bfile.ReadChars(16));
@@ -748,8 +745,7 @@ namespace Scan_Utility
 
         private void Window_KeyPress(object sender, KeyPressEventArgs e)
         {
-            char ch = e.KeyChar;
-            switch (ch)
+            switch (e.KeyChar)
             {
                 // Esc destroys the handle directly, which skips the port and file cleanup done in
                 // Key_Down. As there, Esc is ignored while an update is in progress.
