@@ -117,7 +117,7 @@ namespace Scan_Utility
         public enum UpdateMode {Firmware, Config};
         private UpdateFWCallback updateFWCB;
         public delegate void UpdateFWCallback(string a);
-        private string strSecTemp = "";
+        private string strSentKB = "";
         private Thread thrPortClose;
         private IntPtr mHandle = new IntPtr();
         public IntPtr mainHandle = new IntPtr();
@@ -848,10 +848,10 @@ namespace Scan_Utility
                 }
 
                 // The label is redrawn only when the kilobyte count changes.
-                if (this.strSecTemp != m.WParam.ToString())
+                if (this.strSentKB != m.WParam.ToString())
                 {
-                    this.strSecTemp = m.WParam.ToString();
-                    this.lblUpdateMsg.Text = English.SendBytes + this.strSecTemp + "KB\n" + English.FileSize + m.LParam + "KB";
+                    this.strSentKB = m.WParam.ToString();
+                    this.lblUpdateMsg.Text = English.SendBytes + this.strSentKB + "KB\n" + English.FileSize + m.LParam + "KB";
                 }
             }
 
