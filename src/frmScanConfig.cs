@@ -93,23 +93,23 @@ namespace Scan_Utility
                     // scanner then streams its configuration, as many bytes as at connect.
                     serialPort1.Write(szHostSync);
 
-                    byte[] Datatemp = new byte[clsDeviceData.iConfigSize];
-                    int iReadTimeout = clsDeviceData.iConfigSize;//Read the config data
-                    for (int i = 0; i < iReadTimeout;i++ )
+                    byte[] aryConfigData = new byte[clsDeviceData.iConfigSize];
+                    int iReadBytes = clsDeviceData.iConfigSize;//Read the config data
+                    for (int i = 0; i < iReadBytes;i++ )
                     {
                         // If the first 7 bytes read are the sync text again, the index restarts so
                         // those bytes are overwritten by the config data.
                         if (i == 7)
                         {
-                            if (string.Compare(System.Text.Encoding.UTF8.GetString(Datatemp, 0, 7), "DevSync") == 0)
+                            if (string.Compare(System.Text.Encoding.UTF8.GetString(aryConfigData, 0, 7), "DevSync") == 0)
                                 i = 0;
                         }
 
                         // ReadByte blocks until a byte arrives or the port's read timeout (set in
                         // ThreadCheckDevice) runs out; the TimeoutException then ends SendFW.
-                        Datatemp[i] = (byte)serialPort1.ReadByte();                        
+                        aryConfigData[i] = (byte)serialPort1.ReadByte();                        
                     }
-                    System.Diagnostics.Debug.WriteLine("Read " + iReadTimeout + " bytes!");
+                    System.Diagnostics.Debug.WriteLine("Read " + iReadBytes + " bytes!");
 
                     // The echo text closes the handshake before the port is closed.
                     serialPort1.Write(szEcho);
@@ -119,7 +119,7 @@ namespace Scan_Utility
                     // The polling is stopped before the settings are copied and the other window
                     // is told to close.
                     mainform.isScanConfig = false; //If the device is reset, the reset polling will be stopped
-                    mainform.Copy2mSettingTemp(Datatemp); //Flush Config data.
+                    mainform.Copy2mSettingTemp(aryConfigData); //Flush Config data.
                     SendMessage(main2handle, MSG_COMMAND_SHOW, 0, 0);//Close EZ Contorl
 
 
