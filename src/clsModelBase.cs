@@ -158,12 +158,12 @@ namespace Scan_Utility
             // Raw defaults written into the device configuration. The meaning of each number is
             // set by the device's configuration layout, not by this class.
             clsDeviceData.configReadableCodes = 260969085L;
-            clsDeviceData.configC32TransmitAchar = (byte)0;
-            clsDeviceData.configUsbUnicode = (byte)1;
-            clsDeviceData.configWorkMode = (byte)1;
-            clsDeviceData.configCID = (byte)2;
-            clsDeviceData.configAiming = (byte)2;
-            clsDeviceData.configBeepOn = (byte)1;
+            clsDeviceData.configC32TransmitAchar = 0;
+            clsDeviceData.configUsbUnicode = 1;
+            clsDeviceData.configWorkMode = 1;
+            clsDeviceData.configCID = 2;
+            clsDeviceData.configAiming = 2;
+            clsDeviceData.configBeepOn = 1;
             // The label is looked up in clsUI.BeepTimeType, but the value is read from
             // aryBeepTimeVal. This only works if both arrays keep the same order of entries.
             clsDeviceData.configBeepDuration = clsDeviceData.aryBeepTimeVal[System.Array.IndexOf(clsUI.BeepTimeType, "50 msec")];
@@ -172,13 +172,13 @@ namespace Scan_Utility
             // aryDelayTimeVal, assigned a few lines up.
             clsDeviceData.configDelayTime = clsDeviceData.aryDelayTimeVal[System.Array.IndexOf(clsUI.DelayTimeText, "1 sec")];
             // No standby times are offered (the tables above are empty), and no image size.
-            clsDeviceData.configStandbyTime = (byte)0;
-            clsDeviceData.configImageSize = (byte)0;
-            clsDeviceData.configDataRedundantEAN13 = (byte)1;
-            clsDeviceData.configSpecialFunc = (byte)12;
-            clsDeviceData.configRsv3 = (byte)10;
-            clsDeviceData.configImgDiff = (byte)3;
-            clsDeviceData.configRsv6 = (byte)10;
+            clsDeviceData.configStandbyTime = 0;
+            clsDeviceData.configImageSize = 0;
+            clsDeviceData.configDataRedundantEAN13 = 1;
+            clsDeviceData.configSpecialFunc = 12;
+            clsDeviceData.configRsv3 = 10;
+            clsDeviceData.configImgDiff = 3;
+            clsDeviceData.configRsv6 = 10;
             // OR-ing with 256 sets bit 8 on top of the low byte. For example, a substitution value
             // of 0x41 becomes 0x141.
             clsDeviceData.configFNC1 = (ushort)(clsUI.SubstitutionValue[System.Array.IndexOf(clsUI.SubstitutionText, "[")] | 256);
@@ -186,15 +186,15 @@ namespace Scan_Utility
             // Both the second and third combination slots default to the "None" entry.
             clsDeviceData.configFNC1_2 = clsUI.CombinationValue[System.Array.IndexOf(clsUI.CombinationText, "None")];
             clsDeviceData.configGS_2 = clsUI.CombinationValue[System.Array.IndexOf(clsUI.CombinationText, "None")];
-            clsDeviceData.configRsv13 = (byte)0;
-            clsDeviceData.configRsv17 = (byte)3;
+            clsDeviceData.configRsv13 = 0;
+            clsDeviceData.configRsv17 = 3;
             clsDeviceData.configFNC1_3 = clsUI.CombinationValue[System.Array.IndexOf(clsUI.CombinationText, "None")];
             clsDeviceData.configGS_3 = clsUI.CombinationValue[System.Array.IndexOf(clsUI.CombinationText, "None")];
-            clsDeviceData.configDataRedundantC39 = (byte)1;
-            clsDeviceData.configDataRedundantCBAR = (byte)1;
-            clsDeviceData.configDataRedundantPDF417_C93_CheckSumS25_M25_2222 = (byte)0;
-            clsDeviceData.configDataRedundantUPCA_I25_5Addendum_2Addendum_C128_22112 = (byte)0;
-            clsDeviceData.configDataRedundantEAN8_UPCE_22 = (byte)0;
+            clsDeviceData.configDataRedundantC39 = 1;
+            clsDeviceData.configDataRedundantCBAR = 1;
+            clsDeviceData.configDataRedundantPDF417_C93_CheckSumS25_M25_2222 = 0;
+            clsDeviceData.configDataRedundantUPCA_I25_5Addendum_2Addendum_C128_22112 = 0;
+            clsDeviceData.configDataRedundantEAN8_UPCE_22 = 0;
         }
 
     }
@@ -305,7 +305,7 @@ namespace Scan_Utility
             clsDeviceData.bStaight2of5OptionalChecksumEn = false;
             clsDeviceData.bFuncKeyExtEn = false;
 
-            clsDeviceData.configWorkMode = (byte)8;
+            clsDeviceData.configWorkMode = 8;
             // This is recomputed because aryBeepTimeVal now points to the Z8082 table. The value
             // from the base constructor came from the default table.
             clsDeviceData.configBeepDuration = clsDeviceData.aryBeepTimeVal[System.Array.IndexOf(clsUI.BeepTimeType, "50 msec")];
@@ -314,14 +314,14 @@ namespace Scan_Utility
             // The index comes from DelayTimeTextZ8082, which must stay parallel to
             // DelayTimeValZ8082.
             clsDeviceData.configDelayTime = clsDeviceData.aryDelayTimeVal[System.Array.IndexOf(clsUI.DelayTimeTextZ8082, "500 msec")];
-            clsDeviceData.configImgDiff = (byte)4;
-            clsDeviceData.configRsv6 = (byte)2;
-            clsDeviceData.configRsv17 = (byte)0;
+            clsDeviceData.configImgDiff = 4;
+            clsDeviceData.configRsv6 = 2;
+            clsDeviceData.configRsv17 = 0;
 
             // These repeat the base values of zero.
-            clsDeviceData.configDataRedundantPDF417_C93_CheckSumS25_M25_2222 = (byte)0;
-            clsDeviceData.configDataRedundantUPCA_I25_5Addendum_2Addendum_C128_22112 = (byte)0;
-            clsDeviceData.configDataRedundantEAN8_UPCE_22 = (byte)0;
+            clsDeviceData.configDataRedundantPDF417_C93_CheckSumS25_M25_2222 = 0;
+            clsDeviceData.configDataRedundantUPCA_I25_5Addendum_2Addendum_C128_22112 = 0;
+            clsDeviceData.configDataRedundantEAN8_UPCE_22 = 0;
         }
     }
     /// <summary>
@@ -373,15 +373,15 @@ namespace Scan_Utility
             clsDeviceData.bUPCALeadingCharacterEn = true;
             clsDeviceData.bFuncKeyExtEn = true;
 
-            clsDeviceData.configUsbUnicode = (byte)9;
-            clsDeviceData.configWorkMode = (byte)1;
-            clsDeviceData.configBeepOn = (byte)11;
+            clsDeviceData.configUsbUnicode = 9;
+            clsDeviceData.configWorkMode = 1;
+            clsDeviceData.configBeepOn = 11;
             // Both are recomputed because aryBeepTimeVal and aryBeepFreqVal now point to the Z8182
             // tables. The 8082 step had picked "Low" from its own table.
             clsDeviceData.configBeepDuration = clsDeviceData.aryBeepTimeVal[System.Array.IndexOf(clsUI.BeepTimeType, "50 msec")];
             clsDeviceData.configBeepFreq = clsDeviceData.aryBeepFreqVal[System.Array.IndexOf(clsUI.BeepFreqType, "Medium")];
             clsDeviceData.configStandbyTime = clsDeviceData.aryStandbyTimeVal[System.Array.IndexOf(clsDeviceData.aryStandbyTimeText, "5 minutes")];
-            clsDeviceData.configRsv17 = (byte)1;
+            clsDeviceData.configRsv17 = 1;
         }
     }
 }

@@ -74,9 +74,9 @@ namespace Scan_Utility
             clsDeviceData.iGainTopLevel = 5;
 
             // The level defaults are combo indexes, so they must stay below the top levels above.
-            clsDeviceData.configRsv3 = (byte)2;
-            clsDeviceData.configRsv6 = (byte)2;
-            clsDeviceData.configRsv17 = (byte)0;
+            clsDeviceData.configRsv3 = 2;
+            clsDeviceData.configRsv6 = 2;
+            clsDeviceData.configRsv17 = 0;
         }
     }
     /// <summary>
@@ -122,8 +122,8 @@ namespace Scan_Utility
             clsDeviceData.aryStandbyTimeVal = clsUI.StandbyTimeValDef;
 
             // Trigger mode, which takes image size 3 in Setting2Config.
-            clsDeviceData.configWorkMode = (byte)0;
-            clsDeviceData.configImageSize = (byte)3;
+            clsDeviceData.configWorkMode = 0;
+            clsDeviceData.configImageSize = 3;
             clsDeviceData.configStandbyTime = clsDeviceData.aryStandbyTimeVal[System.Array.IndexOf(clsDeviceData.aryStandbyTimeText, "5 minutes")];
         }
     }
