@@ -816,7 +816,7 @@ namespace Scan_Utility
 
 			// Connect mode 1 selects output mode 0 (HID-POS, per the comment); every other connect
 			// mode gets 1.
-			if (iConnectMode == 1)
+			if (iConnectMode == (int)clsDefine.CONNECT_MODE.RS232)
 				config_OutputMode = 0;  // HID-POS Mode 0
 			else
 				config_OutputMode = 1;
