@@ -245,10 +245,10 @@ namespace Scan_Utility
             // Reading Handle forces the window handle to be created now, so background threads
             // have a valid target for SendMessage before the form is shown.
             this.mHandle = this.Handle;
-            // The config block is always 1024 (WM_USER) zero bytes until the caller fills it. The
+            // The config block is always 1024 zero bytes until the caller fills it. The
             // second assignment replaces the first array with an equal one.
-            this.config_data = new byte[WM_USER];
-            this.config_data = Enumerable.Repeat((byte)0, WM_USER).ToArray();
+            this.config_data = new byte[1024];
+            this.config_data = Enumerable.Repeat((byte)0, 1024).ToArray();
         }
 
         public void initial() 
@@ -325,9 +325,9 @@ namespace Scan_Utility
                     {
                         if (this.isFirmware && this.isFileOpen)
                         {
-                            // WM_USER is used here as a 1024-byte chunk size. The last read
-                            // returns only the bytes that remain.
-                            byte[] file_data = this.bfile.ReadBytes(WM_USER);
+                            // The file is sent in 1024-byte chunks. The last read returns
+                            // only the bytes that remain.
+                            byte[] file_data = this.bfile.ReadBytes(1024);
 
                             if (this.isEncryptImage)
                             {
@@ -616,7 +616,7 @@ namespace Scan_Utility
             {
                 // The config checksum is the byte sum of the first iConfigSize bytes, added to the
                 // current checksum value. For example, bytes 1, 2 and 3 add 6.
-                this.FileSize = WM_USER;
+                this.FileSize = 1024;
                 this.magic_nmb = DEV_CONFIG_MAGIC_NUMBER;
                 for (int i = 0; i < clsDeviceData.iConfigSize; i++)
                 {

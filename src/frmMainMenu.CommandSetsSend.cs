@@ -220,14 +220,14 @@ namespace Scan_Utility
 						}
 						else if (1 == iUpdateStep)
 						{
-							fw_data					= bfile.ReadBytes(WM_USER);
+							fw_data					= bfile.ReadBytes(1024);
 							// When the remaining byte count fits in one block, this is the last
 							// block and the next echo sends the end marker instead.
-							if (fw_length - iSendDataBytes <= WM_USER)
+							if (fw_length - iSendDataBytes <= 1024)
 								iUpdateStep			= 2;
 							
 							// Only what ReadBytes returned is written: the last block of a file
-							// may be shorter than WM_USER.
+							// may be shorter than 1024 bytes.
 							EZCommand.spt.Write(fw_data, 0, fw_data.Length);
 							iSendDataBytes			+= fw_data.Length;
 							lstMsg.BeginInvoke(new delegateShowUpdateDataCnt(InvokeStartUpdateDataCnt), iSendDataBytes);
@@ -278,9 +278,9 @@ namespace Scan_Utility
 		
 		private void InvokeStartUpdateDataCnt(int DataCnt)
 		{
-			// Progress is reported in whole blocks of WM_USER bytes, so a partial final block is
+			// Progress is reported in whole blocks of 1024 bytes, so a partial final block is
 			// rounded down.
-			lstMsg.Items.Add("Update Data " + DataCnt / WM_USER + " KB");
+			lstMsg.Items.Add("Update Data " + DataCnt / 1024 + " KB");
 			lstMsg.SelectedIndex	= lstMsg.Items.Count - 1;
 		}
 		

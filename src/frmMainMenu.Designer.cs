@@ -41,7 +41,7 @@ namespace Scan_Utility
         private const int SC_CLOSE = 0xF060;
         private const int WM_CLOSE = 0x0010;
         private const int WM_DEVICECHANGE = 0x0219;
-        // Private messages to this window (WndProc handles them as 1234 and 1229).
+        // Private messages to this window.
         private const int MSG_UPDATE_DELAY = WM_USER + 210;
         private const int MSG_COMMAND_MINIMIZED = WM_USER + 205;
 

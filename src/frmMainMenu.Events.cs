@@ -187,7 +187,7 @@ namespace Scan_Utility
 
             // Only UI type 1 has the raw-command controls. There the port list shows just the port
             // picked on the start menu.
-            if ((clsUI.UIType == 1))
+            if (clsUI.UIType == 1)
             {
                 cmbComPort.Items.Clear();
 

@@ -110,7 +110,7 @@ namespace Scan_Utility
 
         Stopwatch swMsgShowDelay = new Stopwatch();
 
-        KEY g_keyHubUsb = new KEY();
+        KEY g_keyHidUsb = new KEY();
         KEY g_keyUsbVCom = new KEY();
         KEY g_keyRS232Com = new KEY();
 
@@ -338,9 +338,9 @@ namespace Scan_Utility
         #region Function
         private void vKeyInit()
         {
-            g_keyHubUsb.strSubKey = "SYSTEM\\CurrentControlSet\\Services\\HidUsb\\Enum";
-            g_keyHubUsb.strIDPathU = "USB\\VID_24EA&PID_0197";  // USB Vid 24EA Pid 0197
-            g_keyHubUsb.strIDPathL = "USB\\Vid_24ea&Pid_0197";  // USB Vid 24ea Pid 0197
+            g_keyHidUsb.strSubKey = "SYSTEM\\CurrentControlSet\\Services\\HidUsb\\Enum";
+            g_keyHidUsb.strIDPathU = "USB\\VID_24EA&PID_0197";  // USB Vid 24EA Pid 0197
+            g_keyHidUsb.strIDPathL = "USB\\Vid_24ea&Pid_0197";  // USB Vid 24ea Pid 0197
             g_keyUsbVCom.strSubKey = "SYSTEM\\CurrentControlSet\\Services\\usbser\\Enum";
             g_keyUsbVCom.strIDPathU = "USB\\VID_24EA&PID_0187";  // USB Vid 24EA Pid 0187
             g_keyUsbVCom.strIDPathL = "USB\\Vid_24ea&Pid_0187";  // USB Vid 24ea Pid 0187
@@ -1431,7 +1431,7 @@ namespace Scan_Utility
                             #region Find USB Hid device
                             // HID is checked first and VCOM second, so when both are present the
                             // mode ends as USB_VCOM.
-                            if (FindDevice(g_keyHubUsb.strSubKey, g_keyHubUsb.strIDPathU, g_keyHubUsb.strIDPathL, ref iHidCount))
+                            if (FindDevice(g_keyHidUsb.strSubKey, g_keyHidUsb.strIDPathU, g_keyHidUsb.strIDPathL, ref iHidCount))
                             {
                                 if (g_iConnectMode != (int)clsDefine.CONNECT_MODE.USB_HID)
                                 {
